@@ -9,7 +9,7 @@ namespace CalvaRio.Common
     using System.Text.RegularExpressions;
     using System.Linq;
 
-    public class Utils
+    public static class Utils
     {
         #region Datatable functions
         public static System.Data.DataRow GetDataRow(object o)
@@ -75,7 +75,7 @@ namespace CalvaRio.Common
         #endregion
 
         #region Data Type Extensions Conversion
-        public static bool GetBoolean(object o)
+        public static bool GetBoolean(this object o)
         {
             bool value = false;
             if (o != null && o != DBNull.Value)
@@ -83,7 +83,7 @@ namespace CalvaRio.Common
             return value;
         }
 
-        public static bool? GetNullBoolean(object o)
+        public static bool? GetNullBoolean(this object o)
         {
             bool? value = null;
             if (o != null && o != DBNull.Value)
@@ -99,11 +99,11 @@ namespace CalvaRio.Common
                 value = Convert.ToInt32(o);
             return value;
         }
-        public static int GetInt32(object o)
+        public static int GetInt32(this object o)
         {
             return GetInt32(o, 0);
         }
-        public static int GetInt32(object o, int defaultValue)
+        public static int GetInt32(this object o, int defaultValue)
         {
             int value = defaultValue;
 
@@ -180,7 +180,7 @@ namespace CalvaRio.Common
         }
         #endregion
         #region Object Extension
-        public static object GetDataValue(object o)
+        public static object GetDataValue(this object o)
         {
             if (IsNullOrEmpty(o))
             {
@@ -1062,6 +1062,24 @@ namespace CalvaRio.Common
         {
             public string Wording { get; set; }
             public string AlternateWording { get; set; }
+        }
+
+        /// <summary>
+        /// Strips the accents from a text (decomposes it and drops the combining marks), so that
+        /// "Crème" and "Creme" compare as the same word.
+        /// </summary>
+        public static string NormalizeString(this string value)
+        {
+            if (string.IsNullOrEmpty(value))
+                return value;
+
+            StringBuilder plainChars = new StringBuilder();
+            foreach (char c in value.Normalize(NormalizationForm.FormD))
+            {
+                if (CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark)
+                    plainChars.Append(c);
+            }
+            return plainChars.ToString().Normalize(NormalizationForm.FormC);
         }
 
         /// <summary>
