@@ -1,10 +1,6 @@
 namespace CalvaRio.PlanService {
 
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public partial class PlanServiceClient : System.ServiceModel.ClientBase<IPlanService>, IPlanService {
-    
-    public event System.EventHandler<GetQuestion1MeasuresCompletedEventArgs> GetQuestion1MeasuresCompleted;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     GetPlanTypesResponse IPlanService.GetPlanTypes(GetPlanTypesRequest request) {

@@ -2,8 +2,6 @@ namespace CalvaRio.PlanService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class PlanServiceClient : System.ServiceModel.ClientBase<IPlanService>, IPlanService {
         
         public bool SavePlan(ref DataPlan plan, byte[] data) {

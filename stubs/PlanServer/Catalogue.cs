@@ -1,0 +1,126 @@
+// Stand-in: the catalogue of the stand-in server, read from its data file.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using CalvaRio.PlanService;
+
+namespace PlanServer
+{
+	/// <summary>
+	/// The tables of <see cref="ProductDataSet"/> with the server's own: plan types, form 1 fields, the
+	/// demonstration licence terms and the installer package. In the data file every row is one element
+	/// and every column an attribute.
+	/// </summary>
+	public class Catalogue : ProductDataSet
+	{
+		public Catalogue(string path)
+		{
+			this.Tables.Add("PlanType").Columns.AddRange(new[] { new DataColumn("PlanTypeID", typeof(int)), new DataColumn("Name"), new DataColumn("ConsiderTransport", typeof(bool)) });
+			this.Tables.Add("Form1Field").Columns.AddRange(new[] { new DataColumn("Form1FieldID", typeof(int)), new DataColumn("Name"), new DataColumn("Index", typeof(int)) });
+			this.Tables.Add("Demonstration").Columns.AddRange(new[] { new DataColumn("Days", typeof(int)), new DataColumn("MaximumAccount", typeof(int)), new DataColumn("MaximumPlanPerAccount", typeof(int)), new DataColumn("HasWaterMark", typeof(bool)) });
+			this.Tables.Add("Package").Columns.AddRange(new[] { new DataColumn("Version"), new DataColumn("File") });
+			foreach (DataTable table in this.Tables)
+			{
+				foreach (DataColumn column in table.Columns)
+				{
+					column.ColumnMapping = MappingType.Attribute;
+				}
+			}
+			this.ReadXml(path, XmlReadMode.IgnoreSchema);
+		}
+
+		public PlanType[] GetPlanTypes()
+		{
+			return this.Tables["PlanType"].AsEnumerable().Select(r => new PlanType
+			{
+				ID = (int)r["PlanTypeID"], Name = (string)r["Name"], ConsiderTransport = (bool)r["ConsiderTransport"]
+			}).ToArray();
+		}
+
+		public Question1Measure[] GetQuestion1Measures()
+		{
+			return this.Tables["Question1Measure"].AsEnumerable().Select(r => new Question1Measure
+			{
+				ID = (int)r["Question1MeasureID"], Name = (string)r["Name"]
+			}).ToArray();
+		}
+
+		/// <summary>
+		/// The products whose name or category name holds the search string, whatever its case; an empty
+		/// string finds them all.
+		/// </summary>
+		public ProductSearchDataSet SearchProduct(string searchString)
+		{
+			var result = new ProductSearchDataSet();
+			foreach (ProductRow product in this.Product)
+			{
+				string categoryName = product.CategoryRow.Name;
+				if (product.Name.IndexOf(searchString, StringComparison.OrdinalIgnoreCase) >= 0
+					|| categoryName.IndexOf(searchString, StringComparison.OrdinalIgnoreCase) >= 0)
+				{
+					result.Product.Rows.Add(product.ProductID, product.CategoryID, product.Name, categoryName);
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// The requested products with their categories and hazards, the processes their hazards name and,
+		/// in turn, the hazards of those processes and the processes these name; then the pathogens,
+		/// measures, written programs and process controls all these link to.
+		/// </summary>
+		public ProductDataSet GetProducts(ProductCategory[] products)
+		{
+			var result = new ProductDataSet();
+			Copy(this.Product, result.Product, r => products.Any(p => p.ProductID == (int)r["ProductID"] && p.CategoryID == (int)r["CategoryID"]));
+			Copy(this.Category, result.Category, r => Has(result.Product, "CategoryID", r["CategoryID"]));
+			Copy(this.ProductHazard, result.ProductHazard, r => Has(result.Product, "ProductID", r["ProductID"]));
+			foreach (string link in new[] { "ProductHazardPathogen", "ProductHazardQuestion1Measure", "ProductHazardWrittenProgram", "ProductHazardProcess" })
+			{
+				Copy(this.Tables[link], result.Tables[link], r => Has(result.ProductHazard, "ProductHazardID", r["ProductHazardID"]));
+			}
+
+			Func<DataRow, string> processKey = r => r["ProcessID"] + "/" + r["PlanTypeID"];
+			var processes = new HashSet<string>(result.Tables["ProductHazardProcess"].AsEnumerable().Select(processKey));
+			int count;
+			do
+			{
+				count = processes.Count;
+				var hazards = this.ProcessHazard.Where(h => processes.Contains(processKey(h))).Select(h => h["ProcessHazardID"]).ToList();
+				processes.UnionWith(this.Tables["ProcessHazardProcess"].AsEnumerable().Where(r => hazards.Contains(r["ProcessHazardID"])).Select(processKey));
+			}
+			while (count != processes.Count);
+			Copy(this.Process, result.Process, r => processes.Contains(processKey(r)));
+			Copy(this.ProcessHazard, result.ProcessHazard, r => processes.Contains(processKey(r)));
+			foreach (string link in new[] { "ProcessHazardPathogen", "ProcessHazardQuestion1Measure", "ProcessHazardWrittenProgram", "ProcessHazardProcess", "ProcessHazardProcessControl" })
+			{
+				Copy(this.Tables[link], result.Tables[link], r => Has(result.ProcessHazard, "ProcessHazardID", r["ProcessHazardID"]));
+			}
+
+			foreach (string table in new[] { "Pathogen", "Question1Measure", "WrittenProgram", "ProcessControl" })
+			{
+				string id = table + "ID";
+				Copy(this.Tables[table], result.Tables[table], r => result.Tables.Cast<DataTable>().Any(
+					t => t.TableName.EndsWith(table) && t.TableName != table && Has(t, id, r[id])));
+			}
+			return result;
+		}
+
+		private static bool Has(DataTable table, string column, object value)
+		{
+			return table.AsEnumerable().Any(r => r[column].Equals(value));
+		}
+
+		private static void Copy(DataTable from, DataTable to, Func<DataRow, bool> keep)
+		{
+			foreach (DataRow row in from.Rows)
+			{
+				if (keep(row))
+				{
+					to.ImportRow(row);
+				}
+			}
+		}
+	}
+}
