@@ -225,7 +225,7 @@ namespace CalvaRio
             
             // The password is read from the credentials each time a client is created. A null
             // credentials object throws here.
-            return new PlanService.PlanServiceClient(binding, address)
+            PlanService.PlanServiceClient service = new PlanService.PlanServiceClient(binding, address)
             {
                 ClientCredentials =
                 {
@@ -235,6 +235,24 @@ namespace CalvaRio
                     }
                 }
             };
+            Session.UsePlainHttp(service.Endpoint);
+            return service;
+        }
+
+        /// <summary>
+        /// Mono's WCF client has no message security: an http:// address (the stand-in server on this
+        /// machine) is reached over BasicHttpBinding with the same quotas, and the address headers and the
+        /// credentials go as SOAP headers.
+        /// </summary>
+        /// <param name="endpoint">The endpoint of a client.</param>
+        private static void UsePlainHttp(System.ServiceModel.Description.ServiceEndpoint endpoint)
+        {
+            if (endpoint.Address.Uri.Scheme == Uri.UriSchemeHttp)
+            {
+                WSHttpBinding binding = (WSHttpBinding)endpoint.Binding;
+                endpoint.Binding = new BasicHttpBinding { MaxReceivedMessageSize = binding.MaxReceivedMessageSize, ReaderQuotas = binding.ReaderQuotas };
+                endpoint.Behaviors.Add(new MessageHeaderInspector());
+            }
         }
 
         /// <summary>
@@ -255,8 +273,8 @@ namespace CalvaRio
             };
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
-            // In proxy mode this method returns straight away with a client addressed to the
-            // schema URI rather than to the plan server.
+            // In proxy mode this method returns straight away with a client addressed to the utility
+            // service, without the culture header.
             if (Settings.Instance.ProxyType == (int)ProxyType.MshSecurity)
             {
                 binding.UseDefaultWebProxy = false;
@@ -265,7 +283,7 @@ namespace CalvaRio
                 binding.ProxyAddress =
                     new Uri(string.Format("http://{0}:{1}", Settings.Instance.ProxyAddress, Settings.Instance.ProxyPort));
 
-                EndpointAddress addressProxy = new EndpointAddress("http://schemas.brivevia.ca/CultureInfo.xsd");
+                EndpointAddress addressProxy = new EndpointAddress(new Uri(new Uri(Settings.Instance.PlanServerAddress), "UtilityService.svc"));
 
                 UtilityService.UtilityServiceClient proxyService = new UtilityService.UtilityServiceClient(binding, addressProxy);
 
@@ -279,6 +297,7 @@ namespace CalvaRio
                     "Client-CultureInfo", "http://schemas.brivevia.ca/CultureInfo.xsd", "en-US"));
 
             UtilityService.UtilityServiceClient service = new UtilityService.UtilityServiceClient(binding, address);
+            Session.UsePlainHttp(service.Endpoint);
 
             return service;
         }
