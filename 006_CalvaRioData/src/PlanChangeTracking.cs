@@ -329,11 +329,9 @@ namespace CalvaRio.Data
                     copy.RejectChanges();
                 }
             }
-            XDocument document = new XDocument();
-            using (XmlWriter writer = document.CreateWriter())
-            {
-                scratch.WriteXml(writer);
-            }
+            StringWriter writer = new StringWriter();
+            scratch.WriteXml(writer);
+            XDocument document = XDocument.Parse(writer.ToString());
             foreach (XElement element in document.Root.Descendants())
             {
                 element.Name = element.Name.LocalName;
