@@ -271,7 +271,7 @@ namespace CalvaRio.Viewers
                         }
 
                         connectionRow.ArrowAngle = connection.ArrowAngle;
-                        connectionRow.ArrowDirection = connection.ArrowDirection;
+                        connectionRow.ArrowDirection = (int)connection.ArrowDirection;
                         connectionRow.ArrowLength = connection.ArrowLength;
 
                         // The old route rows are removed and the current points are re-added in
@@ -418,7 +418,7 @@ namespace CalvaRio.Viewers
                 }
 
                 connectionRow.ArrowAngle = connection.ArrowAngle;
-                connectionRow.ArrowDirection = connection.ArrowDirection;
+                connectionRow.ArrowDirection = (int)connection.ArrowDirection;
                 connectionRow.ArrowLength = connection.ArrowLength;
 
                 PlanDataSet.ConnectionPointRow[] rows = connectionRow.GetConnectionPointRows();
@@ -544,7 +544,7 @@ namespace CalvaRio.Viewers
                     }
 
                     connectionRow.ArrowAngle = e.Connection.ArrowAngle;
-                    connectionRow.ArrowDirection = e.Connection.ArrowDirection;
+                    connectionRow.ArrowDirection = (int)e.Connection.ArrowDirection;
                     connectionRow.ArrowLength = e.Connection.ArrowLength;
 
                     // The stored route is replaced as a whole. The old point rows are deleted and
