@@ -1,6 +1,3 @@
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-
 namespace CalvaRio.Core
 {
     /// <summary>
