@@ -8,6 +8,7 @@ using Xunit;
 
 namespace CalvaRio.Tests
 {
+    [Collection("Settings")]
     public class CoreTests
     {
         private class OtherService : IService

@@ -1,0 +1,140 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using CalvaRio.Data;
+using CalvaRio.PlanService;
+using Xunit;
+
+namespace CalvaRio.Tests
+{
+    /// <summary>
+    /// The service side through Session, PlanFactory and PlanSynchronizer, against the stand-in plan server
+    /// started on a free loopback port. It sets the program-wide PlanServerAddress, as CoreTests does, so the
+    /// two do not run at once.
+    /// </summary>
+    [Collection("Settings")]
+    public class ServiceTests : IClassFixture<ServiceTests.Server>
+    {
+        public class Server : IDisposable
+        {
+            private readonly PlanServer.Program program;
+
+            public Server()
+            {
+                var listener = new TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+                listener.Stop();
+                this.program = new PlanServer.Program(port);
+                Core.Settings.Instance.PlanServerAddress = string.Format("http://127.0.0.1:{0}/", port);
+            }
+
+            public void Dispose()
+            {
+                this.program.Dispose();
+            }
+        }
+
+        private static Session SignIn(string userName)
+        {
+            return new Session(new Credentials("DEMO-KEY", userName, "secret"));
+        }
+
+        private static PlanDataSet CreateBlank(Session session)
+        {
+            PlanFactory.CreateBlank(session);
+            return session.Plan;
+        }
+
+        [Fact]
+        public void SignInGivesDemonstrationLicence()
+        {
+            License license = Session.Call(SignIn("alice").CreatePlanService(), service => service.AuthenticateUser());
+            Assert.Equal(LicenseType.Demonstration, license.Type);
+            Assert.Equal("DEMO-KEY", license.LicenseId);
+            Assert.Equal("alice", license.Client.Name);
+        }
+
+        [Fact]
+        public void CreateBlankFillsPlanFromNewPlanData()
+        {
+            PlanDataSet plan = CreateBlank(SignIn("alice"));
+            Assert.Equal(new[] { "Meat and poultry processing", "Storage and distribution", "Dairy processing" }, plan.PlanType.Select(t => t.Name));
+            Assert.Equal(6, plan.Form1.Rows.Count);
+            Assert.Equal(true, plan.Pathogen.Single(p => p["Name"].Equals("Norovirus"))["IsVirus"]);
+            Assert.Equal("CP-2", plan.ProcessControl.Single(c => c["RemoteID"].Equals(2))["Code"]);
+            Assert.Equal(1, plan.DiagramPage.Rows.Count);
+        }
+
+        [Fact]
+        public void SavedPlanReadsBackByIdAndIsRefusedToSecondUser()
+        {
+            Session alice = SignIn("alice");
+            PlanDataSet plan = CreateBlank(alice);
+            var stream = new MemoryStream();
+            plan.WriteXml(stream);
+            var dataPlan = new DataPlan { Name = plan.Information.Name };
+            Assert.True(Session.Call(alice.CreatePlanService(), service => service.SavePlan(ref dataPlan, stream.ToArray())));
+
+            byte[] data = Session.Call(alice.CreatePlanService(), service => service.GetPlanData(dataPlan.PlanID.Value));
+            var readBack = new PlanDataSet();
+            readBack.ReadXml(new MemoryStream(data), System.Data.XmlReadMode.IgnoreSchema);
+            Assert.Equal(plan.GetXml(), readBack.GetXml());
+
+            plan.Information.PlanID = dataPlan.PlanID.Value;
+            alice.SetPlan(plan);
+            Session bob = SignIn("bob");
+            Assert.False(Session.Call(bob.CreatePlanService(), service => service.CheckOut(dataPlan.PlanID.Value)));
+            alice.Close();
+            Assert.True(Session.Call(bob.CreatePlanService(), service => service.CheckOut(dataPlan.PlanID.Value)));
+        }
+
+        [Fact]
+        public void CallRethrowsTheServiceFault()
+        {
+            Session alice = SignIn("alice");
+            Assert.ThrowsAny<FaultException>(() => Session.Call(alice.CreatePlanService(), service => service.GetPlanData(int.MaxValue)));
+        }
+
+        [Fact]
+        public void SearchProductThenGetProductsBringsHazardGraph()
+        {
+            Session alice = SignIn("alice");
+            ProductSearchDataSet found = Session.Call(alice.CreatePlanService(), service => service.SearchProduct("BEEF"));
+            ProductSearchDataSet.ProductRow beef = found.Product.Single();
+
+            ProductDataSet data = Session.Call(alice.CreatePlanService(), service => service.GetProducts(new[]
+            {
+                new ProductCategory { ProductID = beef.ProductID, ProductIDSpecified = true, CategoryID = beef.CategoryID, CategoryIDSpecified = true }
+            }));
+            ProductDataSet.ProductRow product = data.Product.Single();
+            Assert.Equal("Meat", product.CategoryRow.Name);
+            ProductDataSet.ProductHazardRow pathogens = product.GetProductHazardRows().Single(h => h.ProductHazardID == 1);
+            Assert.Equal(new[] { "Salmonella spp.", "Escherichia coli O157:H7" }, pathogens.GetProductHazardPathogenRows().Select(p => p.PathogenRow["Name"]));
+            Assert.Equal("Sanitation program", pathogens.GetProductHazardWrittenProgramRows().Single().WrittenProgramRow["ItemName"]);
+            ProcessDataSet.ProcessRow cooking = pathogens.GetProductHazardProcessRows().Single().ProcessRowParent;
+            ProcessDataSet.ProcessHazardRow survival = cooking.GetProcessHazardRows().Single();
+            Assert.Equal("CP-1", survival.GetProcessHazardProcessControlRows().Single().ProcessControlRow["Code"]);
+            Assert.Equal(new[] { "Cooking", "Grinding" }, data.Process.Select(p => p.Name).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void SyncPlanTypesAddsNewServerPlanType()
+        {
+            Session alice = SignIn("alice");
+            PlanDataSet plan = CreateBlank(alice);
+            plan.PlanType.Single(t => t.RemoteID == 1).Name = "Meat";
+            plan.PlanType.Single(t => t.Name == "Dairy processing").Delete();
+            plan.AcceptChanges();
+
+            new PlanSynchronizer().SyncPlanTypes(alice, plan);
+
+            Assert.Equal(3, plan.PlanType.Rows.Count);
+            Assert.Equal(3, plan.PlanType.Single(t => t.Name == "Dairy processing").RemoteID);
+            Assert.Equal("Meat and poultry processing", plan.PlanType.Single(t => t.RemoteID == 1).Name);
+        }
+    }
+}
