@@ -2,6 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using System.Windows.Media;
 
 namespace CalvaRio.Building.Designer
 {
@@ -35,6 +36,9 @@ namespace CalvaRio.Building.Designer
 
 				static void OnZoomChanged(DependencyObject dependencyObject, DependencyPropertyChangedEventArgs e)
 				{
+						// The pad is scaled in layout, so the scroll viewer's extent follows the zoom.
+						DrawingControl control = (DrawingControl) dependencyObject;
+						control.drawingSurface.LayoutTransform = new ScaleTransform((double) e.NewValue, (double) e.NewValue);
 				}
 
 				/// <summary>

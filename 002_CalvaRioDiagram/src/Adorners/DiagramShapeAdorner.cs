@@ -11,7 +11,6 @@ using CalvaRio.Diagram.Services;
 using CalvaRio.Diagram.Core.Snapping;
 using CalvaRio.Diagram.Core;
 using CalvaRio.Common;
-using CalvaRio.Diagram.Core.Connections;
 
 namespace CalvaRio.Diagram.Adorners
 {

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using CalvaRio.Diagram.Core.Serialization;
 using CalvaRio.Diagram.Adorners;
 
 namespace CalvaRio.Diagram.Core

@@ -1,0 +1,9 @@
+namespace CalvaRio.Diagram.Core
+{
+    /// <summary>
+    /// An object that can be dragged on its page.
+    /// </summary>
+    public interface IDraggable
+    {
+    }
+}

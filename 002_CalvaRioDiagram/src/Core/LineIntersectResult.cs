@@ -1,0 +1,10 @@
+namespace CalvaRio.Diagram.Core
+{
+    public enum LineIntersectResult
+    {
+        Intersecting,
+        Coincident,
+        Parallel,
+        NotIntersecting
+    }
+}
