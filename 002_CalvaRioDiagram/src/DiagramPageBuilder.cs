@@ -39,8 +39,8 @@ namespace CalvaRio.Diagram
             foreach (PlanDataSet.ConnectionRow connectionRow in dataPage.GetConnectionRows())
             {
                 Connection connection = CreateConnection(page, connectionRow);
-                // A null result means the row has fewer than two connection points; such rows are
-                // skipped, not drawn.
+                // A null result means the row has fewer than two connection points with X and Y;
+                // such rows are skipped, not drawn.
                 if (connection != null)
                     AddConnectionToPage(connection, page);
             }
@@ -92,10 +92,10 @@ namespace CalvaRio.Diagram
         /// </summary>
         private static Connection CreateConnection(DiagramPage page, PlanDataSet.ConnectionRow connectionRow)
         {
-            // The point count is checked before any null X or Y filtering, so a row with two
-            // points where one lacks X still passes and builds from a single point.
+            // Only points with both X and Y count, so a row left with fewer than two such points
+            // is skipped rather than failing the whole page.
             var connectionPointRows = connectionRow.GetConnectionPointRows();
-            if (connectionPointRows.Length >= 2)
+            if (connectionPointRows.Count(p => !p.IsXNull() && !p.IsYNull()) >= 2)
             {
                 var connection = new Connection();
                 // The arrow direction
