@@ -12,7 +12,7 @@ namespace CalvaRio.Diagram.Services
     /// Keeps the selected shapes and connections of the target page and reports changes to their
     /// selection and geometry.
     /// </summary>
-    public class SelectionService
+    public class SelectionService : IService
     {
         private DiagramPage _TargetPage;
 

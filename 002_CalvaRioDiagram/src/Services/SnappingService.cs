@@ -8,7 +8,7 @@ namespace CalvaRio.Diagram.Services
     /// <summary>
     /// Runs snapping rules against the current page of the drawing surface.
     /// </summary>
-    public class SnappingService
+    public class SnappingService : IService
     {
         public SnappingService(ServiceManager serviceManager, DrawingSurface drawingSurface)
         {

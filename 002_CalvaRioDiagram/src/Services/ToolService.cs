@@ -13,7 +13,7 @@ namespace CalvaRio.Diagram.Services
     /// Holds the drawing tools, passes the surface's mouse and key input to the active one, and
     /// adds and removes the elements of the current page.
     /// </summary>
-    public class ToolService
+    public class ToolService : IService
     {
         public ToolService(ServiceManager serviceManager, DrawingSurface drawingSurface)
         {
