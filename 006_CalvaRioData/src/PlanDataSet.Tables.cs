@@ -412,6 +412,16 @@ namespace CalvaRio.Data {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ShapePropertyDataTable ShapeProperty {
+            get {
+                return this.tableShapeProperty;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ChangeDataTable Change {
             get {
                 return this.tableChange;
@@ -5183,6 +5193,30 @@ namespace CalvaRio.Data {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ShapePropertyRow AddShapePropertyRow(ShapeRow parentShapeRowByFK_Shape_ShapeProperty, string Name, object Value) {
+                ShapePropertyRow rowShapePropertyRow = ((ShapePropertyRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        Name,
+                        Value};
+                if ((parentShapeRowByFK_Shape_ShapeProperty != null)) {
+                    columnValuesArray[0] = parentShapeRowByFK_Shape_ShapeProperty[0];
+                }
+                rowShapePropertyRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowShapePropertyRow);
+                return rowShapePropertyRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ShapePropertyRow FindByShapeIDName(int ShapeID, string Name) {
+                return ((ShapePropertyRow)(this.Rows.Find(new object[] {
+                            ShapeID,
+                            Name})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public override global::System.Data.DataTable Clone() {
                 ShapePropertyDataTable cln = ((ShapePropertyDataTable)(base.Clone()));
                 cln.InitVars();
@@ -8030,6 +8064,17 @@ namespace CalvaRio.Data {
             internal ShapePropertyRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableShapeProperty = ((ShapePropertyDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ShapeRow ShapeRow {
+                get {
+                    return ((ShapeRow)(this.GetParentRow(this.Table.ParentRelations["FK_Shape_ShapeProperty"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["FK_Shape_ShapeProperty"]);
+                }
             }
         }
         
