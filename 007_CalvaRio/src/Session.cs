@@ -273,8 +273,8 @@ namespace CalvaRio
             };
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
-            // In proxy mode this method returns straight away with a client addressed to the utility
-            // service, without the culture header.
+            // In proxy mode this method returns straight away with a client addressed to the
+            // schema URI rather than to the plan server.
             if (Settings.Instance.ProxyType == (int)ProxyType.MshSecurity)
             {
                 binding.UseDefaultWebProxy = false;
@@ -283,7 +283,7 @@ namespace CalvaRio
                 binding.ProxyAddress =
                     new Uri(string.Format("http://{0}:{1}", Settings.Instance.ProxyAddress, Settings.Instance.ProxyPort));
 
-                EndpointAddress addressProxy = new EndpointAddress(new Uri(new Uri(Settings.Instance.PlanServerAddress), "UtilityService.svc"));
+                EndpointAddress addressProxy = new EndpointAddress("http://schemas.brivevia.ca/CultureInfo.xsd");
 
                 UtilityService.UtilityServiceClient proxyService = new UtilityService.UtilityServiceClient(binding, addressProxy);
 
