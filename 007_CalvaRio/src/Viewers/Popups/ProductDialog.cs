@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using CalvaRio.Data;
+using CalvaRio.Properties;
+
+namespace CalvaRio.Viewers.Popups
+{
+    /// <summary>
+    /// Name, description, components, category and linked product of a product. The viewer writes
+    /// the values to the plan: on OK for an edited product, on NewProduct for each product entered
+    /// in continuous mode. A new product without a category goes to a new category the viewer
+    /// creates and sets back through <see cref="Category"/>.
+    /// </summary>
+    public class ProductDialog : EntryDialog
+    {
+        private readonly PlanDataSet plan;
+        private readonly PlanDataSet.ProductRow product;
+        private readonly TextBox nameTextBox = new TextBox();
+        private readonly TextBox descriptionTextBox = DialogLayout.CreateMultilineTextBox(60);
+        private readonly TextBox componentsTextBox = DialogLayout.CreateMultilineTextBox(60);
+        private readonly ComboBox categoryComboBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly ComboBox linkedProductComboBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+
+        public ProductDialog(PlanDataSet plan, PlanDataSet.ProductRow product)
+        {
+            this.plan = plan;
+            this.product = product;
+
+            TableLayoutPanel table = DialogLayout.CreateTable();
+            DialogLayout.AddRow(table, "Name:", nameTextBox);
+            DialogLayout.AddRow(table, "Description:", descriptionTextBox);
+            DialogLayout.AddRow(table, "Components:", componentsTextBox);
+            DialogLayout.AddRow(table, "Category:", categoryComboBox);
+            DialogLayout.AddRow(table, "Linked to:", linkedProductComboBox);
+            DialogLayout.Initialize(this, Resources.Product, new Size(420, 260), table, okButton, cancelButton);
+            okButton.Click += okButton_Click;
+
+            linkedProductComboBox.Items.Add(new ListItem(null, string.Empty));
+            foreach (PlanDataSet.ProductRow linkable in GetLinkableProducts(plan, product))
+            {
+                linkedProductComboBox.Items.Add(new ListItem(linkable, linkable["FullName"].ToString()));
+            }
+
+            if (product != null)
+            {
+                nameTextBox.Text = product["Name"].ToString();
+                descriptionTextBox.Text = product["Description"].ToString();
+                componentsTextBox.Text = product["Components"].ToString();
+                // Moving a product to another category is the move dialog's job.
+                categoryComboBox.Enabled = false;
+                Category = product.CategoryRow;
+                DialogLayout.Select(linkedProductComboBox, product.LinkedProductRow);
+            }
+            else
+            {
+                Category = null;
+                Clear();
+            }
+        }
+
+        /// <summary>
+        /// The products another product can be linked to: those not themselves linked, since a
+        /// group has one master product, less the product itself. A master's group members are
+        /// linked, so they are never offered to it.
+        /// </summary>
+        internal static IEnumerable<PlanDataSet.ProductRow> GetLinkableProducts(PlanDataSet plan, PlanDataSet.ProductRow product)
+        {
+            return plan.Product.Select("LinkedProductID IS NULL", "CategoryIndex, Index")
+                .Cast<PlanDataSet.ProductRow>()
+                .Where(row => row != product);
+        }
+
+        public event EventHandler NewProduct;
+
+        /// <summary>
+        /// The product's category; null stands for a new category.
+        /// </summary>
+        public PlanDataSet.CategoryRow Category
+        {
+            get { return DialogLayout.GetSelectedValue(categoryComboBox) as PlanDataSet.CategoryRow; }
+            set
+            {
+                // The list is read again, so a category the viewer has just created is offered.
+                categoryComboBox.Items.Clear();
+                categoryComboBox.Items.Add(new ListItem(null, plan.GetResource("NewCategory")));
+                foreach (DataRow category in plan.Category.Select(null, "Index"))
+                {
+                    categoryComboBox.Items.Add(new ListItem(category, category["FullName"].ToString()));
+                }
+                DialogLayout.Select(categoryComboBox, value);
+            }
+        }
+
+        public string ProductName
+        {
+            get { return nameTextBox.Text; }
+        }
+
+        public string ProductDescription
+        {
+            get { return descriptionTextBox.Text; }
+        }
+
+        public string ProductComponents
+        {
+            get { return componentsTextBox.Text; }
+        }
+
+        public PlanDataSet.ProductRow ProductLinkedProduct
+        {
+            get { return DialogLayout.GetSelectedValue(linkedProductComboBox) as PlanDataSet.ProductRow; }
+        }
+
+        protected override void Clear()
+        {
+            nameTextBox.Text = plan.GetResource("NewProduct");
+            descriptionTextBox.Text = string.Empty;
+            componentsTextBox.Text = string.Empty;
+            linkedProductComboBox.SelectedIndex = 0;
+            nameTextBox.SelectAll();
+            nameTextBox.Focus();
+        }
+
+        private void okButton_Click(object sender, EventArgs e)
+        {
+            Accept(NewProduct);
+        }
+    }
+}
