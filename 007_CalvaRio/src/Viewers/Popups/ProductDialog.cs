@@ -24,6 +24,8 @@ namespace CalvaRio.Viewers.Popups
         private readonly TextBox componentsTextBox = DialogLayout.CreateMultilineTextBox(60);
         private readonly ComboBox categoryComboBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
         private readonly ComboBox linkedProductComboBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+        private PlanDataSet.CategoryRow category;
+        private bool filling;
 
         public ProductDialog(PlanDataSet plan, PlanDataSet.ProductRow product)
         {
@@ -38,6 +40,10 @@ namespace CalvaRio.Viewers.Popups
             DialogLayout.AddRow(table, "Linked to:", linkedProductComboBox);
             DialogLayout.Initialize(this, Resources.Product, new Size(420, 260), table, okButton, cancelButton);
             okButton.Click += okButton_Click;
+            categoryComboBox.SelectedIndexChanged += (sender, e) =>
+            {
+                if (!filling) category = DialogLayout.GetSelectedValue(categoryComboBox) as PlanDataSet.CategoryRow;
+            };
 
             linkedProductComboBox.Items.Add(new ListItem(null, string.Empty));
             foreach (PlanDataSet.ProductRow linkable in GetLinkableProducts(plan, product))
@@ -57,7 +63,6 @@ namespace CalvaRio.Viewers.Popups
             }
             else
             {
-                Category = null;
                 Clear();
             }
         }
@@ -77,22 +82,38 @@ namespace CalvaRio.Viewers.Popups
         public event EventHandler NewProduct;
 
         /// <summary>
-        /// The product's category; null stands for a new category.
+        /// The product's category; null stands for a new category. The viewer may set a category
+        /// row it has not yet added to the plan, and reads that row back.
         /// </summary>
         public PlanDataSet.CategoryRow Category
         {
-            get { return DialogLayout.GetSelectedValue(categoryComboBox) as PlanDataSet.CategoryRow; }
+            get { return category; }
             set
             {
-                // The list is read again, so a category the viewer has just created is offered.
-                categoryComboBox.Items.Clear();
-                categoryComboBox.Items.Add(new ListItem(null, plan.GetResource("NewCategory")));
-                foreach (DataRow category in plan.Category.Select(null, "Index"))
-                {
-                    categoryComboBox.Items.Add(new ListItem(category, category["FullName"].ToString()));
-                }
-                DialogLayout.Select(categoryComboBox, value);
+                category = value;
+                FillCategories();
             }
+        }
+
+        /// <summary>
+        /// Lists the plan's categories, and the category set when the plan does not hold it yet,
+        /// with the category selected.
+        /// </summary>
+        private void FillCategories()
+        {
+            filling = true;
+            categoryComboBox.Items.Clear();
+            categoryComboBox.Items.Add(new ListItem(null, plan.GetResource("NewCategory")));
+            foreach (DataRow row in plan.Category.Select(null, "Index"))
+            {
+                categoryComboBox.Items.Add(new ListItem(row, row["FullName"].ToString()));
+            }
+            if (category != null && category.RowState == DataRowState.Detached)
+            {
+                categoryComboBox.Items.Add(new ListItem(category, category["Name"].ToString()));
+            }
+            DialogLayout.Select(categoryComboBox, category);
+            filling = false;
         }
 
         public string ProductName
@@ -117,6 +138,8 @@ namespace CalvaRio.Viewers.Popups
 
         protected override void Clear()
         {
+            // A category the viewer has added for the last product is listed under its name now.
+            FillCategories();
             nameTextBox.Text = plan.GetResource("NewProduct");
             descriptionTextBox.Text = string.Empty;
             componentsTextBox.Text = string.Empty;
