@@ -180,7 +180,7 @@ namespace CalvaRio
             {
                 // Process hazards also carry process controls, so that relation is tracked in
                 // addition to those used for product hazards.
-                plan.ChangeTracking.BeginEdit(hazard, "FK_ProcessHazard_ProductHazardWrittenProgram", "FK_ProcessHazard_ProductHazardPathogen", "FK_ProcessHazard_ProductHazardQuestion1Measure", "FK_ProcessHazard_ProductHazardProcess", "FK_ProcessHazard_ProductHazardProcessControl");
+                plan.ChangeTracking.BeginEdit(hazard, "FK_ProcessHazard_ProcessHazardWrittenProgram", "FK_ProcessHazard_ProcessHazardPathogen", "FK_ProcessHazard_ProcessHazardQuestion1Measure", "FK_ProcessHazard_ProcessHazardProcess", "FK_ProcessHazard_ProcessHazardProcessControl");
                 // The questions are set to null in order to disable event handling.
                 // If questions are not set to null, triggers may be started, what alters rows and causes errors,
                 // if the row is under modification (being modified).

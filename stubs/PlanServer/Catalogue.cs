@@ -19,7 +19,7 @@ namespace PlanServer
 			this.Tables.Add("PlanType").Columns.AddRange(new[] { new DataColumn("PlanTypeID", typeof(int)), new DataColumn("Name"), new DataColumn("ConsiderTransport", typeof(bool)) });
 			this.Tables.Add("Form1Field").Columns.AddRange(new[] { new DataColumn("Form1FieldID", typeof(int)), new DataColumn("Name"), new DataColumn("Index", typeof(int)) });
 			this.Tables.Add("Demonstration").Columns.AddRange(new[] { new DataColumn("Days", typeof(int)), new DataColumn("MaximumAccount", typeof(int)), new DataColumn("MaximumPlanPerAccount", typeof(int)), new DataColumn("HasWaterMark", typeof(bool)) });
-			this.Tables.Add("Package").Columns.AddRange(new[] { new DataColumn("Version"), new DataColumn("File") });
+			this.Tables.Add("Package").Columns.AddRange(new[] { new DataColumn("File") });
 			foreach (DataTable table in this.Tables)
 			{
 				foreach (DataColumn column in table.Columns)

@@ -19,17 +19,17 @@ namespace PlanServer
 		}
 
 		/// <summary>
-		/// The package named in the data file, its size read from the file beside the data file and its
-		/// address under the server's download address.
+		/// The package named in the data file: its version (its ProductVersion property) and size read from
+		/// the file beside the data file, and its address under the server's download address.
 		/// </summary>
 		public MsiVersion GetMsiVersion()
 		{
-			var package = this.catalogue.Tables["Package"].Rows[0];
-			string file = (string)package["File"];
+			string file = (string)this.catalogue.Tables["Package"].Rows[0]["File"];
+			string path = Path.Combine(Program.DataFolder, file);
 			return new MsiVersion
 			{
-				Version = (string)package["Version"],
-				FileSize = new FileInfo(Path.Combine(Program.DataFolder, file)).Length,
+				Version = CalvaRio.Common.MsiUtils.GetFileMsiVersion(path).ToString(),
+				FileSize = new FileInfo(path).Length,
 				DownloadPath = new Uri(this.downloadAddress, file).ToString()
 			};
 		}

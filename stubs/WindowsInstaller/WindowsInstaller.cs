@@ -1,7 +1,11 @@
-// Stand-in for the Windows Installer COM interop (msi.dll). There is no Windows Installer here:
-// no product is installed and no package database can be opened; every caller catches the failure.
+// Stand-in for the Windows Installer COM interop (msi.dll). There is no Windows Installer here: no product
+// is installed. A package is a stand-in package: a text file whose "Name<TAB>Value" lines are the rows of
+// its Property table (other lines are ignored); only the Property table can be queried.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace WindowsInstaller
 {
@@ -20,7 +24,7 @@ namespace WindowsInstaller
 
         public Database OpenDatabase(string path, MsiOpenDatabaseMode mode)
         {
-            throw new PlatformNotSupportedException("Windows Installer is not available: " + path);
+            return new Database(File.ReadAllLines(path).Select(l => l.Split('\t')).Where(f => f.Length == 2).ToArray());
         }
     }
 
@@ -41,21 +45,71 @@ namespace WindowsInstaller
         }
     }
 
-    public abstract class Database
+    public class Database
     {
-        public abstract View OpenView(string sql);
+        private readonly string[][] properties;
+
+        internal Database(string[][] properties)
+        {
+            this.properties = properties;
+        }
+
+        /// <summary>
+        /// Only "SELECT * FROM Property WHERE Property = 'Name'" is understood.
+        /// </summary>
+        public View OpenView(string sql)
+        {
+            Match match = Regex.Match(sql, @"^SELECT \* FROM Property WHERE Property = '([^']*)'$");
+            if (!match.Success)
+            {
+                throw new NotSupportedException("The stand-in queries only one property of the Property table: " + sql);
+            }
+            return new View(this.properties.Where(p => p[0] == match.Groups[1].Value));
+        }
     }
 
-    public abstract class View
+    public class View
     {
-        public abstract void Execute(Record parameters);
-        public abstract Record Fetch();
-        public abstract void Close();
+        private readonly IEnumerable<string[]> rows;
+        private IEnumerator<string[]> cursor;
+
+        internal View(IEnumerable<string[]> rows)
+        {
+            this.rows = rows;
+        }
+
+        public void Execute(Record parameters)
+        {
+            this.cursor = this.rows.GetEnumerator();
+        }
+
+        public Record Fetch()
+        {
+            return this.cursor.MoveNext() ? new Record(this.cursor.Current) : null;
+        }
+
+        public void Close()
+        {
+            this.cursor = null;
+        }
     }
 
-    public abstract class Record
+    public class Record
     {
-        public abstract string get_StringData(int field);
+        private readonly string[] fields;
+
+        internal Record(string[] fields)
+        {
+            this.fields = fields;
+        }
+
+        /// <summary>
+        /// Fields are numbered from 1.
+        /// </summary>
+        public string get_StringData(int field)
+        {
+            return this.fields[field - 1];
+        }
 
         public StringDataIndexer StringData { get { return new StringDataIndexer(this); } }
     }

@@ -3,9 +3,13 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.ServiceModel;
+using CalvaRio.Common;
+using CalvaRio.Core.Services;
 using CalvaRio.Data;
 using CalvaRio.PlanService;
+using CalvaRio.Services;
 using Xunit;
 
 namespace CalvaRio.Tests
@@ -135,6 +139,40 @@ namespace CalvaRio.Tests
             Assert.Equal(3, plan.PlanType.Rows.Count);
             Assert.Equal(3, plan.PlanType.Single(t => t.Name == "Dairy processing").RemoteID);
             Assert.Equal("Meat and poultry processing", plan.PlanType.Single(t => t.RemoteID == 1).Name);
+        }
+
+        /// <summary>
+        /// Runs the updater's hourly check once against the package the stand-in serves (a stand-in
+        /// package of the given version) and gives the packages then in the updater's cache folder.
+        /// </summary>
+        private static string[] CheckForUpdate(Version served)
+        {
+            string package = Path.Combine(PlanServer.Program.DataFolder, "CalvaRio.msi");
+            string cache = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"CalvaRio, Inc.\2.0");
+            string original = File.ReadAllText(package);
+            File.WriteAllText(package, "ProductVersion\t" + served + "\n");
+            var updater = new UpdaterService();
+            try
+            {
+                object notifyWindow = typeof(UpdaterService).GetProperty("NotifyForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(updater);
+                typeof(UpdaterService).GetMethod("TimerProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(updater, new[] { notifyWindow });
+                return Directory.GetFiles(cache, "*.msi").Select(File.ReadAllText).ToArray();
+            }
+            finally
+            {
+                ((IServiceStoppable)updater).Stop();
+                File.WriteAllText(package, original);
+                Directory.Delete(cache, true);
+            }
+        }
+
+        [Fact]
+        public void UpdaterDownloadsOnlyANewerVersion()
+        {
+            Version running = MsiUtils.GetMsiVersion("{D58E2A96-BE2E-4441-A772-92F5DB80BFE1}", "CalvaRio");
+            Assert.Empty(CheckForUpdate(running));
+            var newer = new Version(running.Major + 1, 0);
+            Assert.Equal(new[] { "ProductVersion\t" + newer + "\n" }, CheckForUpdate(newer));
         }
     }
 }

@@ -1,7 +1,4 @@
 using System.Drawing.Imaging;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting;
 
 namespace CalvaRio.Reports
 {

@@ -61,6 +61,11 @@ namespace CalvaRio.Services
         /// <param name="instruction">The instruction text.</param>
         public void ShowWait(string mainInstruction, string instruction)
         {
+            WaitScreen.MainInstruction = mainInstruction;
+            WaitScreen.Instruction = instruction;
+            WaitScreen.Show();
+            // The caller goes on with its work on this thread: paint the screen now.
+            WaitScreen.Refresh();
         }
 
         /// <summary>
@@ -68,6 +73,7 @@ namespace CalvaRio.Services
         /// </summary>
         public void HideWait()
         {
+            WaitScreen.Hide();
         }
         #endregion
     }

@@ -30,8 +30,8 @@ namespace CalvaRio.Services
         /// </summary>
         public static WaitType Downloading = new WaitType
         {
-            MainInstruction = Resources.WaitTypeAuthenticationMainInstruction,
-            Instruction = Resources.WaitTypeAuthenticationInstruction
+            MainInstruction = Resources.WaitTypeDownloadingMainInstruction,
+            Instruction = Resources.WaitTypeDownloadingInstruction
         };
 
         /// <summary>
