@@ -40,7 +40,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The section "{0}" of Form 1 is empty..
+        ///   Looks up a localized string similar to The section &quot;{0}&quot; of Form 1 is empty..
         /// </summary>
         internal static string VerificationForm1Failed {
             get {
@@ -49,7 +49,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The {0} of the hazard "{1}" at the process step "{2}" are empty..
+        ///   Looks up a localized string similar to Form 10: the field &quot;{0}&quot; of the hazard &quot;{1}&quot; at the process step &quot;{2}&quot; is empty..
         /// </summary>
         internal static string VerificationForm10FieldIsEmpty {
             get {
@@ -58,7 +58,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The category "{0}" still has its default name..
+        ///   Looks up a localized string similar to The category &quot;{0}&quot; still has its default name..
         /// </summary>
         internal static string VerificationForm2CategoryDefaultName {
             get {
@@ -67,7 +67,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The category "{0}" holds more than five products: you may group them..
+        ///   Looks up a localized string similar to The category &quot;{0}&quot; holds more than five products: you may group them..
         /// </summary>
         internal static string VerificationForm2CategoryShouldGroup {
             get {
@@ -76,7 +76,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The hazard "{0}" still has its default name..
+        ///   Looks up a localized string similar to The hazard &quot;{0}&quot; still has its default name..
         /// </summary>
         internal static string VerificationForm2HazardDefaultName {
             get {
@@ -85,7 +85,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The product "{0}" still has its default name..
+        ///   Looks up a localized string similar to The product &quot;{0}&quot; still has its default name..
         /// </summary>
         internal static string VerificationForm2ProductDefaultName {
             get {
@@ -94,7 +94,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The product "{0}" has no hazard..
+        ///   Looks up a localized string similar to The product &quot;{0}&quot; has no hazard..
         /// </summary>
         internal static string VerificationForm2ProductNoHazard {
             get {
@@ -103,7 +103,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The process step "{0}" is not on the process flow diagram..
+        ///   Looks up a localized string similar to The process step &quot;{0}&quot; is not on the process flow diagram..
         /// </summary>
         internal static string VerificationForm3MissingShapeFailed {
             get {
@@ -121,7 +121,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The process step "{0}" still has its default name..
+        ///   Looks up a localized string similar to The process step &quot;{0}&quot; still has its default name..
         /// </summary>
         internal static string VerificationForm3ProcessDefaultName {
             get {
@@ -130,7 +130,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The process step "{0}" has no hazard..
+        ///   Looks up a localized string similar to The process step &quot;{0}&quot; has no hazard..
         /// </summary>
         internal static string VerificationForm3ProcessNoHazard {
             get {
@@ -139,7 +139,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The shape "{0}" lies outside the drawing area of the page "{1}"..
+        ///   Looks up a localized string similar to The shape &quot;{0}&quot; lies outside the drawing area of the page &quot;{1}&quot;..
         /// </summary>
         internal static string VerificationForm3ProcessShapeOutOfBounds {
             get {
@@ -148,7 +148,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The hazard "{0}" at the process step "{1}" is not controlled: its decision tree is not complete..
+        ///   Looks up a localized string similar to The hazard &quot;{0}&quot; at the process step &quot;{1}&quot; is not controlled: its decision tree is not complete..
         /// </summary>
         internal static string VerificationForm5ProcessHazardUncontrolledFailed {
             get {
@@ -157,7 +157,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The hazard "{0}" of the product "{1}" is not controlled: its decision tree is not complete..
+        ///   Looks up a localized string similar to The hazard &quot;{0}&quot; of the product &quot;{1}&quot; is not controlled: its decision tree is not complete..
         /// </summary>
         internal static string VerificationForm5ProductHazardUncontrolledFailed {
             get {
@@ -166,7 +166,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The hazard "{0}" at the process step "{1}" is sent to Form 9, but its control measures are not named..
+        ///   Looks up a localized string similar to The hazard &quot;{0}&quot; at the process step &quot;{1}&quot; is sent to Form 9, but its control measures are not named..
         /// </summary>
         internal static string VerificationForm9ProcessHazardUnansweredFailed {
             get {
@@ -175,7 +175,7 @@ namespace CalvaRio.Tools {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The hazard "{0}" of the product "{1}" is sent to Form 9, but its control measures are not named..
+        ///   Looks up a localized string similar to The hazard &quot;{0}&quot; of the product &quot;{1}&quot; is sent to Form 9, but its control measures are not named..
         /// </summary>
         internal static string VerificationForm9ProductHazardUnansweredFailed {
             get {
