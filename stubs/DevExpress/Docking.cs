@@ -247,7 +247,7 @@ namespace DevExpress.XtraBars.Docking
             base.OnPaint(e);
             var band = new Rectangle(0, 0, Width, CaptionHeight);
             e.Graphics.FillRectangle(SystemBrushes.ControlDark, band);
-            TextRenderer.DrawText(e.Graphics, Text, Appearance.Options.UseFont ? Appearance.Font : Font, new Rectangle(4, 0, Width - 8, CaptionHeight),
+            TextRenderer.DrawText(e.Graphics, Text, Appearance.Options.UseFont && Appearance.Font != null ? Appearance.Font : Font, new Rectangle(4, 0, Width - 8, CaptionHeight),
                 SystemColors.ControlLightLight, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
         }
 

@@ -748,6 +748,7 @@ namespace DevExpress.XtraGrid.Views.Base
             else
             {
                 result.FillWeight = Math.Max(column.Width, 1);
+                result.MinimumWidth = Math.Max(Math.Min(column.Width, 60), 5);
             }
             return result;
         }
@@ -804,7 +805,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (table.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
                     e.Value = value is bool && (bool)value;
                 else if (table.Columns[e.ColumnIndex] is DataGridViewImageColumn)
-                    e.Value = value as Image;
+                    e.Value = value as Image ?? NoImage;
                 else
                     e.Value = GetDisplayText(column, order[handle], value, 0);
             };
@@ -885,6 +886,9 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         private const int CellButtonWidth = 20;
+
+        /// <summary>What an image cell without an image shows (Mono draws a cross for null).</summary>
+        private static readonly Image NoImage = new Bitmap(1, 1);
 
         /// <summary>A text cell whose button edit shows its button beside the text.</summary>
         private static bool HasCellButton(DataGridView table, int columnIndex)
