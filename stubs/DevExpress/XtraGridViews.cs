@@ -513,8 +513,8 @@ namespace DevExpress.XtraGrid.Views.Base
             writing = true;
             try
             {
-                table.RowCount = 0;
-                if (table.Columns.Count > 0) table.RowCount = lines.Count;
+                int rows = table.Columns.Count > 0 ? lines.Count : 0;
+                if (table.RowCount != rows) table.RowCount = rows;
                 if (table.AutoSizeRowsMode != DataGridViewAutoSizeRowsMode.None) table.AutoResizeRows();
                 table.Invalidate();
             }
@@ -958,6 +958,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// </summary>
     public class GridView : ColumnView
     {
+        private Font groupFont;
+
         public GridView() { }
 
         public GridView(GridControl grid) { GridControl = grid; }
@@ -1029,7 +1031,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             DataGridView table = Table;
             var bounds = new Rectangle(e.RowBounds.X, e.RowBounds.Y, Math.Max(table.Columns.GetColumnsWidth(DataGridViewElementStates.Visible), table.ClientSize.Width), e.RowBounds.Height);
-            var appearance = new AppearanceObject { BackColor = SystemColors.Control, ForeColor = SystemColors.ControlText, Font = new Font(table.Font, FontStyle.Bold) };
+            if (groupFont == null || !groupFont.FontFamily.Equals(table.Font.FontFamily) || groupFont.Size != table.Font.Size) groupFont = new Font(table.Font, FontStyle.Bold);
+            var appearance = new AppearanceObject { BackColor = SystemColors.Control, ForeColor = SystemColors.ControlText, Font = groupFont };
             var info = new GridGroupRowInfo(groupHandle, GetGroupText(groupHandle), GetGroupValue(groupHandle), bounds);
             var args = new RowObjectCustomDrawEventArgs(e.Graphics, bounds, appearance, groupHandle, info);
             CustomDrawGroupRow?.Invoke(this, args);
