@@ -1,4 +1,7 @@
 using System.Drawing.Imaging;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraPrinting;
 
 namespace CalvaRio.Reports
 {

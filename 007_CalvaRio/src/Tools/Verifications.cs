@@ -452,7 +452,7 @@ namespace CalvaRio.Tools
                         {
                             //Check that it is not the default name.
                             System.Data.DataRow hazardRow = (System.Data.DataRow)data;
-                            if (hazardRow["Name"].ToString() == plan.GetResource("NewProduct"))
+                            if (hazardRow["Name"].ToString() == plan.GetResource("NewHazard"))
                             {
                                 //Return a verification error.
                                 return new VerificationResult(VerificationResultType.Error,
