@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
+using System.Windows.Forms;
 using CalvaRio.Common;
 using CalvaRio.Core.Services;
 using CalvaRio.Data;
@@ -148,7 +149,8 @@ namespace CalvaRio.Tests
         private static string[] CheckForUpdate(Version served)
         {
             string package = Path.Combine(PlanServer.Program.DataFolder, "CalvaRio.msi");
-            string cache = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"CalvaRio, Inc.\2.0");
+            string company = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "CalvaRio, Inc.");
+            string cache = company + @"\2.0";
             string original = File.ReadAllText(package);
             File.WriteAllText(package, "ProductVersion\t" + served + "\n");
             var updater = new UpdaterService();
@@ -163,6 +165,11 @@ namespace CalvaRio.Tests
                 ((IServiceStoppable)updater).Stop();
                 File.WriteAllText(package, original);
                 Directory.Delete(cache, true);
+                if (Directory.Exists(company))
+                {
+                    // Under MONO_IOMAP (.ci/run) the backslash made two folders.
+                    Directory.Delete(company);
+                }
             }
         }
 
@@ -173,6 +180,18 @@ namespace CalvaRio.Tests
             Assert.Empty(CheckForUpdate(running));
             var newer = new Version(running.Major + 1, 0);
             Assert.Equal(new[] { "ProductVersion\t" + newer + "\n" }, CheckForUpdate(newer));
+        }
+
+        [Fact]
+        public void WaitScreenShowsTheWaitTypesTextsThenHides()
+        {
+            var wait = new WaitService();
+            wait.ShowWait(WaitType.Downloading);
+            WaitScreen screen = Application.OpenForms.OfType<WaitScreen>().Single();
+            Assert.True(screen.Visible);
+            Assert.Equal(new[] { "Downloading..", "Processing request from server." }, new[] { screen.MainInstruction, screen.Instruction });
+            wait.HideWait();
+            Assert.False(screen.Visible);
         }
     }
 }
