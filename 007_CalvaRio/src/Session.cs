@@ -225,7 +225,7 @@ namespace CalvaRio
             
             // The password is read from the credentials each time a client is created. A null
             // credentials object throws here.
-            return new PlanService.PlanServiceClient(binding, address)
+            PlanService.PlanServiceClient service = new PlanService.PlanServiceClient(binding, address)
             {
                 ClientCredentials =
                 {
@@ -235,6 +235,24 @@ namespace CalvaRio
                     }
                 }
             };
+            Session.UsePlainHttp(service.Endpoint);
+            return service;
+        }
+
+        /// <summary>
+        /// Mono's WCF client has no message security: an http:// address (the stand-in server on this
+        /// machine) is reached over BasicHttpBinding with the same quotas, and the address headers and the
+        /// credentials go as SOAP headers.
+        /// </summary>
+        /// <param name="endpoint">The endpoint of a client.</param>
+        private static void UsePlainHttp(System.ServiceModel.Description.ServiceEndpoint endpoint)
+        {
+            if (endpoint.Address.Uri.Scheme == Uri.UriSchemeHttp)
+            {
+                WSHttpBinding binding = (WSHttpBinding)endpoint.Binding;
+                endpoint.Binding = new BasicHttpBinding { MaxReceivedMessageSize = binding.MaxReceivedMessageSize, ReaderQuotas = binding.ReaderQuotas };
+                endpoint.Behaviors.Add(new MessageHeaderInspector());
+            }
         }
 
         /// <summary>
@@ -279,6 +297,7 @@ namespace CalvaRio
                     "Client-CultureInfo", "http://schemas.brivevia.ca/CultureInfo.xsd", "en-US"));
 
             UtilityService.UtilityServiceClient service = new UtilityService.UtilityServiceClient(binding, address);
+            Session.UsePlainHttp(service.Endpoint);
 
             return service;
         }
