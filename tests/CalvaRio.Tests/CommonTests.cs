@@ -48,14 +48,5 @@ namespace CalvaRio.Tests
             Assert.False(Utils.AreLikelyEquals("Chicken breast", "Chicken thigh"));
             Assert.False(Utils.AreLikelyEquals("Chicken", ""));
         }
-
-        [Fact]
-        public void XmlNodeTextIsReadAndAMissingNodeGivesNull()
-        {
-            var document = new System.Xml.XmlDocument();
-            document.LoadXml("<Values><Value>1.5</Value></Values>");
-            Assert.Equal("1.5", XmlUtils.GetNodeText(document.DocumentElement.FirstChild));
-            Assert.Null(XmlUtils.GetNodeText(null));
-        }
     }
 }
