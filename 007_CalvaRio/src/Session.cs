@@ -2,6 +2,7 @@ namespace CalvaRio
 {
     using System;
     using System.ServiceModel.Channels;
+    using System.Threading;
 
     using System.Security.Cryptography;
     using System.ServiceModel;
@@ -303,6 +304,18 @@ namespace CalvaRio
         }
 
         /// <summary>
+        /// Mono's HTTP client resumes its own awaits on the caller's synchronization context: a
+        /// window's thread, blocked in the call, would never run them. The call runs without one.
+        /// </summary>
+        /// <returns>The caller's context, restored after the call.</returns>
+        private static SynchronizationContext LeaveSynchronizationContext()
+        {
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            return context;
+        }
+
+        /// <summary>
         /// Calls the specified service using the specified action
         /// </summary>
         /// <typeparam name="TService">The service type</typeparam>
@@ -312,6 +325,7 @@ namespace CalvaRio
         {
             // A channel can be closed only after a successful action. On any failure it is
             // aborted, because closing a faulted channel throws again.
+            SynchronizationContext context = Session.LeaveSynchronizationContext();
             try
             {
                 action(service);
@@ -324,6 +338,10 @@ namespace CalvaRio
                 service.Abort();
                 ServiceManager.Global.GetService<TraceService>().Trace("Call to a service failed.", ex);
                 throw;
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
             }
         }
 
@@ -341,6 +359,7 @@ namespace CalvaRio
 
             // This method follows the same close-or-abort rule as the void overload, and returns
             // the result only after the channel has closed cleanly.
+            SynchronizationContext context = Session.LeaveSynchronizationContext();
             try
             {
                 result = action(service);
@@ -351,6 +370,10 @@ namespace CalvaRio
                 service.Abort();
                 ServiceManager.Global.GetService<TraceService>().Trace("Call to a service failed.", ex);
                 throw;
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
             }
 
             return result;

@@ -27,7 +27,6 @@ namespace CalvaRio.Tests
             Assert.Same(other, manager.GetService<OtherService>());
             Assert.Same(trace, manager.GetService<TraceService>());
             Assert.Null(new ServiceManager().GetService<TraceService>());
-            Assert.NotNull(ServiceManager.Trace);
         }
 
         // Builds a dialog as Form2Viewer does, shows it and clicks the button that build returns,

@@ -29,6 +29,11 @@ namespace CalvaRio.Tests
                 int port = ((IPEndPoint)listener.LocalEndpoint).Port;
                 listener.Stop();
                 this.program = new PlanServer.Program(port);
+                // Session.Call traces a failed call through the trace service Program.Main registers.
+                if (Core.Services.ServiceManager.Trace == null)
+                {
+                    Core.Services.ServiceManager.Global.RegisterService(new Core.Services.TraceService());
+                }
                 Core.Settings.Instance.PlanServerAddress = string.Format("http://127.0.0.1:{0}/", port);
             }
 

@@ -11,10 +11,8 @@ namespace CalvaRio.Core.Services
 
         static ServiceManager()
         {
-            // The program-wide manager always holds the trace service, which Session.Call and the
-            // updater use.
+            // The program registers its services here at start.
             Global = new ServiceManager();
-            Global.RegisterService(new TraceService());
         }
 
         /// <summary>

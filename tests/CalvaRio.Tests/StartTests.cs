@@ -1,0 +1,97 @@
+using System.Linq;
+using CalvaRio.Data;
+using CalvaRio.PlanService;
+using CalvaRio.Services;
+using CalvaRio.Tools;
+using Xunit;
+
+namespace CalvaRio.Tests
+{
+    /// <summary>
+    /// The start: sign-in and the plan commands of the plan window, against the stand-in plan server.
+    /// </summary>
+    [Collection("Settings")]
+    public class StartTests : IClassFixture<ServiceTests.Server>
+    {
+        private static Session SignIn(string userName)
+        {
+            Session session;
+            Assert.Equal(CreateSessionResult.Created, Program.CreateSession(new Credentials("START-KEY", userName, "secret"), out session));
+            return session;
+        }
+
+        private static DataPlan GetPlan(string userName, string name)
+        {
+            Session session = SignIn(userName);
+            return Session.Call(session.CreatePlanService(), service => service.GetPlans()).Single(plan => plan.Name == name);
+        }
+
+        private static PlanWindow SaveNewPlan(string userName, string name)
+        {
+            var window = new PlanWindow(SignIn(userName), null);
+            window.NewPlan();
+            window.Session.Plan.Information.Name = name;
+            Assert.True(window.SavePlan());
+            return window;
+        }
+
+        [Fact]
+        public void SignInGivesTheSessionItsLicenceAndRefusesAnEmptyKey()
+        {
+            Session session = SignIn("alice");
+            Assert.Equal(SharedData.LicenseType.Demonstration, session.License.Type);
+            Assert.Equal("START-KEY", session.License.LicenseId);
+            Assert.NotNull(session.Watermark);
+
+            Assert.Equal(CreateSessionResult.RequireLogin, Program.CreateSession(new Credentials("", "alice", "secret"), out session));
+            Assert.Null(session);
+        }
+
+        [Fact]
+        public void NewSaveThenOpenGivesBackTheSavedPlanCheckedOut()
+        {
+            using (PlanWindow window = SaveNewPlan("carol", "Bakery"))
+            {
+                window.Session.Plan.Information.Name = "Bakery 2";
+                window.Session.Plan.AcceptChanges();
+                Assert.True(window.OpenPlan(GetPlan("carol", "Bakery")));
+
+                Assert.Equal("Bakery", window.Session.Plan.Information.Name);
+                Assert.Equal(3, window.Session.Plan.PlanType.Rows.Count);
+                Assert.True(GetPlan("dave", "Bakery").IsReadOnly);
+            }
+        }
+
+        [Fact]
+        public void CloseChecksThePlanIn()
+        {
+            using (PlanWindow window = SaveNewPlan("erin", "Dairy"))
+            {
+                Assert.True(GetPlan("frank", "Dairy").IsReadOnly);
+                Assert.True(window.ClosePlan());
+                Assert.Null(window.Session.Plan);
+                Assert.False(GetPlan("frank", "Dairy").IsReadOnly);
+            }
+        }
+
+        [Fact]
+        public void RevisionViewShowsAChangeMadeAfterASave()
+        {
+            using (PlanWindow window = SaveNewPlan("grace", "Cannery"))
+            {
+                PlanDataSet plan = window.Session.Plan;
+                PlanDataSet.CategoryRow category = plan.Category.NewCategoryRow();
+                category.Name = "Vegetables";
+                plan.Category.AddCategoryRow(category);
+                plan.ChangeTracking.SetAdded(category);
+
+                using (var view = new RevisionChangesDialog(plan))
+                {
+                    RevisionChanges changes = view.ChangeMatrix.Changes.Values.Single();
+                    Assert.Equal(new[] { "Vegetables" }, changes.AddedCategories.Select(c => c.Name));
+                    Assert.Equal("Added: Vegetables", view.Nodes[0].Nodes[plan.GetResource("Form2")].Nodes[0].Text);
+                }
+            }
+        }
+    }
+}
