@@ -33,7 +33,7 @@ namespace CalvaRio
             this.AddField("User name", this.userNameTextBox, 42);
             this.AddField("Password", this.passwordTextBox, 72);
 
-            Button okButton = new Button { Text = "OK", Location = new Point(192, 112), DialogResult = DialogResult.OK };
+            Button okButton = new Button { Text = "OK", Location = new Point(192, 112) };
             Button cancelButton = new Button { Text = "Cancel", Location = new Point(273, 112), DialogResult = DialogResult.Cancel };
             okButton.Click += this.okButton_Click;
             this.Controls.Add(okButton);
@@ -95,9 +95,11 @@ namespace CalvaRio
                 if (credentials.IsIncomplete())
                 {
                     Program.ShowMessage(this, Resources.LoginRequired, Resources.InvalidCredentialsInstruction);
-                    this.DialogResult = DialogResult.None;
+                    return;
                 }
             }
+
+            this.DialogResult = DialogResult.OK;
         }
     }
 }

@@ -37,7 +37,7 @@ namespace CalvaRio
             this.Controls.Add(this.nameTextBox);
             this.Controls.Add(new Label { Text = "Plan types", Location = new Point(12, 45), AutoSize = true });
             this.planTypeList.SetBounds(100, 42, 248, 170);
-            this.planTypeList.Format += (sender, e) => e.Value = ((PlanDataSet.PlanTypeRow)e.ListItem).Name;
+            this.planTypeList.DisplayMember = "Name";
             foreach (PlanDataSet.PlanTypeRow planType in plan.PlanType)
             {
                 this.planTypeList.Items.Add(planType, Utils.IsTrue(planType["Applied"]));

@@ -3,7 +3,11 @@ namespace CalvaRio
     #region Using Directives
     using System.Collections.Generic;
     using System.Drawing;
+    using System.Linq;
     using System.Windows.Forms;
+
+    using DevExpress.XtraBars;
+    using DevExpress.XtraBars.Ribbon;
     #endregion
 
     public partial class PlanWindow
@@ -11,58 +15,71 @@ namespace CalvaRio
         /// <summary>
         /// The command items by command name.
         /// </summary>
-        private readonly Dictionary<string, ToolStripButton> commandItems = new Dictionary<string, ToolStripButton>();
+        private readonly Dictionary<string, BarItem> commandItems = new Dictionary<string, BarItem>();
 
-        private TabControl ribbon;
+        private RibbonControl ribbon;
+        private SymbolRibbonGalleryBarItem symbolGallery;
         private ListBox stepList;
         private Panel viewerPanel;
         private StatusStrip statusBar;
         private ToolStripStatusLabel licenseLabel;
+        private ToolStripStatusLabel planLabel;
+        private ToolStripStatusLabel themeLabel;
 
         private void InitializeComponent()
         {
-            this.ribbon = new TabControl { Dock = DockStyle.Top, Height = 56 };
+            this.ribbon = new RibbonControl();
+            this.symbolGallery = new SymbolRibbonGalleryBarItem { Caption = "Symbols" };
             this.stepList = new ListBox { Dock = DockStyle.Left, Width = 200, IntegralHeight = false };
             this.viewerPanel = new Panel { Dock = DockStyle.Fill, BackColor = Color.Transparent };
             this.statusBar = new StatusStrip();
             this.licenseLabel = new ToolStripStatusLabel();
+            this.planLabel = new ToolStripStatusLabel();
+            this.themeLabel = new ToolStripStatusLabel();
 
-            this.AddCommand("Plan", "Commands.NewPlan", "New", false);
-            this.AddCommand("Plan", "Commands.OpenPlan", "Open", false);
-            this.AddCommand("Plan", "Commands.SavePlan", "Save", false);
-            this.AddCommand("Plan", "Commands.SavePlanAs", "Save As", false);
-            this.AddCommand("Plan", "Commands.DeletePlan", "Delete", false);
-            this.AddCommand("Plan", "Commands.ClosePlan", "Close", false);
-            this.AddCommand("Plan", "Commands.PlanProperties", "Properties", false);
-            this.AddCommand("Plan", "Commands.RevisionChanges", "Revision changes", false);
+            this.AddCommand("Plan", "File", "Commands.NewPlan", "New", false);
+            this.AddCommand("Plan", "File", "Commands.OpenPlan", "Open", false);
+            this.AddCommand("Plan", "File", "Commands.SavePlan", "Save", false);
+            this.AddCommand("Plan", "File", "Commands.SavePlanAs", "Save As", false);
+            this.AddCommand("Plan", "File", "Commands.DeletePlan", "Delete", false);
+            this.AddCommand("Plan", "File", "Commands.ClosePlan", "Close", false);
+            this.AddCommand("Plan", "Plan", "Commands.PlanProperties", "Properties", false);
+            this.AddCommand("Plan", "Plan", "Commands.VerifyPlan", "Verify", false);
+            this.AddCommand("Plan", "Plan", "Commands.RevisionChanges", "Revision changes", false);
 
-            this.AddCommand("Edit", "Commands.CutHazard", "Cut hazard", false);
-            this.AddCommand("Edit", "Commands.CopyHazard", "Copy hazard", false);
-            this.AddCommand("Edit", "Commands.PasteHazard", "Paste hazard", false);
+            this.AddCommand("Edit", "Hazard", "Commands.CutHazard", "Cut hazard", false);
+            this.AddCommand("Edit", "Hazard", "Commands.CopyHazard", "Copy hazard", false);
+            this.AddCommand("Edit", "Hazard", "Commands.PasteHazard", "Paste hazard", false);
 
-            this.AddCommand("Form 2", "Commands.Form2.GroupProducts", "Group products", true);
-            this.AddCommand("Form 2", "Commands.Form2.ShowOnlineProducts", "Online products", false);
-            this.AddCommand("Form 2", "Commands.Form2.ViewAdditionalHazards", "Additional hazards", false);
-            this.AddCommand("Form 2", "Commands.Form2.SynchronizeAllHazards", "Synchronize hazards", false);
+            this.AddCommand("Form 2", "Products", "Commands.Form2.GroupProducts", "Group products", true);
+            this.AddCommand("Form 2", "Products", "Commands.Form2.ShowOnlineProducts", "Online products", false);
+            this.AddCommand("Form 2", "Products", "Commands.Form2.ViewAdditionalHazards", "Additional hazards", false);
+            this.AddCommand("Form 2", "Products", "Commands.Form2.SynchronizeAllHazards", "Synchronize hazards", false);
 
-            this.AddCommand("Form 3", "Commands.Form3.SelectionTool", "Select", true);
-            this.AddCommand("Form 3", "Commands.Form3.ProcessTool", "Process", true);
-            this.AddCommand("Form 3", "Commands.Form3.ConnectionTool", "Connection", true);
-            this.AddCommand("Form 3", "Commands.Form3.LabelTool", "Label", true);
-            this.AddCommand("Form 3", "Commands.Form3.ManagePages", "Pages", false);
-            this.AddCommand("Form 3", "Commands.Form3.SetMarginNormal", "Normal margins", false);
-            this.AddCommand("Form 3", "Commands.Form3.SetMarginNarrow", "Narrow margins", false);
-            this.AddCommand("Form 3", "Commands.Form3.SetSizeLetter", "Letter", false);
-            this.AddCommand("Form 3", "Commands.Form3.SetSizeLegal", "Legal", false);
-            this.AddCommand("Form 3", "Commands.Form3.SetSizeA4", "A4", false);
-            this.AddCommand("Form 3", "Commands.Form3.ShowOnlineProcesses", "Online processes", false);
-            this.AddCommand("Form 3", "Commands.Form3.SortProcess", "Sort processes", false);
-            this.AddCommand("Form 3", "Commands.Form3.AllowSnap", "Snap", false);
-            this.AddCommand("Form 3", "Commands.Form3.ViewAdditionalHazards", "Additional hazards", false);
-            this.AddCommand("Form 3", "Commands.Form3.SynchronizeAllHazards", "Synchronize hazards", false);
+            this.AddCommand("Form 3", "Tools", "Commands.Form3.SelectionTool", "Select", true);
+            this.AddCommand("Form 3", "Tools", "Commands.Form3.ProcessTool", "Process", true);
+            this.AddCommand("Form 3", "Tools", "Commands.Form3.ConnectionTool", "Connection", true);
+            this.AddCommand("Form 3", "Tools", "Commands.Form3.LabelTool", "Label", true);
+            this.AddCommand("Form 3", "Page", "Commands.Form3.ManagePages", "Pages", false);
+            this.AddCommand("Form 3", "Page", "Commands.Form3.SetMarginNormal", "Normal margins", false);
+            this.AddCommand("Form 3", "Page", "Commands.Form3.SetMarginNarrow", "Narrow margins", false);
+            this.AddCommand("Form 3", "Page", "Commands.Form3.SetSizeLetter", "Letter", false);
+            this.AddCommand("Form 3", "Page", "Commands.Form3.SetSizeLegal", "Legal", false);
+            this.AddCommand("Form 3", "Page", "Commands.Form3.SetSizeA4", "A4", false);
+            this.AddCommand("Form 3", "Page", "Commands.Form3.AllowSnap", "Snap", false);
+            this.AddCommand("Form 3", "Processes", "Commands.Form3.ShowOnlineProcesses", "Online processes", false);
+            this.AddCommand("Form 3", "Processes", "Commands.Form3.SortProcess", "Sort processes", false);
+            this.AddCommand("Form 3", "Processes", "Commands.Form3.ViewAdditionalHazards", "Additional hazards", false);
+            this.AddCommand("Form 3", "Processes", "Commands.Form3.SynchronizeAllHazards", "Synchronize hazards", false);
+
+            this.symbolGallery.CreateSymbolGallery();
+            this.symbolGallery.Gallery.ItemClick += (sender, e) => this.InsertSymbol((Symbol)e.Item.Tag);
+            this.GetGroup("Edit", "Symbols").ItemLinks.Add(this.symbolGallery);
 
             this.stepList.SelectedIndexChanged += (sender, e) => this.ShowStep(this.stepList.SelectedIndex);
             this.statusBar.Items.Add(this.licenseLabel);
+            this.statusBar.Items.Add(this.planLabel);
+            this.statusBar.Items.Add(this.themeLabel);
 
             this.Controls.Add(this.viewerPanel);
             this.Controls.Add(this.stepList);
@@ -75,22 +92,38 @@ namespace CalvaRio
         }
 
         /// <summary>
-        /// Adds a command item to a page of the ribbon; its click executes the command.
+        /// Adds a command item to a group of a ribbon page; its click executes the command.
         /// </summary>
-        private void AddCommand(string page, string name, string caption, bool checkable)
+        private void AddCommand(string page, string group, string name, string caption, bool checkable)
         {
-            TabPage tabPage = this.ribbon.TabPages[page];
-            if (tabPage == null)
+            BarItem item = checkable ? (BarItem)new BarCheckItem() : new BarButtonItem();
+            item.Caption = caption;
+            item.Tag = name;
+            item.ItemClick += (sender, e) => this.ExecuteCommand((string)e.Item.Tag, null);
+            this.GetGroup(page, group).ItemLinks.Add(item);
+            this.commandItems.Add(name, item);
+        }
+
+        /// <summary>
+        /// The group of the ribbon page, added when missing.
+        /// </summary>
+        private RibbonPageGroup GetGroup(string page, string group)
+        {
+            RibbonPage ribbonPage = this.ribbon.Pages.FirstOrDefault(p => p.Text == page);
+            if (ribbonPage == null)
             {
-                this.ribbon.TabPages.Add(page, page);
-                tabPage = this.ribbon.TabPages[page];
-                tabPage.Controls.Add(new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden });
+                ribbonPage = new RibbonPage(page);
+                this.ribbon.Pages.Add(ribbonPage);
             }
 
-            ToolStripButton item = new ToolStripButton(caption) { Tag = name, CheckOnClick = false };
-            item.Click += (sender, e) => this.ExecuteCommand((string)((ToolStripItem)sender).Tag, null);
-            ((ToolStrip)tabPage.Controls[0]).Items.Add(item);
-            this.commandItems.Add(name, item);
+            RibbonPageGroup pageGroup = ribbonPage.Groups.FirstOrDefault(g => g.Text == group);
+            if (pageGroup == null)
+            {
+                pageGroup = new RibbonPageGroup(group);
+                ribbonPage.Groups.Add(pageGroup);
+            }
+
+            return pageGroup;
         }
 
         /// <summary>
@@ -98,10 +131,10 @@ namespace CalvaRio
         /// </summary>
         private void CheckCommand(string name, bool check)
         {
-            ToolStripButton item;
-            if (this.commandItems.TryGetValue(name, out item))
+            BarItem item;
+            if (this.commandItems.TryGetValue(name, out item) && item is BarCheckItem)
             {
-                item.Checked = check;
+                ((BarCheckItem)item).Checked = check;
             }
         }
     }

@@ -62,6 +62,14 @@ namespace CalvaRio
         public Session Session { get; private set; }
 
         /// <summary>
+        /// Sets the message of the theme applied, shown in the status line.
+        /// </summary>
+        public string ThemeMessage
+        {
+            set { this.themeLabel.Text = value; }
+        }
+
+        /// <summary>
         /// Gets the viewer shown, or null.
         /// </summary>
         public Viewer Viewer { get; private set; }
@@ -121,6 +129,12 @@ namespace CalvaRio
                         break;
                     case "Commands.PlanProperties":
                         this.DisplayPlanProperties();
+                        break;
+                    case "Commands.VerifyPlan":
+                        using (VerifyPlanDialog dialog = new VerifyPlanDialog(this.Session))
+                        {
+                            dialog.ShowDialog(this);
+                        }
                         break;
                     case "Commands.RevisionChanges":
                         using (RevisionChangesDialog dialog = new RevisionChangesDialog(this.Session.Plan))
@@ -197,7 +211,18 @@ namespace CalvaRio
         /// <returns><b>true</b> if the plan was opened.</returns>
         public bool OpenPlan(DataPlan dataPlan)
         {
-            byte[] data = Session.Call(this.Session.CreatePlanService(), service => service.GetPlanData(dataPlan.PlanID.Value));
+            WaitService wait = ServiceManager.Global.GetService<WaitService>();
+            wait.ShowWait(WaitType.Downloading);
+            byte[] data;
+            try
+            {
+                data = Session.Call(this.Session.CreatePlanService(), service => service.GetPlanData(dataPlan.PlanID.Value));
+            }
+            finally
+            {
+                wait.HideWait();
+            }
+
             PlanDataSet plan = new PlanDataSet();
             plan.ReadXml(new MemoryStream(data), XmlReadMode.IgnoreSchema);
             plan.Information.PlanID = dataPlan.PlanID.Value;
@@ -392,19 +417,15 @@ namespace CalvaRio
             using (Form dialog = new Form { Text = "Open", StartPosition = FormStartPosition.CenterParent, ClientSize = new System.Drawing.Size(400, 260), MinimizeBox = false, MaximizeBox = false })
             {
                 ListBox list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
-                list.Format += (sender, e) =>
-                {
-                    DataPlan plan = (DataPlan)e.ListItem;
-                    e.Value = string.Format("{0}   {1:g}{2}", plan.Name, plan.Date, plan.IsReadOnly ? "   " + Resources.ReadOnlyPlan : null);
-                };
-                list.Items.AddRange(plans.OrderBy(plan => plan.Name).ToArray());
+                plans = plans.OrderBy(plan => plan.Name).ToArray();
+                list.Items.AddRange(plans.Select(plan => string.Format("{0}   {1:g}{2}", plan.Name, plan.Date, plan.IsReadOnly ? "   " + Resources.ReadOnlyPlan : null)).ToArray());
                 list.SelectedIndex = 0;
                 list.DoubleClick += (sender, e) => dialog.DialogResult = DialogResult.OK;
                 Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
                 dialog.Controls.Add(list);
                 dialog.Controls.Add(ok);
                 dialog.AcceptButton = ok;
-                return dialog.ShowDialog(this) == DialogResult.OK ? (DataPlan)list.SelectedItem : null;
+                return dialog.ShowDialog(this) == DialogResult.OK ? plans[list.SelectedIndex] : null;
             }
         }
 
@@ -415,7 +436,8 @@ namespace CalvaRio
         private void ShowPlan()
         {
             PlanDataSet plan = this.Session.Plan;
-            this.Text = plan == null ? "CalvaRio" : string.Format("{0}{1} - CalvaRio", plan.Information.Name, this.Session.IsReadOnly ? " (" + Resources.ReadOnlyPlan + ")" : null);
+            this.planLabel.Text = plan == null ? null : string.Format("{0}{1}", plan.Information.Name, this.Session.IsReadOnly ? " (" + Resources.ReadOnlyPlan + ")" : null);
+            this.Text = plan == null ? "CalvaRio" : this.planLabel.Text + " - CalvaRio";
             this.licenseLabel.Text = this.Session.License.GetTypeAsString();
             this.BackgroundImage = this.Session.Watermark;
             if (plan == null)
@@ -451,6 +473,24 @@ namespace CalvaRio
                 viewer.InitializeViewer();
                 viewer.RefreshViewer();
                 this.Viewer = viewer;
+            }
+        }
+
+        /// <summary>
+        /// Inserts the symbol chosen in the gallery into the editor that has the focus.
+        /// </summary>
+        private void InsertSymbol(Symbol symbol)
+        {
+            Control focused = this.ActiveControl;
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
+            {
+                focused = ((ContainerControl)focused).ActiveControl;
+            }
+
+            TextBoxBase editor = focused as TextBoxBase;
+            if (editor != null && !editor.ReadOnly)
+            {
+                editor.SelectedText = symbol.Text;
             }
         }
 

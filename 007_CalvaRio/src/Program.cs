@@ -12,6 +12,8 @@ namespace CalvaRio
     using CalvaRio.Core.Services;
     using CalvaRio.Properties;
     using CalvaRio.Services;
+
+    using DevExpress.LookAndFeel;
     #endregion
 
     /// <summary>
@@ -32,6 +34,15 @@ namespace CalvaRio
 
             ServiceManager.Global.RegisterService(new TraceService());
             ServiceManager.Global.RegisterService(new ErrorService());
+            ServiceManager.Global.RegisterService(new WaitService());
+            UpdaterService updater = new UpdaterService();
+            ServiceManager.Global.RegisterService(updater);
+
+            Theme theme = Theme.GetTheme();
+            if (theme != null)
+            {
+                UserLookAndFeel.Default.SetSkinStyle(theme.SkinName);
+            }
 
             int? planId = null;
             if (args.Length > 0)
@@ -46,8 +57,16 @@ namespace CalvaRio
             Session session = SignIn(null, LoginDialog.RequestLogin, Credentials.Empty);
             if (session != null)
             {
-                Application.Run(new PlanWindow(session, planId));
+                PlanWindow window = new PlanWindow(session, planId);
+                if (theme != null)
+                {
+                    window.ThemeMessage = theme.ThemeMessage;
+                }
+
+                Application.Run(window);
             }
+
+            ((IServiceStoppable)updater).Stop();
         }
 
         /// <summary>
@@ -105,9 +124,11 @@ namespace CalvaRio
         {
             while (true)
             {
+                WaitService wait = ServiceManager.Global.GetService<WaitService>();
                 try
                 {
                     Session session;
+                    wait.ShowWait(WaitType.Authentication);
                     if (CreateSession(credentials, out session) == CreateSessionResult.Created)
                     {
                         return session;
@@ -120,6 +141,10 @@ namespace CalvaRio
                 catch (CommunicationException)
                 {
                     ShowMessage(owner, Resources.WebServiceUnavailableMainInstruction, Resources.WebServiceUnavailableInstruction);
+                }
+                finally
+                {
+                    wait.HideWait();
                 }
 
                 if (requestLogin(owner, ref credentials) != DialogResult.OK)

@@ -13,6 +13,15 @@ namespace CalvaRio.Tests
     [Collection("Settings")]
     public class StartTests : IClassFixture<ServiceTests.Server>
     {
+        public StartTests()
+        {
+            // Program.Main registers the wait service the plan window shows while it signs in or downloads.
+            if (Core.Services.ServiceManager.Global.GetService<WaitService>() == null)
+            {
+                Core.Services.ServiceManager.Global.RegisterService(new WaitService());
+            }
+        }
+
         private static Session SignIn(string userName)
         {
             Session session;
@@ -71,6 +80,20 @@ namespace CalvaRio.Tests
                 Assert.True(window.ClosePlan());
                 Assert.Null(window.Session.Plan);
                 Assert.False(GetPlan("frank", "Dairy").IsReadOnly);
+            }
+        }
+
+        [Fact]
+        public void VerifyPlanListsTheEmptyFieldsOfANewPlan()
+        {
+            using (var window = new PlanWindow(SignIn("heidi"), null))
+            {
+                window.NewPlan();
+                using (var view = new VerifyPlanDialog(window.Session))
+                {
+                    Assert.Contains(view.Results.Cast<System.Windows.Forms.ListViewItem>(), item => item.SubItems[1].Text == "Error"
+                        && item.SubItems[2].Text == string.Format(VerificationResources.VerificationForm1Failed, "Product name(s)"));
+                }
             }
         }
 

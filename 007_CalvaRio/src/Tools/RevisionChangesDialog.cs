@@ -28,6 +28,9 @@ namespace CalvaRio.Tools
             this.StartPosition = FormStartPosition.CenterParent;
             this.ClientSize = new Size(500, 400);
             this.Controls.Add(this.changeTree);
+            Button closeButton = new Button { Text = "Close", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
+            this.Controls.Add(closeButton);
+            this.CancelButton = closeButton;
 
             this.ChangeMatrix = new ChangeMatrix(plan, true);
             foreach (RevisionChanges changes in this.ChangeMatrix.Changes.Values)
