@@ -42,6 +42,7 @@ namespace CalvaRio
         {
             this.Session = session;
             this.InitializeComponent();
+            this.ShowPlan();
 
             // One line a step, in the order of the plan:
             // this.AddStep("Form2", () => new Form2Viewer());
