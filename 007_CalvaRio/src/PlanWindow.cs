@@ -45,7 +45,7 @@ namespace CalvaRio
             this.ShowPlan();
 
             // One line a step, in the order of the plan:
-            // this.AddStep("Form2", () => new Form2Viewer());
+            this.AddStep("Form2", () => new Form2Viewer());
 
             if (planId == null)
             {

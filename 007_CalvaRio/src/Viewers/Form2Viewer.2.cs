@@ -5,14 +5,12 @@ using System.Data;
 using System.Linq;
 using CalvaRio.Common;
 using CalvaRio.Viewers.Popups;
-using HACCP.Core;
 using CalvaRio.Reports;
 using CalvaRio.Commands;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using CalvaRio.PlanService;
-using CalvaRio.Data.PlanDataSetTableAdapters;
 
 namespace CalvaRio.Viewers
 {

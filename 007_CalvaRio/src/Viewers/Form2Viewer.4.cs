@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using CalvaRio.Properties;
-using Newtonsoft.Json;
 using CalvaRio.SharedData;
 using DevExpress.XtraBars.Docking;
 using CalvaRio.Services;
@@ -303,8 +302,8 @@ namespace CalvaRio.Viewers
 
         private void OnShowOnlineProducts()
         {
-            // The online catalogue panel is not offered on a Free license.
-            if (this.Session.License.Type != LicenseType.Free)
+            // The online catalogue panel is not offered on a Demonstration license.
+            if (this.Session.License.Type != CalvaRio.SharedData.LicenseType.Demonstration)
             {
                 onlineProductsDockPanel.DockTo(DockingStyle.Right);
                 onlineProductsDockPanel.Visibility = DockVisibility.Visible;
@@ -365,8 +364,9 @@ namespace CalvaRio.Viewers
             bool canPaste = false;
 
             IDataObject dataObject = Clipboard.GetDataObject();
-            // Only clipboard content in the hazard format can be pasted here.
-            if (dataObject.GetDataPresent(HazardData.HazardDataFormat.Name))
+            // Only clipboard content in the hazard format can be pasted here. An empty clipboard
+            // gives no data object under Mono.
+            if (dataObject != null && dataObject.GetDataPresent(HazardData.HazardDataFormat.Name))
             {
                 HazardData hazardData =
                     dataObject.GetData(HazardData.HazardDataFormat.Name) as HazardData;

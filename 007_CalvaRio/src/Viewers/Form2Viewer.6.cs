@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CalvaRio.Data;
-using CalvaRio.Data.NetFramework;
 using CalvaRio.PlanService;
 
 namespace CalvaRio.Viewers

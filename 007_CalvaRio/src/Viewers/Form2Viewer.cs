@@ -125,8 +125,8 @@ namespace CalvaRio.Viewers
       // AddOnlineProduct assigns Index.
       productsGrid.DataSource = new DataView(Plan.Product, null, "CategoryIndex, Index", DataViewRowState.CurrentRows);
 
-      // Limited licences cannot use the online catalogue.
-      if (Session.License.Type == LicenseType.Limited)
+      // The Demonstration licence cannot use the online catalogue.
+      if (Session.License.Type == CalvaRio.SharedData.LicenseType.Demonstration)
         onlineProductsDockPanel.Enabled = false;
     }
 
