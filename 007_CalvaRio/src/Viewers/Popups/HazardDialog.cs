@@ -84,7 +84,7 @@ namespace CalvaRio.Viewers.Popups
             okButton.Enabled = !session.IsReadOnly;
 
             // The types in the order the viewers list them, under the plan's names.
-            typeComboBox.Items.Add(new ListItem(null, string.Empty));
+            typeComboBox.Items.Add(new ListItem(0, string.Empty));
             foreach (Data.HazardType type in new[] { Data.HazardType.Biological, Data.HazardType.Chemical, Data.HazardType.PhysicalMetalAndNonMetal, Data.HazardType.PhysicalMetal, Data.HazardType.PhysicalNonMetal })
             {
                 typeComboBox.Items.Add(new ListItem((int)type, plan.GetResource("Hazard" + type)));
