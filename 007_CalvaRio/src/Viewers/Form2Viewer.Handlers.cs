@@ -110,19 +110,25 @@ namespace CalvaRio.Viewers
             }
 
             GridHitInfo info = productsView.CalcHitInfo(new Point(e.X, e.Y));
-            PopupMenu menu = categoriesPopupMenu;
+            Point point = productsGrid.PointToScreen(new Point(e.X, e.Y));
 
-            if (info.InGroupRow)
+            // The grid focuses the clicked row after this event, so the focus and the menu follow.
+            BeginInvoke((MethodInvoker)delegate
             {
-                productsView.FocusedRowHandle = productsView.GetChildRowHandle(info.RowHandle, 0);
-            }
-            else if (info.InRow)
-            {
-                productsView.FocusedRowHandle = info.RowHandle;
-                menu = productsPopupMenu;
-            }
+                PopupMenu menu = categoriesPopupMenu;
 
-            menu.ShowPopup(productsGrid.PointToScreen(new Point(e.X, e.Y)));
+                if (info.InGroupRow)
+                {
+                    productsView.FocusedRowHandle = productsView.GetChildRowHandle(info.RowHandle, 0);
+                }
+                else if (info.InRow)
+                {
+                    productsView.FocusedRowHandle = info.RowHandle;
+                    menu = productsPopupMenu;
+                }
+
+                menu.ShowPopup(point);
+            });
         }
 
         /// <summary>
