@@ -34,6 +34,11 @@ namespace CalvaRio.Diagram
             get { return drawingSurface.ServiceManager.GetService<SelectionService>(); }
         }
 
+        public SnappingService SnappingService
+        {
+            get { return drawingSurface.ServiceManager.GetService<SnappingService>(); }
+        }
+
         public Dictionary<PlanDataSet.DiagramPageRow, DiagramPage> Pages
         {
             get { return drawingSurface.Pages; }

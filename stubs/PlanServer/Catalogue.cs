@@ -66,9 +66,8 @@ namespace PlanServer
 		}
 
 		/// <summary>
-		/// The requested products with their categories and hazards, the processes their hazards name and,
-		/// in turn, the hazards of those processes and the processes these name; then the pathogens,
-		/// measures, written programs and process controls all these link to.
+		/// The requested products with their categories and hazards, and the processes their hazards name
+		/// (see <see cref="CopyProcesses"/>).
 		/// </summary>
 		public ProductDataSet GetProducts(ProductCategory[] products)
 		{
@@ -81,8 +80,81 @@ namespace PlanServer
 				Copy(this.Tables[link], result.Tables[link], r => Has(result.ProductHazard, "ProductHazardID", r["ProductHazardID"]));
 			}
 
+			CopyProcesses(result, result.Tables["ProductHazardProcess"].AsEnumerable());
+			return result;
+		}
+
+		/// <summary>
+		/// The processes of the catalogue whose name holds the search string, whatever its case, under the
+		/// given plan types (all when none are given), with the names of both.
+		/// </summary>
+		public ProcessSearchDataSet SearchProcess(string searchString, int[] planTypeIDs)
+		{
+			var result = new ProcessSearchDataSet();
+			foreach (ProcessRow process in this.Process)
+			{
+				if ((planTypeIDs == null || planTypeIDs.Contains(process.PlanTypeID))
+					&& process.Name.IndexOf(searchString, StringComparison.OrdinalIgnoreCase) >= 0)
+				{
+					DataRow planType = this.Tables["PlanType"].AsEnumerable().FirstOrDefault(r => (int)r["PlanTypeID"] == process.PlanTypeID);
+					result.Process.Rows.Add(process.ProcessID, process.PlanTypeID, process.Name, planType == null ? null : planType["Name"]);
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// The processes asked for by ID and plan type, as <see cref="GetProducts"/> gives a product's.
+		/// </summary>
+		public ProcessDataSet GetProcesses(ProcessPlanType[] processes)
+		{
+			var result = new ProcessDataSet();
+			CopyProcesses(result, this.Process.Where(r => processes.Any(p => p.ProcessID == r.ProcessID && p.PlanTypeID == r.PlanTypeID)));
+			return result;
+		}
+
+		/// <summary>
+		/// The processes of the given names (whatever their case) under the given plan types.
+		/// </summary>
+		public ProcessDataSet GetProcessesByName(ProcessNamePlanType[] processes)
+		{
+			var result = new ProcessDataSet();
+			CopyProcesses(result, this.Process.Where(r => processes.Any(p => string.Equals(p.Name, r.Name, StringComparison.OrdinalIgnoreCase) && p.PlanTypeID == r.PlanTypeID)));
+			return result;
+		}
+
+		/// <summary>
+		/// All product hazards of the catalogue, or all its process hazards.
+		/// </summary>
+		public HazardSearchDataSet SearchHazard(bool searchingProductHazard)
+		{
+			var result = new HazardSearchDataSet();
+			if (searchingProductHazard)
+			{
+				foreach (DataRow hazard in this.ProductHazard.Rows)
+				{
+					result.Hazard.Rows.Add(hazard["ProductHazardID"], hazard["ProductID"], null, null, hazard["Name"], hazard["Type"]);
+				}
+			}
+			else
+			{
+				foreach (DataRow hazard in this.ProcessHazard.Rows)
+				{
+					result.Hazard.Rows.Add(hazard["ProcessHazardID"], null, hazard["ProcessID"], hazard["PlanTypeID"], hazard["Name"], hazard["Type"]);
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Copies the given processes (rows with ProcessID and PlanTypeID) and, in turn, the processes their
+		/// hazards name, with those hazards; then the pathogens, measures, written programs and process
+		/// controls all the result's hazards link to.
+		/// </summary>
+		private void CopyProcesses(ProcessDataSet result, IEnumerable<DataRow> from)
+		{
 			Func<DataRow, string> processKey = r => r["ProcessID"] + "/" + r["PlanTypeID"];
-			var processes = new HashSet<string>(result.Tables["ProductHazardProcess"].AsEnumerable().Select(processKey));
+			var processes = new HashSet<string>(from.Select(processKey));
 			int count;
 			do
 			{
@@ -104,7 +176,6 @@ namespace PlanServer
 				Copy(this.Tables[table], result.Tables[table], r => result.Tables.Cast<DataTable>().Any(
 					t => t.TableName.EndsWith(table) && t.TableName != table && Has(t, id, r[id])));
 			}
-			return result;
 		}
 
 		private static bool Has(DataTable table, string column, object value)

@@ -62,13 +62,10 @@ namespace PlanServer
 		public GetProductHazardTranslationByIdsResponse GetProductHazardTranslationByIds(GetProductHazardTranslationByIdsRequest request) => throw NotServed();
 		public IAsyncResult BeginGetProductHazardTranslationByIds(GetProductHazardTranslationByIdsRequest request, AsyncCallback callback, object asyncState) => throw NotServed();
 		public GetProductHazardTranslationByIdsResponse EndGetProductHazardTranslationByIds(IAsyncResult result) => throw NotServed();
-		public SearchProcessResponse SearchProcess(SearchProcessRequest request) => throw NotServed();
 		public IAsyncResult BeginSearchProcess(SearchProcessRequest request, AsyncCallback callback, object asyncState) => throw NotServed();
 		public SearchProcessResponse EndSearchProcess(IAsyncResult result) => throw NotServed();
-		public GetProcessesResponse GetProcesses(GetProcessesRequest request) => throw NotServed();
 		public IAsyncResult BeginGetProcesses(GetProcessesRequest request, AsyncCallback callback, object asyncState) => throw NotServed();
 		public GetProcessesResponse EndGetProcesses(IAsyncResult result) => throw NotServed();
-		public GetProcessesByNameResponse GetProcessesByName(GetProcessesByNameRequest request) => throw NotServed();
 		public IAsyncResult BeginGetProcessesByName(GetProcessesByNameRequest request, AsyncCallback callback, object asyncState) => throw NotServed();
 		public GetProcessesByNameResponse EndGetProcessesByName(IAsyncResult result) => throw NotServed();
 		public GetProcessTranslationByIdsResponse GetProcessTranslationByIds(GetProcessTranslationByIdsRequest request) => throw NotServed();
@@ -80,7 +77,6 @@ namespace PlanServer
 		public GetProcessHazardTranslationByProcessIdsResponse GetProcessHazardTranslationByProcessIds(GetProcessHazardTranslationByProcessIdsRequest request) => throw NotServed();
 		public IAsyncResult BeginGetProcessHazardTranslationByProcessIds(GetProcessHazardTranslationByProcessIdsRequest request, AsyncCallback callback, object asyncState) => throw NotServed();
 		public GetProcessHazardTranslationByProcessIdsResponse EndGetProcessHazardTranslationByProcessIds(IAsyncResult result) => throw NotServed();
-		public SearchHazardResponse SearchHazard(SearchHazardRequest request) => throw NotServed();
 		public IAsyncResult BeginSearchHazard(SearchHazardRequest request, AsyncCallback callback, object asyncState) => throw NotServed();
 		public SearchHazardResponse EndSearchHazard(IAsyncResult result) => throw NotServed();
 		public GetTranslationsResponse GetTranslations(GetTranslationsRequest request) => throw NotServed();

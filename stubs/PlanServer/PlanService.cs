@@ -161,6 +161,26 @@ namespace PlanServer
 			return new GetProductsResponse(this.catalogue.GetProducts(request.products ?? new ProductCategory[0]));
 		}
 
+		public SearchProcessResponse SearchProcess(SearchProcessRequest request)
+		{
+			return new SearchProcessResponse(this.catalogue.SearchProcess(request.searchString ?? string.Empty, request.planTypeIDs));
+		}
+
+		public GetProcessesResponse GetProcesses(GetProcessesRequest request)
+		{
+			return new GetProcessesResponse(this.catalogue.GetProcesses(request.processes ?? new ProcessPlanType[0]));
+		}
+
+		public GetProcessesByNameResponse GetProcessesByName(GetProcessesByNameRequest request)
+		{
+			return new GetProcessesByNameResponse(this.catalogue.GetProcessesByName(request.processes ?? new ProcessNamePlanType[0]));
+		}
+
+		public SearchHazardResponse SearchHazard(SearchHazardRequest request)
+		{
+			return new SearchHazardResponse(this.catalogue.SearchHazard(request.searchingProductHazard));
+		}
+
 		/// <summary>
 		/// The plans saved under the caller's licence key, each with its check-out; a plan another user has
 		/// checked out reads as read-only.

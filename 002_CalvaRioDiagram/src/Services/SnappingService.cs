@@ -16,7 +16,13 @@ namespace CalvaRio.Diagram.Services
             DrawingSurface = drawingSurface;
             // The same distance the shapes and adorners use for their own snapping.
             SnappingThreshold = 10.0;
+            IsEnabled = true;
         }
+
+        /// <summary>
+        /// Off, nothing snaps (Form 3's AllowSnap command).
+        /// </summary>
+        public bool IsEnabled { get; set; }
 
         public ServiceManager ServiceManager { get; private set; }
 
@@ -25,11 +31,11 @@ namespace CalvaRio.Diagram.Services
         public double SnappingThreshold { get; set; }
 
         /// <summary>
-        /// With no rule, or a disabled one, nothing snaps: the result is unsnapped with no axes.
+        /// Switched off, with no rule, or a disabled one, nothing snaps: the result is unsnapped with no axes.
         /// </summary>
         public SnapResult Snap(ISnappingRule rule, IEnumerable<DiagramAxis> axes)
         {
-            if (rule == null || !rule.IsEnabled || DrawingSurface.CurrentPage == null)
+            if (!IsEnabled || rule == null || !rule.IsEnabled || DrawingSurface.CurrentPage == null)
                 return new SnapResult() { IsSnapped = false, Axes = new List<DiagramAxis>() };
             return rule.Snap(this, DrawingSurface.CurrentPage, axes);
         }

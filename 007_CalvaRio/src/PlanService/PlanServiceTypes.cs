@@ -119,12 +119,26 @@ namespace CalvaRio.PlanService
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
 	public partial class ProcessPlanType
 	{
+		[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+		public int ProcessID { get; set; }
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool ProcessIDSpecified { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+		public int PlanTypeID { get; set; }
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool PlanTypeIDSpecified { get; set; }
 	}
 	[System.Serializable]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/CalvaRio.Service.PlanBuilder")]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
 	public partial class ProcessNamePlanType
 	{
+		[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+		public string Name { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+		public int PlanTypeID { get; set; }
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool PlanTypeIDSpecified { get; set; }
 	}
 	[System.Serializable]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/CalvaRio.Service.PlanBuilder")]

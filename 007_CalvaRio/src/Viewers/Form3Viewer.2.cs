@@ -174,13 +174,8 @@ namespace CalvaRio.Viewers
 			{
 				foreach (PlanDataSet.ShapeRow shapeRow in process.GetShapeRows())
 				{
-					DiagramPage page;
-					DiagramShape shape = Diagram.GetShapeFromShapeRow(shapeRow, out page);
-					if (shape != null)
-					{
-						if (page != null)
-							Diagram.ToolService.RemoveElement(shape, page);
-					}
+					if (diagram != null)
+						RemoveDiagramShape(shapeRow);
 
 					Plan.ChangeTracking.SetDeleted(shapeRow);
 					shapeRow.Delete();
@@ -188,6 +183,17 @@ namespace CalvaRio.Viewers
 				process.ApplyPlanDelete();
 				Plan.ChangeTracking.SetDeleted(process);
 				process.Delete();
+			}
+		}
+
+		void RemoveDiagramShape(PlanDataSet.ShapeRow shapeRow)
+		{
+			DiagramPage page;
+			DiagramShape shape = Diagram.GetShapeFromShapeRow(shapeRow, out page);
+			if (shape != null)
+			{
+				if (page != null)
+					Diagram.ToolService.RemoveElement(shape, page);
 			}
 		}
 
@@ -377,37 +383,11 @@ namespace CalvaRio.Viewers
 		{
 			base.OnCommand(command, state);
 
-			// Without a diagram, only the base handling runs.
-			if (Diagram == null)
+			// Without a diagram (where WPF cannot load) only the grids' commands run.
+			if (diagram != null && OnDiagramCommand(command, state))
 				return;
 
-			// Escape does the same as picking the selection tool: tools are switched off and only
-			// the selection menu item stays checked.
-			if (command.Name == "Commands.Form3.SelectionTool" || command.Name == "Commands.Escape")
-			{
-				Diagram.CleanDiagram();
-				Diagram.ToolService.DeactivateAll();
-				PlanWindow.ExecuteCommand("UncheckMenu", "Commands.Form3.ProcessTool");
-				PlanWindow.ExecuteCommand("UncheckMenu", "Commands.Form3.ConnectionTool");
-				PlanWindow.ExecuteCommand("UncheckMenu", "Commands.Form3.LabelTool");
-				PlanWindow.ExecuteCommand("CheckMenu", "Commands.Form3.SelectionTool");
-			}
-			else if (command.Name == "Commands.Form3.ProcessTool")
-			{
-				Diagram.ToolService.DeactivateAll();
-				Diagram.ToolService.ActivateTool("ProcessTool");
-			}
-			else if (command.Name == "Commands.Form3.ConnectionTool")
-			{
-				Diagram.ToolService.DeactivateAll();
-				Diagram.ToolService.ActivateTool("ConnectionTool");
-			}
-			else if (command.Name == "Commands.Form3.LabelTool")
-			{
-				Diagram.ToolService.DeactivateAll();
-				Diagram.ToolService.ActivateTool("LabelTool");
-			}
-			else if (command.Name == "Commands.Form3.AddHazard")
+			if (command.Name == "Commands.Form3.AddHazard")
 			{
 				OnAddHazard();
 			}
@@ -422,20 +402,6 @@ namespace CalvaRio.Viewers
 			else if (command.Name == "Commands.Form3.DuplicateHazard")
 			{
 				OnDuplicateHazard();
-			}
-			else if (command.Name == "Commands.Form3.ManagePages")
-			{
-				using (ManagePagesDialog dialog = new ManagePagesDialog(Diagram, Session.Plan))
-				{
-					dialog.ShowDialog(this);
-
-					Diagram.RefreshDiagram();
-				}
-			}
-			else if (command.Name == "Commands.Form3.ViewPage" &&
-				state is PlanDataSet.DiagramPageRow)
-			{
-				Diagram.SetPage(state as PlanDataSet.DiagramPageRow);
 			}
 			else if (command.Name == "Commands.Form3.SetMarginNormal")
 			{
@@ -465,26 +431,9 @@ namespace CalvaRio.Viewers
 			{
 				OnShowOnlineProcesses();
 			}
-			else if (command.Name == "Commands.Form3.SetColor")
-			{
-				// The state must hold the matching type, or the cast throws.
-				OnSetColor((Color)state);
-			}
-			else if (command.Name == "Commands.Form3.SetArrow")
-			{
-				OnSetArrow((CalvaRio.Diagram.Core.ArrowDirection)state);
-			}
-			else if (command.Name == "Commands.Form3.SetDashStyle")
-			{
-				OnSetDashStyle((System.Drawing.Drawing2D.DashStyle)state);
-			}
 			else if (command.Name == "Commands.Form3.SortProcess")
 			{
 				OnSortProcess();
-			}
-			else if (command.Name == "Commands.Form3.AllowSnap")
-			{
-				OnAllowSnap();
 			}
 			else if (command.Name == "Commands.Form3.ViewAdditionalHazards")
 			{
@@ -506,6 +455,74 @@ namespace CalvaRio.Viewers
 			{
 				OnSynchronizeAllHazards();
 			}
+		}
+
+		/// <summary>
+		/// The commands that work on the diagram; false for any other.
+		/// </summary>
+		bool OnDiagramCommand(Command command, object state)
+		{
+			// Escape does the same as picking the selection tool: tools are switched off and only
+			// the selection menu item stays checked.
+			if (command.Name == "Commands.Form3.SelectionTool" || command.Name == "Commands.Escape")
+			{
+				Diagram.CleanDiagram();
+				Diagram.ToolService.DeactivateAll();
+				PlanWindow.ExecuteCommand("UncheckMenu", "Commands.Form3.ProcessTool");
+				PlanWindow.ExecuteCommand("UncheckMenu", "Commands.Form3.ConnectionTool");
+				PlanWindow.ExecuteCommand("UncheckMenu", "Commands.Form3.LabelTool");
+				PlanWindow.ExecuteCommand("CheckMenu", "Commands.Form3.SelectionTool");
+			}
+			else if (command.Name == "Commands.Form3.ProcessTool")
+			{
+				Diagram.ToolService.DeactivateAll();
+				Diagram.ToolService.ActivateTool("ProcessTool");
+			}
+			else if (command.Name == "Commands.Form3.ConnectionTool")
+			{
+				Diagram.ToolService.DeactivateAll();
+				Diagram.ToolService.ActivateTool("ConnectionTool");
+			}
+			else if (command.Name == "Commands.Form3.LabelTool")
+			{
+				Diagram.ToolService.DeactivateAll();
+				Diagram.ToolService.ActivateTool("LabelTool");
+			}
+			else if (command.Name == "Commands.Form3.ManagePages")
+			{
+				using (ManagePagesDialog dialog = new ManagePagesDialog(Diagram, Session.Plan))
+				{
+					dialog.ShowDialog(this);
+
+					Diagram.RefreshDiagram();
+				}
+			}
+			else if (command.Name == "Commands.Form3.ViewPage" &&
+				state is PlanDataSet.DiagramPageRow)
+			{
+				Diagram.SetPage(state as PlanDataSet.DiagramPageRow);
+			}
+			else if (command.Name == "Commands.Form3.SetColor")
+			{
+				// The state must hold the matching type, or the cast throws.
+				OnSetColor((Color)state);
+			}
+			else if (command.Name == "Commands.Form3.SetArrow")
+			{
+				OnSetArrow((CalvaRio.Diagram.Core.ArrowDirection)state);
+			}
+			else if (command.Name == "Commands.Form3.SetDashStyle")
+			{
+				OnSetDashStyle((System.Drawing.Drawing2D.DashStyle)state);
+			}
+			else if (command.Name == "Commands.Form3.AllowSnap")
+			{
+				OnAllowSnap();
+			}
+			else
+				return false;
+
+			return true;
 		}
 
 		#region Processes

@@ -6,11 +6,7 @@ using System.Windows.Media;
 using System.Windows.Controls;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using MyHaccp.Businesses;
-using MyHaccp.WCFConnector;
 using DevExpress.XtraEditors.Repository;
-using MyHaccp.Businesses.CSVParsing;
-using MyHaccp.Core;
 
 
 namespace CalvaRio.Viewers
@@ -27,7 +23,7 @@ namespace CalvaRio.Viewers
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form3Viewer));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.host = new System.Windows.Forms.Integration.ElementHost();
+            this.host = CreateHost();
             this.hazardsGrid = new DevExpress.XtraGrid.GridControl();
             this.hazardsView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colHazardType = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -125,7 +121,6 @@ namespace CalvaRio.Viewers
             this.controlledAtToolTipController.SetTitle(this.host, resources.GetString("host.Title"));
             this.controlledAtToolTipController.SetToolTip(this.host, resources.GetString("host.ToolTip"));
             this.controlledAtToolTipController.SetToolTipIconType(this.host, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("host.ToolTipIconType"))));
-            this.host.Child = null;
             resources.ApplyResources(this.hazardsGrid, "hazardsGrid");
             // 
             // hazardsGrid.EmbeddedNavigator

@@ -4,7 +4,6 @@ using CalvaRio.Diagram;
 using CalvaRio.Diagram.Core;
 using CalvaRio.Diagram.Services;
 using CalvaRio.SharedData;
-using Plan;
 using System;
 using System.Data;
 using System.Windows.Controls;
@@ -17,7 +16,9 @@ namespace CalvaRio.Viewers
     public partial class Form3Viewer : Viewer
     {
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Integration.ElementHost host;
+        // The diagram's ElementHost; where WPF cannot load, the plain panel CreateHost gives instead.
+        // Typed Control: a field of a type that cannot load keeps the whole viewer from loading.
+        private System.Windows.Forms.Control host;
         private DevExpress.XtraGrid.GridControl hazardsGrid;
         private DevExpress.XtraGrid.Views.Grid.GridView hazardsView;
         private DevExpress.XtraGrid.Columns.GridColumn colHazardType;
@@ -87,9 +88,17 @@ namespace CalvaRio.Viewers
         }
 
         /// <summary>
-        /// Gets the Diagram.
+        /// Gets the Diagram; null where WPF cannot load (see CreateHost).
         /// </summary>
-        public DiagramControl Diagram { get; private set; }
+        public DiagramControl Diagram
+        {
+            get { return (DiagramControl)diagram; }
+            private set { diagram = value; }
+        }
+
+        // Typed object for the same reason as host; the code that runs without WPF tests this field,
+        // since a method that names a diagram member cannot be compiled there.
+        private object diagram;
 
         /// <summary>
         /// Initializes the viewer.
@@ -112,6 +121,25 @@ namespace CalvaRio.Viewers
             hazardTypes.Rows.Add( 4, Session.Plan.GetResource("HazardPhysicalNonMetal"));
             hazardTypesLookupEdit.DataSource = new DataView(hazardTypes);
 
+            // Only an ElementHost takes the diagram; the panel that stands in where WPF cannot load
+            // leaves the diagram area empty.
+            if (!(host is System.Windows.Forms.Panel))
+            {
+                InitializeDiagram();
+            }
+
+            // Processes are listed by Index, then SubIndex, then Name, and only current rows are
+            // shown, so deleted processes do not appear.
+            processesGrid.DataSource = new DataView(Session.Plan.Process, null, "Index, SubIndex, Name", DataViewRowState.CurrentRows);
+            // Online process lookup is disabled for trial licences.
+            if (Session.License.Type == CalvaRio.SharedData.LicenseType.Demonstration)
+            {
+                onlineProcessesDockPanel.Enabled = false;
+            }
+        }
+
+        private void InitializeDiagram()
+        {
             Diagram = new DiagramControl();
             Diagram.PreviewMouseDown += Diagram_PreviewMouseDown;
             Diagram.PreviewKeyDown += Diagram_PreviewKeyDown;
@@ -131,15 +159,6 @@ namespace CalvaRio.Viewers
             Diagram.SelectionService.SelectionChanged += SelectionService_SelectionChanged;
             Diagram.SelectionService.ShapeGeometryChanged += SelectionService_ShapeGeometryChanged;
             Diagram.SelectionService.ConnectionGeometryChanged += SelectionService_ConnectionGeometryChanged;
-
-            // Processes are listed by Index, then SubIndex, then Name, and only current rows are
-            // shown, so deleted processes do not appear.
-            processesGrid.DataSource = new DataView(Session.Plan.Process, null, "Index, SubIndex, Name", DataViewRowState.CurrentRows);
-            // Online process lookup is disabled for trial licences.
-            if (Session.License.Type == LicenseType.Trial)
-            {
-                onlineProcessesDockPanel.Enabled = false;
-            }
         }
 
         /// <summary>
@@ -155,7 +174,7 @@ namespace CalvaRio.Viewers
             // The diagram is attached to the host only on the next idle pass, not here.
             // Application_Idle removes itself once it has made that attempt.
             host.Refresh();
-            if (host.Child == null)
+            if (diagram != null && IsHostEmpty())
             {
                 Application.Idle += Application_Idle;
             }
@@ -166,17 +185,22 @@ namespace CalvaRio.Viewers
             // Until host and Diagram both exist, this handler stays subscribed and tries again on
             // every idle pass. It unsubscribes after one assignment attempt, even if that attempt
             // threw, so it never keeps retrying after a failure.
-            if (host != null && host.Child == null && Diagram != null)
+            if (host != null && IsHostEmpty() && Diagram != null)
             {
                 try
                 {
-                    host.Child = Diagram;
+                    ((System.Windows.Forms.Integration.ElementHost)host).Child = Diagram;
                 }
                 catch
                 {
                 }
                 Application.Idle -= Application_Idle;
             }
+        }
+
+        private bool IsHostEmpty()
+        {
+            return ((System.Windows.Forms.Integration.ElementHost)host).Child == null;
         }
 
         /// <summary>
