@@ -2146,6 +2146,7 @@ namespace CalvaRio.Data {
                 base.Columns.Add(this.columnSubIndex);
                 this.columnIsCcp = new global::System.Data.DataColumn("IsCcp", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsCcp);
+                this.columnIsCcp.DefaultValue = ((bool)(false));
                 this.columnCcpNumber = new global::System.Data.DataColumn("CcpNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCcpNumber);
                 this.columnDisplayName = new global::System.Data.DataColumn("DisplayName", typeof(string), null, global::System.Data.MappingType.Element);
