@@ -76,7 +76,7 @@ namespace CalvaRio.Viewers
 			if (process == null)
 				hazardsGrid.DataSource = null;
 			else
-				hazardsGrid.DataSource = new DataView(Plan.ProcessHazard, string.Format("ProcessID = {0}", process.ProcessID), "Type, Name", DataViewRowState.CurrentRows);
+				hazardsGrid.DataSource = new DataView(Plan.ProcessHazard, string.Format("ProcessID = {0}", process.ProcessID), null, DataViewRowState.CurrentRows);
 		}
 
 		private void processesView_MouseDown(object sender, MouseEventArgs e)
@@ -187,8 +187,14 @@ namespace CalvaRio.Viewers
 			// counts them) is drawn bold.
 			PlanDataSet.ProcessHazardRow hazard = hazardsView.GetDataRow(e.RowHandle) as PlanDataSet.ProcessHazardRow;
 			if (hazard != null && (Utils.IsTrue(hazard["Question3"]) || Utils.IsFalse(hazard["Question4"])))
-				e.Appearance.Font = new Font(hazardsGrid.Font, FontStyle.Bold);
+			{
+				if (boldFont == null)
+					boldFont = new Font(hazardsGrid.Font, FontStyle.Bold);
+				e.Appearance.Font = boldFont;
+			}
 		}
+
+		private Font boldFont;
 
 		private void hazardsView_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
 		{
@@ -383,13 +389,12 @@ namespace CalvaRio.Viewers
 			if (dataObject != null && dataObject.GetDataPresent(HazardData.HazardDataFormat.Name))
 			{
 				HazardData hazardData = dataObject.GetData(HazardData.HazardDataFormat.Name) as HazardData;
-				// Process hazards are pasted to another process only: a cut to its own process would
-				// delete what it pasted.
+				// Process hazards are pasted to another process only; DuplicateHazard copies within one.
 				return hazardData != null && hazardData.Table == "ProcessHazard" &&
 					!hazardData.RowIds.Any(id =>
 					{
 						PlanDataSet.ProcessHazardRow source = Plan.ProcessHazard.FindByHazardID(id);
-						return hazardData.Action == "Cut" && source != null && source.ProcessRow == targetProcess;
+						return source != null && source.ProcessRow == targetProcess;
 					});
 			}
 			return false;
@@ -451,8 +456,6 @@ namespace CalvaRio.Viewers
 						source.Delete();
 					}
 				}
-				// A cut goes once: the sources are gone.
-				Clipboard.Clear();
 			}
 
 			processesView.RefreshData();
