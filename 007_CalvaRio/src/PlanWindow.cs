@@ -46,6 +46,7 @@ namespace CalvaRio
 
             // One line a step, in the order of the plan:
             // this.AddStep("Form2", () => new Form2Viewer());
+            this.AddStep("Form3", () => new Form3Viewer());
 
             if (planId == null)
             {
