@@ -157,6 +157,11 @@ namespace CalvaRio.Tests
             string company = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "CalvaRio, Inc.");
             string cache = company + @"\2.0";
             string original = File.ReadAllText(package);
+            if (Directory.Exists(cache))
+            {
+                // A download left by a run of the program is not this check's.
+                Directory.Delete(cache, true);
+            }
             File.WriteAllText(package, "ProductVersion\t" + served + "\n");
             var updater = new UpdaterService();
             try
@@ -173,7 +178,7 @@ namespace CalvaRio.Tests
                 if (Directory.Exists(company))
                 {
                     // Under MONO_IOMAP (.ci/run) the backslash made two folders.
-                    Directory.Delete(company);
+                    Directory.Delete(company, true);
                 }
             }
         }
