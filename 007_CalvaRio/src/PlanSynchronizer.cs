@@ -564,7 +564,7 @@ namespace CalvaRio
             // control point. A process that is already a CCP keeps its number.
             if (Utils.IsTrue(hazard["Question3"]) || Utils.IsFalse(hazard["Question4"]))
             {
-                if (!Utils.IsTrue(process["IsCcp"]))
+                if (!process.IsCcp)
                 {
                     plan.ChangeTracking.BeginEdit(process);
                     process.IsCcp = true;
