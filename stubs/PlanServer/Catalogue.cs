@@ -8,8 +8,8 @@ using CalvaRio.PlanService;
 namespace PlanServer
 {
 	/// <summary>
-	/// The tables of <see cref="ProductDataSet"/> with the server's own: plan types, form 1 fields, the
-	/// demonstration licence terms and the installer package. In the data file every row is one element
+	/// The tables of <see cref="ProductDataSet"/> with the server's own: plan types, form 1 fields and
+	/// the installer package. In the data file every row is one element
 	/// and every column an attribute.
 	/// </summary>
 	public class Catalogue : ProductDataSet
@@ -18,7 +18,6 @@ namespace PlanServer
 		{
 			this.Tables.Add("PlanType").Columns.AddRange(new[] { new DataColumn("PlanTypeID", typeof(int)), new DataColumn("Name"), new DataColumn("ConsiderTransport", typeof(bool)) });
 			this.Tables.Add("Form1Field").Columns.AddRange(new[] { new DataColumn("Form1FieldID", typeof(int)), new DataColumn("Name"), new DataColumn("Index", typeof(int)) });
-			this.Tables.Add("Demonstration").Columns.AddRange(new[] { new DataColumn("Days", typeof(int)), new DataColumn("MaximumAccount", typeof(int)), new DataColumn("MaximumPlanPerAccount", typeof(int)), new DataColumn("HasWaterMark", typeof(bool)) });
 			this.Tables.Add("Package").Columns.AddRange(new[] { new DataColumn("File") });
 			foreach (DataTable table in this.Tables)
 			{
@@ -110,16 +109,6 @@ namespace PlanServer
 		{
 			var result = new ProcessDataSet();
 			CopyProcesses(result, this.Process.Where(r => processes.Any(p => p.ProcessID == r.ProcessID && p.PlanTypeID == r.PlanTypeID)));
-			return result;
-		}
-
-		/// <summary>
-		/// The processes of the given names (whatever their case) under the given plan types.
-		/// </summary>
-		public ProcessDataSet GetProcessesByName(ProcessNamePlanType[] processes)
-		{
-			var result = new ProcessDataSet();
-			CopyProcesses(result, this.Process.Where(r => processes.Any(p => string.Equals(p.Name, r.Name, StringComparison.OrdinalIgnoreCase) && p.PlanTypeID == r.PlanTypeID)));
 			return result;
 		}
 

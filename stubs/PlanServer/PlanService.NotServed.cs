@@ -66,6 +66,7 @@ namespace PlanServer
 		public SearchProcessResponse EndSearchProcess(IAsyncResult result) => throw NotServed();
 		public IAsyncResult BeginGetProcesses(GetProcessesRequest request, AsyncCallback callback, object asyncState) => throw NotServed();
 		public GetProcessesResponse EndGetProcesses(IAsyncResult result) => throw NotServed();
+		public GetProcessesByNameResponse GetProcessesByName(GetProcessesByNameRequest request) => throw NotServed();
 		public IAsyncResult BeginGetProcessesByName(GetProcessesByNameRequest request, AsyncCallback callback, object asyncState) => throw NotServed();
 		public GetProcessesByNameResponse EndGetProcessesByName(IAsyncResult result) => throw NotServed();
 		public GetProcessTranslationByIdsResponse GetProcessTranslationByIds(GetProcessTranslationByIdsRequest request) => throw NotServed();

@@ -57,24 +57,24 @@ namespace PlanServer
 		}
 
 		/// <summary>
-		/// Sign-in stand-in: whoever signs in gets a Demonstration licence on the terms of the data file.
+		/// Sign-in stand-in: whoever signs in gets a Demonstration licence, on terms fixed here: 30 days,
+		/// two accounts, five plans an account, the watermark.
 		/// </summary>
 		private License GetLicense()
 		{
 			string license, userName;
 			GetCaller(out license, out userName);
-			DataRow terms = this.catalogue.Tables["Demonstration"].Rows[0];
 			return new License
 			{
 				LicenseId = license,
 				Client = new Client { Name = userName },
 				Type = LicenseType.Demonstration,
-				Expiration = DateTime.Today.AddDays((int)terms["Days"]),
-				MaximumAccount = (int)terms["MaximumAccount"],
-				MaximumPlanPerAccount = (int)terms["MaximumPlanPerAccount"],
+				Expiration = DateTime.Today.AddDays(30),
+				MaximumAccount = 2,
+				MaximumPlanPerAccount = 5,
 				IsActive = true,
 				Description = LicenseType.Demonstration.ToString(),
-				HasWaterMark = (bool)terms["HasWaterMark"]
+				HasWaterMark = true
 			};
 		}
 
@@ -169,11 +169,6 @@ namespace PlanServer
 		public GetProcessesResponse GetProcesses(GetProcessesRequest request)
 		{
 			return new GetProcessesResponse(this.catalogue.GetProcesses(request.processes ?? new ProcessPlanType[0]));
-		}
-
-		public GetProcessesByNameResponse GetProcessesByName(GetProcessesByNameRequest request)
-		{
-			return new GetProcessesByNameResponse(this.catalogue.GetProcessesByName(request.processes ?? new ProcessNamePlanType[0]));
 		}
 
 		public SearchHazardResponse SearchHazard(SearchHazardRequest request)

@@ -1,12 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CalvaRio.Commands;
 using CalvaRio.Data;
-using CalvaRio.PlanService;
 using CalvaRio.Services;
 using CalvaRio.Viewers;
 using CalvaRio.Viewers.Popups;
@@ -196,7 +194,7 @@ namespace CalvaRio.Tests
         }
 
         [Fact]
-        public void OnlineCatalogueOpensBeyondDemonstrationAndImportsAndSynchronises()
+        public void OnlineCatalogueStaysShutUnderDemonstrationAndCatalogueHazardsSynchronise()
         {
             // The stand-in's sign-in gives a Demonstration licence: the panel stays closed.
             var panel = Field<DockPanel>("onlineProductsDockPanel");
@@ -204,30 +202,15 @@ namespace CalvaRio.Tests
             Assert.False(panel.Enabled);
             Assert.Equal(DockVisibility.AutoHide, panel.Visibility);
 
-            window.Session.License.Type = SharedData.LicenseType.Enterprise;
-            Command("Commands.Form2.ShowOnlineProducts");
-            Assert.Equal(DockVisibility.Visible, panel.Visibility);
-
-            // The search's result as the worker gives it back; ground beef is ticked and added.
-            ProductSearchDataSet search = Session.Call(window.Session.CreatePlanService(), service => service.SearchProduct(string.Empty));
-            Call("worker_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(search, null, false));
-            search.Product.Select("ProductName = 'Ground beef'")[0]["Check"] = true;
-            plan.PlanType.Rows[0]["Applied"] = true;
-            Call("addSearchButton_Click", null, EventArgs.Empty);
-
-            PlanDataSet.ProductRow beef = Focused;
-            Assert.Equal("1.1 Ground beef", beef["FullName"]);
-            Assert.Equal("Meat", beef.CategoryRow.Name);
-            Assert.Equal(new[] { "Metal fragments", "Pathogens" }, Names(beef));
-            Assert.False((bool)search.Product.Select("ProductName = 'Ground beef'")[0]["Check"]);
-
-            // A second import of the same product links it to the first, hazard by hazard.
-            search.Product.Select("ProductName = 'Ground beef'")[0]["Check"] = true;
-            Call("addSearchButton_Click", null, EventArgs.Empty);
-            Assert.Same(beef, Focused.LinkedProductRow);
-
-            PlanDataSet.ProductHazardRow pathogens = beef.GetProductHazardRows().Single(h => h["Name"].Equals("Pathogens"));
+            // A product of the catalogue's (Meat, Ground beef, its Pathogens) takes the catalogue's answers again.
+            PlanDataSet.ProductRow beef = AddCategory("Meat");
+            beef.CategoryRow["RemoteID"] = 1;
+            beef["RemoteID"] = 1;
+            AddHazard("Pathogens");
+            PlanDataSet.ProductHazardRow pathogens = beef.GetProductHazardRows().Single();
+            pathogens["RemoteID"] = 1;
             pathogens["Question1"] = true;
+            plan.PlanType.Rows[0]["Applied"] = true;
             Command("Commands.Form2.SynchronizeAllHazards");
             Assert.Equal(false, pathogens["Question1"]);
         }

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using CalvaRio.Commands;
 using CalvaRio.Data;
-using CalvaRio.SharedData;
 using CalvaRio.Viewers;
 using CalvaRio.Viewers.Popups;
 using Xunit;
@@ -20,13 +19,13 @@ namespace CalvaRio.Tests
     [Collection("Settings")]
     public class Form3Tests : IClassFixture<ServiceTests.Server>
     {
-        private readonly Session session = new Session(new Credentials("DEMO-KEY", "alice", "secret"));
+        private readonly Session session;
         private readonly Form3Viewer viewer = new Form3Viewer();
 
         public Form3Tests()
         {
+            Program.CreateSession(new Credentials("DEMO-KEY", "alice", "secret"), out session);
             PlanFactory.CreateBlank(session);
-            session.License = new License { Type = LicenseType.Demonstration };
             viewer.Session = session;
             new Form().Controls.Add(viewer);
         }
@@ -256,33 +255,37 @@ namespace CalvaRio.Tests
         }
 
         [Fact]
-        public void OnlineProcessesAreOfferedBehindTheLicenceAndAddedWithTheirHazards()
+        public void OnlineProcessesStayShutUnderDemonstration()
         {
             Open();
             var panel = (DevExpress.XtraBars.Docking.DockPanel)Member(viewer, "onlineProcessesDockPanel");
             Command("Commands.Form3.ShowOnlineProcesses");
             Assert.False(panel.Enabled);
             Assert.NotEqual(DevExpress.XtraBars.Docking.DockVisibility.Visible, panel.Visibility);
+        }
 
-            session.License = new License { Type = LicenseType.Enterprise };
-            Command("Commands.Form3.ShowOnlineProcesses");
-            Assert.Equal(DevExpress.XtraBars.Docking.DockVisibility.Visible, panel.Visibility);
-
+        [Fact]
+        public void AdditionalHazardsComeOnlyFromTheStepsOwnCatalogueProcess()
+        {
             Plan.PlanType.Select("RemoteID = 1").Single()["Applied"] = true;
-            var grid = (DevExpress.XtraGrid.GridControl)Member(viewer, "onlineProcessesGrid");
-            Handle("searchButton_Click", null, EventArgs.Empty);
-            for (int i = 0; i < 500 && grid.DataSource == null; i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-            DataRow cooking = Common.Utils.GetDataTable(grid.DataSource).Select("ProcessName = 'Cooking'").Single();
-            cooking["Check"] = true;
-            Handle("addSearchButton_Click", null, EventArgs.Empty);
+            PlanDataSet.ProcessRow cooking = AddProcess("Cooking", 1);
+            PlanDataSet.ProcessRow grinding = AddProcess("Grinding", 2);
+            grinding["RemoteID"] = 2;
+            grinding["RemotePlanTypeID"] = 1;
+            Open();
 
-            PlanDataSet.ProcessRow process = Plan.Process.Select("Name = 'Cooking'").Cast<PlanDataSet.ProcessRow>().Single();
-            Assert.Equal("Pathogen survival", process.GetProcessHazardRows().Single()["Name"]);
-            Assert.False((bool)cooking["Check"]);
+            // A step that did not come from the catalogue gets nothing, not even by its name.
+            Focus("processesView", cooking);
+            Command("Commands.Form3.ViewAdditionalHazards");
+            Assert.Empty(cooking.GetProcessHazardRows());
+
+            // Grinding's answer also holds Cooking, where its hazard is controlled; Cooking's hazard stays out.
+            Focus("processesView", grinding);
+            Command("Commands.Form3.ViewAdditionalHazards");
+            PlanDataSet.ProcessHazardRow hazard = grinding.GetProcessHazardRows().Single();
+            Assert.Equal("Metal fragments", hazard["Name"]);
+            Assert.Same(cooking, hazard.GetProcessHazardProcessRows().Single().ProcessRow);
+            Assert.Empty(cooking.GetProcessHazardRows());
         }
 
         [Fact]

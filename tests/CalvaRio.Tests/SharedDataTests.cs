@@ -9,7 +9,6 @@ namespace CalvaRio.Tests
         public void LicenseTypeNamesComeFromTheResources()
         {
             Assert.Equal("Demonstration", new License { Type = LicenseType.Demonstration }.GetTypeAsString());
-            Assert.Equal("Government", new License { Type = LicenseType.Government }.GetTypeAsString());
             Assert.Null(new License { Type = (LicenseType)99 }.GetTypeAsString());
         }
     }

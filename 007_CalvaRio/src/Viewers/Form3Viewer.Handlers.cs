@@ -248,7 +248,7 @@ namespace CalvaRio.Viewers
 			bool hazard = hazardsView.GetDataRow(hazardsView.FocusedRowHandle) is PlanDataSet.ProcessHazardRow;
 
 			editProcessButtonItem.Enabled = process != null;
-			menu_ViewAdditionalHazards.Enabled = process != null;
+			menu_ViewAdditionalHazards.Enabled = process != null && !Utils.IsNullOrEmpty(process["RemoteID"]);
 			barButtonItem3.Enabled = process != null;
 			barButtonItem4.Enabled = barButtonItem5.Enabled = barButtonItem6.Enabled = hazard;
 			onlineSyncHazardButtonItem.Enabled = hazard && process != null && !Utils.IsNullOrEmpty(process["RemoteID"]);
@@ -632,44 +632,23 @@ namespace CalvaRio.Viewers
 		}
 
 		/// <summary>
-		/// Adds to the focused process the catalogue hazards it lacks and synchronises the others: for
-		/// a process from the catalogue those of its catalogue process, for another those of the
-		/// catalogue processes of its name under the plan's applied plan types.
+		/// Adds to the focused process the hazards of its catalogue process that it lacks and
+		/// synchronises the others; a process that did not come from the catalogue gets none.
 		/// </summary>
 		private void OnViewAdditionalHazards()
 		{
 			PlanDataSet.ProcessRow process = processesView.GetDataRow(processesView.FocusedRowHandle) as PlanDataSet.ProcessRow;
-			if (process == null)
+			if (process == null || Utils.IsNullOrEmpty(process["RemoteID"]))
 				return;
 
-			ProcessDataSet data;
-			if (!Utils.IsNullOrEmpty(process["RemoteID"]))
+			// The answer also holds the processes its hazards are controlled at; only the step's own
+			// catalogue process gives hazards.
+			ProcessDataSet data = GetOnlineProcesses(new[] { GetProcessPlanType(process) });
+			ProcessDataSet.ProcessRow onlineProcess = data == null ? null : data.Process.FirstOrDefault(online =>
+				online.ProcessID == Utils.GetInt32(process["RemoteID"]) && online.PlanTypeID == Utils.GetInt32(process["RemotePlanTypeID"]));
+			if (onlineProcess != null)
 			{
-				data = GetOnlineProcesses(new[] { GetProcessPlanType(process) });
-			}
-			else
-			{
-				ProcessNamePlanType[] names = Plan.PlanType.Select("Applied = true").Select(planType => new ProcessNamePlanType
-				{
-					Name = process.Name, PlanTypeID = Utils.GetInt32(planType["RemoteID"]), PlanTypeIDSpecified = true
-				}).ToArray();
-				try
-				{
-					data = CalvaRio.Session.Call(Session.CreatePlanService(), service => service.GetProcessesByName(names));
-				}
-				catch (Exception ex)
-				{
-					ServiceManager.Global.GetService<ErrorService>().HandleServiceException(Session,
-						Resources.WebServiceUnavailableMainInstruction, Resources.WebServiceUnavailableInstruction, null, ex);
-					data = null;
-				}
-			}
-
-			if (data != null)
-			{
-				var planSynchronizer = new PlanSynchronizer();
-				foreach (ProcessDataSet.ProcessRow onlineProcess in data.Process)
-					AddOrUpdateHazards(planSynchronizer, process, onlineProcess);
+				AddOrUpdateHazards(new PlanSynchronizer(), process, onlineProcess);
 				processesView.RefreshData();
 				hazardsView.RefreshData();
 			}
