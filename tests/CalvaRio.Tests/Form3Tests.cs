@@ -244,6 +244,37 @@ namespace CalvaRio.Tests
         }
 
         [Fact]
+        public void PastedAndCutHazardsSetTheStepsCcpStateAsAddAndRemoveDo()
+        {
+            PlanDataSet.ProcessRow cooking = AddProcess("Cooking", 1);
+            PlanDataSet.ProcessRow packing = AddProcess("Packing", 2);
+            cooking["IsCcp"] = true;
+            cooking["CcpNumber"] = "2";
+            PlanDataSet.ProcessHazardRow survival = AddHazard(cooking, "Survival");
+            survival["Question3"] = true;
+            Plan.ProcessHazardProcess.AddProcessHazardProcessRow(survival, packing);
+            Open();
+
+            // Pasted onto Packing, the hazard makes it a CCP numbered after the others, not controlled at Packing itself.
+            Focus("processesView", cooking);
+            Focus("hazardsView", survival);
+            Command("Commands.CopyHazard");
+            Focus("processesView", packing);
+            Command("Commands.PasteHazard");
+            Assert.Empty(packing.GetProcessHazardRows().Single().GetProcessHazardProcessRows());
+            Assert.Equal("3", packing.CcpNumber);
+
+            // Cut away, Cooking's only CCP-making hazard leaves it no CCP.
+            Focus("processesView", cooking);
+            Focus("hazardsView", survival);
+            Command("Commands.CutHazard");
+            Focus("processesView", packing);
+            Command("Commands.PasteHazard");
+            Assert.Equal(2, packing.GetProcessHazardRows().Length);
+            Assert.False(cooking.IsCcp);
+        }
+
+        [Fact]
         public void PageSizeAndMarginsGoToTheFirstPage()
         {
             Open();

@@ -455,6 +455,12 @@ namespace CalvaRio.Viewers
 			{
 				OnSynchronizeAllHazards();
 			}
+			else if (command.Name == "Commands.Form3.ManagePages")
+			{
+				// Reached without a diagram only: the pages are edited in the plan.
+				using (ManagePagesDialog dialog = new ManagePagesDialog(Session.Plan))
+					dialog.ShowDialog(this);
+			}
 		}
 
 		/// <summary>
@@ -593,22 +599,35 @@ namespace CalvaRio.Viewers
 				// state as it is.
 				string ccpNumber = dialog.HazardCcpNumber;
 				if (!string.IsNullOrEmpty(ccpNumber))
-				{
-					Plan.ChangeTracking.BeginEdit(hazard.ProcessRow);
-					hazard.ProcessRow["IsCcp"] = true;
-					hazard.ProcessRow["CcpNumber"] = ccpNumber;
-					Plan.ChangeTracking.EndEdit(hazard.ProcessRow);
-					hazard.ProcessRow.ApplyPlanChanges();
-				}
+					SetCcp(Plan, hazard.ProcessRow, ccpNumber);
 
 				processesView.RefreshData();
 				hazardsView.RefreshData();
 			}
 		}
 
+		/// <summary>
+		/// Makes the step a CCP with the number given.
+		/// </summary>
+		static void SetCcp(PlanDataSet plan, PlanDataSet.ProcessRow process, string ccpNumber)
+		{
+			plan.ChangeTracking.BeginEdit(process);
+			process["IsCcp"] = true;
+			process["CcpNumber"] = ccpNumber;
+			plan.ChangeTracking.EndEdit(process);
+			process.ApplyPlanChanges();
+		}
+
 		void OnRemoveHazard()
 		{
-			PlanDataSet.ProcessHazardRow hazard = hazardsView.GetDataRow(hazardsView.FocusedRowHandle) as PlanDataSet.ProcessHazardRow;
+			RemoveHazard(hazardsView.GetDataRow(hazardsView.FocusedRowHandle) as PlanDataSet.ProcessHazardRow);
+		}
+
+		/// <summary>
+		/// Deletes the hazard; its step stays a CCP only while another of its hazards makes it one.
+		/// </summary>
+		void RemoveHazard(PlanDataSet.ProcessHazardRow hazard)
+		{
 			if (hazard != null)
 			{
 				// The parent is read before Delete, because a deleted row's relations can no

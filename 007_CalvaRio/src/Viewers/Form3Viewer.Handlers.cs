@@ -323,13 +323,7 @@ namespace CalvaRio.Viewers
 
 					string ccpNumber = dialog.HazardCcpNumber;
 					if (!string.IsNullOrEmpty(ccpNumber))
-					{
-						plan.ChangeTracking.BeginEdit(hazard.ProcessRow);
-						hazard.ProcessRow["IsCcp"] = true;
-						hazard.ProcessRow["CcpNumber"] = ccpNumber;
-						plan.ChangeTracking.EndEdit(hazard.ProcessRow);
-						hazard.ProcessRow.ApplyPlanChanges();
-					}
+						SetCcp(plan, hazard.ProcessRow, ccpNumber);
 				}
 			}
 
@@ -347,7 +341,9 @@ namespace CalvaRio.Viewers
 		}
 
 		/// <summary>
-		/// Copies the hazard with its answers and link rows to the target process.
+		/// Copies the hazard with its answers and link rows to the target process; it is never
+		/// controlled at that process itself. A hazard answered yes on question 3 or no on question 4
+		/// makes a target that is no CCP one, numbered after the others, as a catalogue hazard does.
 		/// </summary>
 		private PlanDataSet.ProcessHazardRow CopyHazard(PlanDataSet.ProcessHazardRow hazard, PlanDataSet.ProcessRow targetProcess)
 		{
@@ -368,7 +364,7 @@ namespace CalvaRio.Viewers
 				Plan.ProcessHazardWrittenProgram.AddProcessHazardWrittenProgramRow(newHazard, written.WrittenProgramRow);
 			foreach (PlanDataSet.ProcessHazardPathogenRow pathogen in hazard.GetProcessHazardPathogenRows())
 				Plan.ProcessHazardPathogen.AddProcessHazardPathogenRow(newHazard, pathogen.PathogenRow);
-			foreach (PlanDataSet.ProcessHazardProcessRow process in hazard.GetProcessHazardProcessRows())
+			foreach (PlanDataSet.ProcessHazardProcessRow process in hazard.GetProcessHazardProcessRows().Where(link => link.ProcessRow != targetProcess))
 				Plan.ProcessHazardProcess.AddProcessHazardProcessRow(newHazard, process.ProcessRow);
 			foreach (PlanDataSet.ProcessHazardProcessControlRow processControl in hazard.GetProcessHazardProcessControlRows())
 				Plan.ProcessHazardProcessControl.AddProcessHazardProcessControlRow(newHazard,
@@ -376,6 +372,8 @@ namespace CalvaRio.Viewers
 
 			newHazard.ApplyPlanChanges();
 			Plan.ChangeTracking.SetAdded(newHazard);
+			if (!Utils.IsTrue(targetProcess["IsCcp"]) && (Utils.IsTrue(newHazard["Question3"]) || Utils.IsFalse(newHazard["Question4"])))
+				SetCcp(Plan, targetProcess, (Utils.GetInt32(Plan.Process.Compute("MAX(CcpNumber)", null)) + 1).ToString());
 			return newHazard;
 		}
 
@@ -447,15 +445,7 @@ namespace CalvaRio.Viewers
 			if (hazardData.Action == "Cut")
 			{
 				foreach (int id in hazardData.RowIds)
-				{
-					PlanDataSet.ProcessHazardRow source = Plan.ProcessHazard.FindByHazardID(id);
-					if (source != null)
-					{
-						source.ApplyPlanDelete();
-						Plan.ChangeTracking.SetDeleted(source);
-						source.Delete();
-					}
-				}
+					RemoveHazard(Plan.ProcessHazard.FindByHazardID(id));
 			}
 
 			processesView.RefreshData();

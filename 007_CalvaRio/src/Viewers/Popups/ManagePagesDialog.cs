@@ -30,10 +30,17 @@ namespace CalvaRio.Viewers.Popups
         private readonly Button okButton = new Button();
         private readonly Button closeButton = new Button();
 
-        /// <param name="diagram">The diagram showing the pages; null where the diagram cannot be
-        /// shown, the pages are then edited in the plan only.</param>
+        /// <param name="diagram">The diagram showing the pages.</param>
         public ManagePagesDialog(DiagramControl diagram, PlanDataSet plan)
             : this((object)diagram, plan)
+        {
+        }
+
+        /// <summary>
+        /// Edits the pages in the plan only, where the diagram cannot be shown.
+        /// </summary>
+        public ManagePagesDialog(PlanDataSet plan)
+            : this((object)null, plan)
         {
         }
 
