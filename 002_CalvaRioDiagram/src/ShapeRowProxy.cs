@@ -15,6 +15,16 @@ namespace CalvaRio.Diagram
             Row.Table.ColumnChanged += Shape_ColumnChanged;
             Row.Table.RowDeleted += Table_RowDeleted;
             (Row.Table.DataSet as PlanDataSet).ShapeProperty.ColumnChanged += ShapeProperty_ColumnChanged;
+            (Row.Table.DataSet as PlanDataSet).Process.RowChanged += Process_RowChanged;
+        }
+
+        // A process shape's label is its process's display name, so the shape changes with it.
+        void Process_RowChanged(object sender, System.Data.DataRowChangeEventArgs e)
+        {
+            if (e.Row == Row.ProcessRow)
+            {
+                NotifyPropertyChanged("Item[]");
+            }
         }
 
         void ShapeProperty_ColumnChanged(object sender, System.Data.DataColumnChangeEventArgs e)
@@ -50,6 +60,7 @@ namespace CalvaRio.Diagram
                 var t = sender as System.Data.DataTable;
                 t.ColumnChanged -= Shape_ColumnChanged;
                 t.RowDeleted -= Table_RowDeleted;
+                (t.DataSet as PlanDataSet).Process.RowChanged -= Process_RowChanged;
             }
         }
 

@@ -80,6 +80,26 @@ namespace CalvaRio.Tests
         }
 
         [Fact]
+        public void ShapeRowProxyTellsOfItsProcessBeingRenamed()
+        {
+            PlanDataSet plan = new PlanDataSet();
+            PlanDataSet.ProcessRow process = plan.Process.NewProcessRow();
+            process.Name = "Receiving";
+            plan.Process.AddProcessRow(process);
+            PlanDataSet.ShapeRow shape = AddShape(plan, AddPage(plan), "");
+            shape.ProcessRow = process;
+            ShapeRowProxy proxy = new ShapeRowProxy(shape);
+            List<string> changes = new List<string>();
+            proxy.PropertyChanged += (sender, e) => changes.Add(e.PropertyName);
+
+            process.Name = "Goods in";
+            process.ApplyPlanChanges();
+
+            Assert.Contains("Item[]", changes);
+            Assert.EndsWith("Goods in", proxy["ProcessDisplayName"].ToString());
+        }
+
+        [Fact]
         public void GetPercentPlacesAPointAlongAnEdgeWithinIt()
         {
             Rect shape = new Rect(100, 50, 200, 40);
