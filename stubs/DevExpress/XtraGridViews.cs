@@ -1003,6 +1003,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (table == null) return;
             foreach (DataGridViewColumn column in table.Columns)
             {
+                if ((column.Tag as GridColumn)?.OptionsColumn.FixedWidth == true) continue;
                 int width = column.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true);
                 if (column.AutoSizeMode == DataGridViewAutoSizeColumnMode.None) column.Width = width;
                 else column.FillWeight = Math.Max(width, 1);
