@@ -66,7 +66,7 @@ namespace CalvaRio
             this.AddCommand("Form 3", "Page", "Commands.Form3.SetSizeLetter", "Letter", false);
             this.AddCommand("Form 3", "Page", "Commands.Form3.SetSizeLegal", "Legal", false);
             this.AddCommand("Form 3", "Page", "Commands.Form3.SetSizeA4", "A4", false);
-            this.AddCommand("Form 3", "Page", "Commands.Form3.AllowSnap", "Snap", false);
+            this.AddCommand("Form 3", "Page", "Commands.Form3.AllowSnap", "Snap", true);
             this.AddCommand("Form 3", "Processes", "Commands.Form3.ShowOnlineProcesses", "Online processes", false);
             this.AddCommand("Form 3", "Processes", "Commands.Form3.SortProcess", "Sort processes", false);
             this.AddCommand("Form 3", "Processes", "Commands.Form3.ViewAdditionalHazards", "Additional hazards", false);
