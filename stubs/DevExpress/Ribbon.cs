@@ -45,15 +45,29 @@ namespace DevExpress.XtraBars.Ribbon
 
     /// <summary>
     /// A bar item holding a gallery. On a tool strip it is a drop-down button listing the groups
-    /// and their items; clicking an item raises the gallery's ItemClick.
+    /// and their items as they stand when it opens (DropDownOpening comes first, to refill them);
+    /// clicking an item raises the gallery's ItemClick.
     /// </summary>
     public class RibbonGalleryBarItem : BarItem
     {
         public InRibbonGallery Gallery { get; } = new InRibbonGallery();
 
+        public event EventHandler DropDownOpening;
+
         public override ToolStripItem CreateToolStripItem(BarItemLink link)
         {
             var button = new ToolStripDropDownButton(Caption, Glyph) { Enabled = Enabled, Visible = IsVisible, ToolTipText = Hint, Tag = this };
+            button.DropDownOpening += delegate
+            {
+                DropDownOpening?.Invoke(this, EventArgs.Empty);
+                FillDropDown(button);
+            };
+            return button;
+        }
+
+        private void FillDropDown(ToolStripDropDownButton button)
+        {
+            button.DropDownItems.Clear();
             foreach (GalleryItemGroup group in Gallery.Groups)
             {
                 if (button.DropDownItems.Count > 0) button.DropDownItems.Add(new ToolStripSeparator());
@@ -67,7 +81,6 @@ namespace DevExpress.XtraBars.Ribbon
                     button.DropDownItems.Add(entry);
                 }
             }
-            return button;
         }
     }
 }
