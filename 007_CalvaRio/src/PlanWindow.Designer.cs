@@ -1,8 +1,11 @@
 namespace CalvaRio
 {
     #region Using Directives
+    using System;
     using System.Collections.Generic;
+    using System.Data;
     using System.Drawing;
+    using System.Drawing.Drawing2D;
     using System.Linq;
     using System.Windows.Forms;
 
@@ -61,12 +64,16 @@ namespace CalvaRio
             this.AddCommand("Form 3", "Tools", "Commands.Form3.ConnectionTool", "Connection", true);
             this.AddCommand("Form 3", "Tools", "Commands.Form3.LabelTool", "Label", true);
             this.AddCommand("Form 3", "Page", "Commands.Form3.ManagePages", "Pages", false);
+            this.AddGallery("Form 3", "Page", "Commands.Form3.ViewPage", "View page").DropDownOpening += (sender, e) => this.FillPageGallery((RibbonGalleryBarItem)sender);
             this.AddCommand("Form 3", "Page", "Commands.Form3.SetMarginNormal", "Normal margins", false);
             this.AddCommand("Form 3", "Page", "Commands.Form3.SetMarginNarrow", "Narrow margins", false);
             this.AddCommand("Form 3", "Page", "Commands.Form3.SetSizeLetter", "Letter", false);
             this.AddCommand("Form 3", "Page", "Commands.Form3.SetSizeLegal", "Legal", false);
             this.AddCommand("Form 3", "Page", "Commands.Form3.SetSizeA4", "A4", false);
             this.AddCommand("Form 3", "Page", "Commands.Form3.AllowSnap", "Snap", true);
+            this.AddGallery("Form 3", "Format", "Commands.Form3.SetColor", "Color", Color.Black, Color.Red, Color.Green, Color.Blue, Color.Orange);
+            this.AddGallery("Form 3", "Format", "Commands.Form3.SetArrow", "Arrow", Enum.GetValues(typeof(CalvaRio.Diagram.Core.ArrowDirection)).Cast<object>().ToArray());
+            this.AddGallery("Form 3", "Format", "Commands.Form3.SetDashStyle", "Dash style", DashStyle.Solid, DashStyle.Dash, DashStyle.DashDot, DashStyle.DashDotDot, DashStyle.Dot);
             this.AddCommand("Form 3", "Processes", "Commands.Form3.ShowOnlineProcesses", "Online processes", false);
             this.AddCommand("Form 3", "Processes", "Commands.Form3.SortProcess", "Sort processes", false);
             this.AddCommand("Form 3", "Processes", "Commands.Form3.ViewAdditionalHazards", "Additional hazards", false);
@@ -102,6 +109,39 @@ namespace CalvaRio
             item.ItemClick += (sender, e) => this.ExecuteCommand((string)e.Item.Tag, null);
             this.GetGroup(page, group).ItemLinks.Add(item);
             this.commandItems.Add(name, item);
+        }
+
+        /// <summary>
+        /// Adds a gallery of values to a group of a ribbon page; the click on a value executes the command with it.
+        /// </summary>
+        private RibbonGalleryBarItem AddGallery(string page, string group, string name, string caption, params object[] values)
+        {
+            RibbonGalleryBarItem gallery = new RibbonGalleryBarItem { Caption = caption };
+            gallery.Gallery.Groups.Add(new GalleryItemGroup());
+            foreach (object value in values)
+            {
+                gallery.Gallery.Groups[0].Items.Add(new GalleryItem { Caption = value is Color ? ((Color)value).Name : value.ToString(), Tag = value });
+            }
+
+            gallery.Gallery.ItemClick += (sender, e) => this.ExecuteCommand(name, e.Item.Tag);
+            this.GetGroup(page, group).ItemLinks.Add(gallery);
+            return gallery;
+        }
+
+        /// <summary>
+        /// Fills the page gallery with the plan's diagram pages as they stand, in their order.
+        /// </summary>
+        private void FillPageGallery(RibbonGalleryBarItem gallery)
+        {
+            GalleryItemCollection items = gallery.Gallery.Groups[0].Items;
+            items.Clear();
+            if (this.Session.Plan != null)
+            {
+                foreach (DataRow page in this.Session.Plan.DiagramPage.Select(null, "Index"))
+                {
+                    items.Add(new GalleryItem { Caption = page["Name"].ToString(), Tag = page });
+                }
+            }
         }
 
         /// <summary>
