@@ -649,6 +649,7 @@ namespace CalvaRio.Data {
                 base.Columns.Add(this.columnUseCombinedForm8);
                 this.columnConsiderTransport = new global::System.Data.DataColumn("ConsiderTransport", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnConsiderTransport);
+                this.columnConsiderTransport.DefaultValue = ((bool)(false));
                 this.columnConsiderTransportMeasure = new global::System.Data.DataColumn("ConsiderTransportMeasure", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnConsiderTransportMeasure);
             }
@@ -1277,6 +1278,7 @@ namespace CalvaRio.Data {
                 base.Columns.Add(this.columnDescription);
                 this.columnIsGrouped = new global::System.Data.DataColumn("IsGrouped", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsGrouped);
+                this.columnIsGrouped.DefaultValue = ((bool)(false));
                 this.columnIndex = new global::System.Data.DataColumn("Index", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIndex);
                 this.columnRemoteID = new global::System.Data.DataColumn("RemoteID", typeof(int), null, global::System.Data.MappingType.Element);

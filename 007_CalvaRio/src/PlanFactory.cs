@@ -21,7 +21,6 @@ namespace CalvaRio
 			plan.Information.Language = "en";
 			plan.Information.UseFsep2010 = true;
 			plan.Information.UseCombinedForm8 = true;
-			plan.Information.ConsiderTransport = false;
 
 			try
 			{

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using CalvaRio.Commands;
 using CalvaRio.Data;
 using CalvaRio.Services;
+using CalvaRio.Tools;
 using CalvaRio.Viewers;
 using CalvaRio.Viewers.Popups;
 using DevExpress.XtraBars.Docking;
@@ -138,6 +139,19 @@ namespace CalvaRio.Tests
             Command("Commands.Form2.RemoveCategory");
             Assert.Equal(new object[] { "Meat" }, plan.Category.Select().Select(c => c["Name"]));
             Assert.Single(plan.Product.Select());
+        }
+
+        [Fact]
+        public void VerifyRunsOnACategoryTheProductDialogMade()
+        {
+            using (var dialog = Entry(new ProductDialog(plan, null), "Ham"))
+            {
+                Call("dialog_NewProduct", dialog, EventArgs.Empty);
+            }
+            using (new VerifyPlanDialog(window.Session))
+            {
+                Assert.False(Focused.CategoryRow.IsGrouped);
+            }
         }
 
         [Fact]
