@@ -89,9 +89,7 @@ namespace CalvaRio
 
     public bool IsDateInThemeDateRange(DateTime date)
     {
-      // Both bounds hold midnight, but DateTime.Now carries the time of day. So the end date
-      // matches only at exactly midnight: 15 Feb at 10:00 is outside the Valentine range.
-      return (date >= this.StartDate && date <= this.EndDate);
+      return (date.Date >= this.StartDate && date.Date <= this.EndDate);
     }
 
     /// <summary>
