@@ -20,10 +20,10 @@ namespace CalvaRio
         /// <summary>
         /// Initializes a new instance of the <see cref="PlanPropertiesDialog"/> class.
         /// </summary>
-        /// <param name="plan">The plan.</param>
-        public PlanPropertiesDialog(PlanDataSet plan)
+        /// <param name="session">The session of the plan.</param>
+        public PlanPropertiesDialog(Session session)
         {
-            this.plan = plan;
+            PlanDataSet plan = this.plan = session.Plan;
             this.Text = "Plan properties";
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -47,6 +47,8 @@ namespace CalvaRio
             Button okButton = new Button { Text = "OK", Location = new Point(192, 224), DialogResult = DialogResult.OK };
             Button cancelButton = new Button { Text = "Cancel", Location = new Point(273, 224), DialogResult = DialogResult.Cancel };
             okButton.Click += this.okButton_Click;
+            // A read-only plan's properties can be looked at, not changed.
+            okButton.Enabled = !session.IsReadOnly;
             this.Controls.Add(okButton);
             this.Controls.Add(cancelButton);
             this.AcceptButton = okButton;
@@ -54,7 +56,8 @@ namespace CalvaRio
         }
 
         /// <summary>
-        /// Writes the values that changed to the plan.
+        /// Writes the values that changed to the plan, tracked as the viewers track theirs. The
+        /// Plan table has no key, so a new name is an unsaved change but no change of a revision.
         /// </summary>
         private void okButton_Click(object sender, System.EventArgs e)
         {
@@ -68,7 +71,9 @@ namespace CalvaRio
                 PlanDataSet.PlanTypeRow planType = (PlanDataSet.PlanTypeRow)this.planTypeList.Items[i];
                 if (Utils.IsTrue(planType["Applied"]) != this.planTypeList.GetItemChecked(i))
                 {
+                    this.plan.ChangeTracking.BeginEdit(planType);
                     planType["Applied"] = this.planTypeList.GetItemChecked(i);
+                    this.plan.ChangeTracking.EndEdit(planType);
                 }
             }
         }

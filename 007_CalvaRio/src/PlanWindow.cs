@@ -236,10 +236,10 @@ namespace CalvaRio
 
             this.Session.IsReadOnly = dataPlan.IsReadOnly;
             this.Session.SetPlan(plan);
+            plan.RegisterChangeListener();
             PlanSynchronizer synchronizer = new PlanSynchronizer();
             synchronizer.SyncPlanTypes(this.Session, plan);
             synchronizer.SyncQuestion1Measures(this.Session, plan);
-            plan.RegisterChangeListener();
             this.ShowPlan();
             return true;
         }
@@ -398,7 +398,7 @@ namespace CalvaRio
         /// <returns>The result of the dialog.</returns>
         public DialogResult DisplayPlanProperties()
         {
-            using (PlanPropertiesDialog dialog = new PlanPropertiesDialog(this.Session.Plan))
+            using (PlanPropertiesDialog dialog = new PlanPropertiesDialog(this.Session))
             {
                 DialogResult result = dialog.ShowDialog(this);
                 this.ShowPlan();

@@ -72,6 +72,22 @@ namespace CalvaRio.Tests
         }
 
         [Fact]
+        public void OpenKeepsTheSyncWithTheServiceAsUnsavedChangesOfANewRevision()
+        {
+            using (PlanWindow window = SaveNewPlan("ivan", "Smokehouse"))
+            {
+                window.Session.Plan.PlanType.Single(type => type.Name == "Dairy processing").Delete();
+                Assert.True(window.SavePlan());
+                Assert.True(window.OpenPlan(GetPlan("ivan", "Smokehouse")));
+
+                PlanDataSet plan = window.Session.Plan;
+                Assert.True(plan.HasChanges());
+                PlanDataSet.ChangeRow change = plan.ChangeTracking.GetLatestRevision().GetChangeRows().Single();
+                Assert.Equal(new object[] { "PlanType", (int)ChangeAction.Add }, new object[] { change.TableName, change.Action });
+            }
+        }
+
+        [Fact]
         public void CloseChecksThePlanIn()
         {
             using (PlanWindow window = SaveNewPlan("erin", "Dairy"))
@@ -112,7 +128,7 @@ namespace CalvaRio.Tests
                 {
                     RevisionChanges changes = view.ChangeMatrix.Changes.Values.Single();
                     Assert.Equal(new[] { "Vegetables" }, changes.AddedCategories.Select(c => c.Name));
-                    Assert.Equal("Added: Vegetables", view.Nodes[0].Nodes[plan.GetResource("Form2")].Nodes[0].Text);
+                    Assert.Equal("Added: Vegetables", view.Nodes[0].Nodes["Form 8"].Nodes[0].Text);
                 }
             }
         }

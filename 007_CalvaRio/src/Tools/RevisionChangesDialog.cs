@@ -4,6 +4,7 @@ namespace CalvaRio.Tools
     using System.Collections;
     using System.Data;
     using System.Drawing;
+    using System.Linq;
     using System.Windows.Forms;
 
     using CalvaRio.Data;
@@ -37,8 +38,7 @@ namespace CalvaRio.Tools
             {
                 TreeNode revision = this.changeTree.Nodes.Add(string.Format("Revision {0}   {1:g}", changes.Revision.Revision, changes.Revision["Date"]));
                 AddChanges(revision, plan.GetResource("Form1"), changes.HasForm1Changed);
-                AddChanges(revision, plan.GetResource("Form2"), changes.HasForm2Changed, changes.AddedCategories, changes.ModifiedCategories, changes.DeletedCategories);
-                AddChanges(revision, plan.GetResource("Form3"), false, changes.AddedProcesses, changes.ModifiedProcesses, changes.DeletedProcesses);
+                AddChanges(revision, plan.GetResource("Form2"), changes.HasForm2Changed);
                 AddChanges(revision, plan.GetResource("Form3"), false, changes.AddedDiagramPages, changes.ModifiedDiagramPages, changes.DeletedDiagramPages);
                 AddChanges(revision, "Form 4", changes.HasForm4Changed);
                 AddChanges(revision, plan.GetResource("Form5"), false, changes.AddedBiologicalCategories, changes.ModifiedBiologicalCategories, changes.DeletedBiologicalCategories);
@@ -47,6 +47,8 @@ namespace CalvaRio.Tools
                 AddChanges(revision, plan.GetResource("Form6"), false, changes.AddedChemicalProcesses, changes.ModifiedChemicalProcesses, changes.DeletedChemicalProcesses);
                 AddChanges(revision, plan.GetResource("Form7"), false, changes.AddedPhysicalCategories, changes.ModifiedPhysicalCategories, changes.DeletedPhysicalCategories);
                 AddChanges(revision, plan.GetResource("Form7"), false, changes.AddedPhysicalProcesses, changes.ModifiedPhysicalProcesses, changes.DeletedPhysicalProcesses);
+                AddChanges(revision, "Form 8", false, changes.AddedCategories, changes.ModifiedCategories, changes.DeletedCategories);
+                AddChanges(revision, "Form 8", false, changes.AddedProcesses, changes.ModifiedProcesses, changes.DeletedProcesses);
                 AddChanges(revision, plan.GetResource("Form9"), false, changes.AddedForm9BiologicalProductHazards, changes.ModifiedForm9BiologicalProductHazards, changes.DeletedForm9BiologicalProductHazards);
                 AddChanges(revision, plan.GetResource("Form9"), false, changes.AddedForm9ChemicalProductHazards, changes.ModifiedForm9ChemicalProductHazards, changes.DeletedForm9ChemicalProductHazards);
                 AddChanges(revision, plan.GetResource("Form9"), false, changes.AddedForm9PhysicalProductHazards, changes.ModifiedForm9PhysicalProductHazards, changes.DeletedForm9PhysicalProductHazards);
@@ -56,6 +58,8 @@ namespace CalvaRio.Tools
                 AddChanges(revision, plan.GetResource("Form10"), false, changes.AddedForm10Hazards, changes.ModifiedForm10Hazards, changes.DeletedForm10Hazards);
                 AddChanges(revision, "Written programs", false, changes.AddedWrittenPrograms, changes.ModifiedWrittenPrograms, changes.DeletedWrittenPrograms);
                 AddChanges(revision, "Procedures", false, changes.AddedProcedures, changes.ModifiedProcedures, changes.DeletedProcedures);
+                AddChanges(revision, "Plan types", false, GetChanges(changes, "PlanType"));
+                AddChanges(revision, "Question 1 measures", false, GetChanges(changes, "Question1Measure"));
             }
 
             if (this.ChangeMatrix.Changes.Count == 0)
@@ -100,6 +104,18 @@ namespace CalvaRio.Tools
             {
                 revision.Nodes.Add(form, form);
             }
+        }
+
+        /// <summary>
+        /// The rows of the table that the revision added, modified and deleted, as its change rows
+        /// name them: no form lists them.
+        /// </summary>
+        private static IList[] GetChanges(RevisionChanges changes, string table)
+        {
+            return new[] { ChangeAction.Add, ChangeAction.Modify, ChangeAction.Delete }.Select(action => (IList)changes.Revision.GetChangeRows()
+                .Where(change => change.TableName == table && change.Action == (int)action)
+                .Select(change => (action == ChangeAction.Delete ? changes.ReferencePlan : changes.RevisedPlan).Tables[table].Rows.Find(change.RowID))
+                .Where(row => row != null).ToList()).ToArray();
         }
 
         /// <summary>
