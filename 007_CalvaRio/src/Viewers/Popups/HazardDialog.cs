@@ -67,6 +67,9 @@ namespace CalvaRio.Viewers.Popups
             AddQuestion(decisionTree, "3. Could the hazard occur or increase to an unacceptable level at this step?", question3ComboBox, true);
             AddQuestion(decisionTree, "4. Will a later step eliminate the hazard or reduce it to an acceptable level?", question4ComboBox, false);
             AddRow(decisionTree, "Controlled at:", processesListBox, false);
+            // Anchored, not docked: Mono's scroll range leaves docked controls out, and this list is
+            // the last row of a product hazard.
+            processesListBox.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right;
             AddQuestion(decisionTree, "5. Is the hazard controlled by a process control?", question5ComboBox, true);
             AddRow(decisionTree, "Process controls:", processControlsListBox, true);
             AddRow(decisionTree, "CCP number:", ccpNumberTextBox, true);
