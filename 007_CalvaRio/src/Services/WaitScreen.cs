@@ -54,5 +54,19 @@ namespace CalvaRio.Services
             get { return this.instruction.Text; }
             set { this.instruction.Text = value; }
         }
+
+        /// <summary>
+        /// Paints the screen and its texts now. Under Mono a form's <see cref="Control.Update"/>
+        /// paints the form alone, not the labels on it, and the painting waits in the X client's
+        /// buffer until a call asks the display something: the labels are updated too, and a
+        /// graphics made for the screen (it reads the window from the display) sends the painting.
+        /// </summary>
+        public override void Refresh()
+        {
+            base.Refresh();
+            this.mainInstruction.Update();
+            this.instruction.Update();
+            this.CreateGraphics().Dispose();
+        }
     }
 }
