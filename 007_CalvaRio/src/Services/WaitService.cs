@@ -22,14 +22,17 @@ namespace CalvaRio.Services
         #region Properties
         /// <summary>
         /// The wait screen is created lazily on first access and then reused for the lifetime of
-        /// this service, so every show and hide call acts on the same instance.
+        /// this service, so every show and hide call acts on the same instance. Under Mono an
+        /// unhandled exception calls Application.Exit, which closes and disposes the open forms,
+        /// this screen among them even hidden, until one cancels (the plan window whose unsaved
+        /// changes are kept) and the program goes on: a disposed screen is made anew.
         /// </summary>
         private WaitScreen _WaitScreen;
         private WaitScreen WaitScreen
         {
             get
             {
-                if (_WaitScreen == null)
+                if (_WaitScreen == null || _WaitScreen.IsDisposed)
                 {
                     // Both instruction texts start out null so the screen shows no text until a
                     // caller supplies it.
