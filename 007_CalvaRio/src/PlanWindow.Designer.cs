@@ -9,6 +9,8 @@ namespace CalvaRio
     using System.Linq;
     using System.Windows.Forms;
 
+    using CalvaRio.Properties;
+
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Ribbon;
     #endregion
@@ -42,8 +44,8 @@ namespace CalvaRio
 
             this.AddCommand("Plan", "File", "Commands.NewPlan", "New", false);
             this.AddCommand("Plan", "File", "Commands.OpenPlan", "Open", false);
-            this.AddCommand("Plan", "File", "Commands.SavePlan", "Save", false);
-            this.AddCommand("Plan", "File", "Commands.SavePlanAs", "Save As", false);
+            this.AddCommand("Plan", "File", "Commands.SavePlan", Resources.Save, false);
+            this.AddCommand("Plan", "File", "Commands.SavePlanAs", Resources.PlanSaveAsTitle, false);
             this.AddCommand("Plan", "File", "Commands.DeletePlan", "Delete", false);
             this.AddCommand("Plan", "File", "Commands.ClosePlan", "Close", false);
             this.AddCommand("Plan", "Plan", "Commands.PlanProperties", "Properties", false);
@@ -57,10 +59,10 @@ namespace CalvaRio
             this.AddCommand("Form 2", "Products", "Commands.Form2.GroupProducts", "Group products", true);
             this.AddCommand("Form 2", "Products", "Commands.Form2.ShowOnlineProducts", "Online products", false);
             this.AddCommand("Form 2", "Products", "Commands.Form2.ViewAdditionalHazards", "Additional hazards", false);
-            this.AddCommand("Form 2", "Products", "Commands.Form2.SynchronizeAllHazards", "Synchronize hazards", false);
+            this.AddCommand("Form 2", "Products", "Commands.Form2.SynchronizeAllHazards", Resources.Form2SyncHazardsOnly, false);
 
             this.AddCommand("Form 3", "Tools", "Commands.Form3.SelectionTool", "Select", true);
-            this.AddCommand("Form 3", "Tools", "Commands.Form3.ProcessTool", "Process", true);
+            this.AddCommand("Form 3", "Tools", "Commands.Form3.ProcessTool", Resources.Process, true);
             this.AddCommand("Form 3", "Tools", "Commands.Form3.ConnectionTool", "Connection", true);
             this.AddCommand("Form 3", "Tools", "Commands.Form3.LabelTool", "Label", true);
             this.AddCommand("Form 3", "Page", "Commands.Form3.ManagePages", "Pages", false);
@@ -77,7 +79,7 @@ namespace CalvaRio
             this.AddCommand("Form 3", "Processes", "Commands.Form3.ShowOnlineProcesses", "Online processes", false);
             this.AddCommand("Form 3", "Processes", "Commands.Form3.SortProcess", "Sort processes", false);
             this.AddCommand("Form 3", "Processes", "Commands.Form3.ViewAdditionalHazards", "Additional hazards", false);
-            this.AddCommand("Form 3", "Processes", "Commands.Form3.SynchronizeAllHazards", "Synchronize hazards", false);
+            this.AddCommand("Form 3", "Processes", "Commands.Form3.SynchronizeAllHazards", Resources.Form3SyncHazardsOnly, false);
 
             this.symbolGallery.CreateSymbolGallery();
             this.symbolGallery.Gallery.ItemClick += (sender, e) => this.InsertSymbol((Symbol)e.Item.Tag);
