@@ -33,9 +33,8 @@ namespace CalvaRio
             this.AddField("User name", this.userNameTextBox, 42);
             this.AddField("Password", this.passwordTextBox, 72);
 
-            Button okButton = new Button { Text = "OK", Location = new Point(192, 112) };
+            Button okButton = new Button { Text = "OK", Location = new Point(192, 112), DialogResult = DialogResult.OK };
             Button cancelButton = new Button { Text = "Cancel", Location = new Point(273, 112), DialogResult = DialogResult.Cancel };
-            okButton.Click += this.okButton_Click;
             this.Controls.Add(okButton);
             this.Controls.Add(cancelButton);
             this.AcceptButton = okButton;
@@ -83,23 +82,6 @@ namespace CalvaRio
             textBox.Location = new Point(120, top);
             textBox.Width = 228;
             this.Controls.Add(textBox);
-        }
-
-        /// <summary>
-        /// A missing credential keeps the dialog open.
-        /// </summary>
-        private void okButton_Click(object sender, System.EventArgs e)
-        {
-            using (Credentials credentials = this.Credentials)
-            {
-                if (credentials.IsIncomplete())
-                {
-                    Program.ShowMessage(this, Resources.LoginRequired, Resources.InvalidCredentialsInstruction);
-                    return;
-                }
-            }
-
-            this.DialogResult = DialogResult.OK;
         }
     }
 }

@@ -122,6 +122,9 @@ namespace CalvaRio
         /// <returns>The session, or null when the user cancels.</returns>
         public static Session SignIn(IWin32Window owner, RequestLoginCallBack requestLogin, Credentials credentials)
         {
+            // The credentials tried first may lack one (Main has none to give); entered ones that lack
+            // one are refused with the LoginRequired text, and asked for again.
+            bool entered = false;
             while (true)
             {
                 WaitService wait = ServiceManager.Global.GetService<WaitService>();
@@ -132,6 +135,11 @@ namespace CalvaRio
                     if (CreateSession(credentials, out session) == CreateSessionResult.Created)
                     {
                         return session;
+                    }
+
+                    if (entered)
+                    {
+                        ShowMessage(owner, Resources.LoginRequired, Resources.InvalidCredentialsInstruction);
                     }
                 }
                 catch (FaultException)
@@ -151,6 +159,8 @@ namespace CalvaRio
                 {
                     return null;
                 }
+
+                entered = true;
             }
         }
 
