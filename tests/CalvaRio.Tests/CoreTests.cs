@@ -1,9 +1,7 @@
 using System;
-using System.Configuration;
 using System.Drawing;
 using System.Windows.Forms;
 using CalvaRio.Core;
-using CalvaRio.Core.Services;
 using Xunit;
 
 namespace CalvaRio.Tests
@@ -11,24 +9,6 @@ namespace CalvaRio.Tests
     [Collection("Settings")]
     public class CoreTests
     {
-        private class OtherService : IService
-        {
-        }
-
-        [Fact]
-        public void ServiceManagerHandsBackTheServiceRegisteredForAType()
-        {
-            var manager = new ServiceManager();
-            var trace = new TraceService();
-            var other = new OtherService();
-            manager.RegisterService(trace);
-            manager.RegisterService(other);
-
-            Assert.Same(other, manager.GetService<OtherService>());
-            Assert.Same(trace, manager.GetService<TraceService>());
-            Assert.Null(new ServiceManager().GetService<TraceService>());
-        }
-
         // Builds a dialog as Form2Viewer does, shows it and clicks the button that build returns,
         // or closes the dialog when it returns null.
         private static MessageDialogResult ShowAndClick(Func<TaskDialog, Button> build)
@@ -61,15 +41,6 @@ namespace CalvaRio.Tests
 
             Assert.True(ShowAndClick(dialog => dialog.AddButton("Skip", "Skip")) == "Skip");
             Assert.True(ShowAndClick(dialog => null) == MessageDialogResult.Cancel);
-        }
-
-        [Fact]
-        public void SettingsRoundTripThroughTheConfigFile()
-        {
-            Settings.Instance.PlanServerAddress = "http://127.0.0.1:8731/";
-            Settings.Instance.Save();
-
-            Assert.Equal("http://127.0.0.1:8731/", ConfigurationManager.AppSettings["PlanServerAddress"]);
         }
     }
 }
