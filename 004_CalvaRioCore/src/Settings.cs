@@ -6,7 +6,7 @@ using CalvaRio.Common;
 namespace CalvaRio.Core
 {
     /// <summary>
-    /// The program's settings, read from and saved to the appSettings of its .config file.
+    /// The program's settings, read from the appSettings of its .config file.
     /// </summary>
     public class Settings
     {
@@ -16,8 +16,7 @@ namespace CalvaRio.Core
 
         private Settings()
         {
-            // The file is the one ConfigurationManager.AppSettings reads, so a saved value is seen
-            // there too.
+            // The file is the one ConfigurationManager.AppSettings reads.
             ExeConfigurationFileMap map = new ExeConfigurationFileMap
             {
                 ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile
@@ -41,7 +40,7 @@ namespace CalvaRio.Core
         }
 
         /// <summary>
-        /// Gets or sets the language of the user interface and of new plans. Unset, it is the
+        /// Gets the language of the user interface and of new plans. Unset, it is the
         /// culture of the user.
         /// </summary>
         public CultureInfo Language
@@ -50,10 +49,6 @@ namespace CalvaRio.Core
             {
                 string name = GetValue("Language");
                 return string.IsNullOrEmpty(name) ? CultureInfo.CurrentUICulture : CultureInfo.GetCultureInfo(name);
-            }
-            set
-            {
-                SetValue("Language", value.Name);
             }
         }
 
@@ -67,39 +62,27 @@ namespace CalvaRio.Core
         }
 
         /// <summary>
-        /// Gets or sets the proxy type, a <see cref="Core.ProxyType"/> value.
+        /// Gets the proxy type, a <see cref="Core.ProxyType"/> value.
         /// </summary>
         public int ProxyType
         {
             get { return Utils.GetInt32(GetValue("ProxyType")); }
-            set { SetValue("ProxyType", value.ToString(CultureInfo.InvariantCulture)); }
         }
 
         /// <summary>
-        /// Gets or sets the host name or address of the proxy.
+        /// Gets the host name or address of the proxy.
         /// </summary>
         public string ProxyAddress
         {
             get { return GetValue("ProxyAddress"); }
-            set { SetValue("ProxyAddress", value); }
         }
 
         /// <summary>
-        /// Gets or sets the port of the proxy.
+        /// Gets the port of the proxy.
         /// </summary>
         public int ProxyPort
         {
             get { return Utils.GetInt32(GetValue("ProxyPort")); }
-            set { SetValue("ProxyPort", value.ToString(CultureInfo.InvariantCulture)); }
-        }
-
-        /// <summary>
-        /// Writes the settings to the .config file.
-        /// </summary>
-        public void Save()
-        {
-            this.configuration.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("appSettings");
         }
 
         private string GetValue(string key)
