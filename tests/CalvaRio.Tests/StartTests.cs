@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using CalvaRio.Data;
 using CalvaRio.PlanService;
 using CalvaRio.Services;
@@ -107,7 +108,7 @@ namespace CalvaRio.Tests
                 window.NewPlan();
                 using (var view = new VerifyPlanDialog(window.Session))
                 {
-                    Assert.Contains(view.Results.Cast<System.Windows.Forms.ListViewItem>(), item => item.SubItems[1].Text == "Error"
+                    Assert.Contains(view.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>(), item => item.SubItems[1].Text == "Error"
                         && item.SubItems[2].Text == string.Format(VerificationResources.VerificationForm1Failed, "Product name(s)"));
                 }
             }
@@ -126,9 +127,8 @@ namespace CalvaRio.Tests
 
                 using (var view = new RevisionChangesDialog(plan))
                 {
-                    RevisionChanges changes = view.ChangeMatrix.Changes.Values.Single();
-                    Assert.Equal(new[] { "Vegetables" }, changes.AddedCategories.Select(c => c.Name));
-                    Assert.Equal("Added: Vegetables", view.Nodes[0].Nodes["Form 8"].Nodes[0].Text);
+                    TreeNode revision = view.Controls.OfType<TreeView>().Single().Nodes.Cast<TreeNode>().Single();
+                    Assert.Equal(new[] { "Added: Vegetables" }, revision.Nodes["Form 8"].Nodes.Cast<TreeNode>().Select(node => node.Text));
                 }
             }
         }

@@ -33,8 +33,8 @@ namespace CalvaRio.Tools
             this.Controls.Add(closeButton);
             this.CancelButton = closeButton;
 
-            this.ChangeMatrix = new ChangeMatrix(plan, true);
-            foreach (RevisionChanges changes in this.ChangeMatrix.Changes.Values)
+            ChangeMatrix changeMatrix = new ChangeMatrix(plan, true);
+            foreach (RevisionChanges changes in changeMatrix.Changes.Values)
             {
                 TreeNode revision = this.changeTree.Nodes.Add(string.Format("Revision {0}   {1:g}", changes.Revision.Revision, changes.Revision["Date"]));
                 AddChanges(revision, plan.GetResource("Form1"), changes.HasForm1Changed);
@@ -62,25 +62,12 @@ namespace CalvaRio.Tools
                 AddChanges(revision, "Question 1 measures", false, GetChanges(changes, "Question1Measure"));
             }
 
-            if (this.ChangeMatrix.Changes.Count == 0)
+            if (changeMatrix.Changes.Count == 0)
             {
                 this.changeTree.Nodes.Add(Resources.NoLatestRevisionChangesMainInstruction);
             }
 
             this.changeTree.ExpandAll();
-        }
-
-        /// <summary>
-        /// Gets the change matrix of the plan.
-        /// </summary>
-        public ChangeMatrix ChangeMatrix { get; private set; }
-
-        /// <summary>
-        /// Gets the revisions and their changes as listed.
-        /// </summary>
-        public TreeNodeCollection Nodes
-        {
-            get { return this.changeTree.Nodes; }
         }
 
         /// <summary>

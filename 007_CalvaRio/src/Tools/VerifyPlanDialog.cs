@@ -38,13 +38,5 @@ namespace CalvaRio.Tools
                 }
             }
         }
-
-        /// <summary>
-        /// Gets the results as listed: form, result type and message.
-        /// </summary>
-        public ListView.ListViewItemCollection Results
-        {
-            get { return this.resultList.Items; }
-        }
     }
 }
