@@ -128,18 +128,15 @@ namespace CalvaRio
             while (true)
             {
                 WaitService wait = ServiceManager.Global.GetService<WaitService>();
+                CreateSessionResult result = CreateSessionResult.None;
                 try
                 {
                     Session session;
                     wait.ShowWait(WaitType.Authentication);
-                    if (CreateSession(credentials, out session) == CreateSessionResult.Created)
+                    result = CreateSession(credentials, out session);
+                    if (result == CreateSessionResult.Created)
                     {
                         return session;
-                    }
-
-                    if (entered)
-                    {
-                        ShowMessage(owner, Resources.LoginRequired, Resources.InvalidCredentialsInstruction);
                     }
                 }
                 catch (FaultException)
@@ -153,6 +150,11 @@ namespace CalvaRio
                 finally
                 {
                     wait.HideWait();
+                }
+
+                if (entered && result == CreateSessionResult.RequireLogin)
+                {
+                    ShowMessage(owner, Resources.LoginRequired, Resources.InvalidCredentialsInstruction);
                 }
 
                 if (requestLogin(owner, ref credentials) != DialogResult.OK)
