@@ -122,14 +122,19 @@ namespace CalvaRio
         /// <returns>The session, or null when the user cancels.</returns>
         public static Session SignIn(IWin32Window owner, RequestLoginCallBack requestLogin, Credentials credentials)
         {
+            // The credentials tried first may lack one (Main has none to give); entered ones that lack
+            // one are refused with the LoginRequired text, and asked for again.
+            bool entered = false;
             while (true)
             {
                 WaitService wait = ServiceManager.Global.GetService<WaitService>();
+                CreateSessionResult result = CreateSessionResult.None;
                 try
                 {
                     Session session;
                     wait.ShowWait(WaitType.Authentication);
-                    if (CreateSession(credentials, out session) == CreateSessionResult.Created)
+                    result = CreateSession(credentials, out session);
+                    if (result == CreateSessionResult.Created)
                     {
                         return session;
                     }
@@ -147,10 +152,17 @@ namespace CalvaRio
                     wait.HideWait();
                 }
 
+                if (entered && result == CreateSessionResult.RequireLogin)
+                {
+                    ShowMessage(owner, Resources.LoginRequired, Resources.InvalidCredentialsInstruction);
+                }
+
                 if (requestLogin(owner, ref credentials) != DialogResult.OK)
                 {
                     return null;
                 }
+
+                entered = true;
             }
         }
 
