@@ -79,7 +79,11 @@ namespace CalvaRio.Tests
 
         private PlanDataSet.ProductRow Focused
         {
-            get { return Field<GridView>("productsView").GetFocusedDataRow() as PlanDataSet.ProductRow; }
+            get
+            {
+                GridView products = Field<GridView>("productsView");
+                return products.GetDataRow(products.FocusedRowHandle) as PlanDataSet.ProductRow;
+            }
         }
 
         private PlanDataSet.ProductRow AddCategory(string name)

@@ -82,16 +82,14 @@ namespace CalvaRio.Tests
             viewer.OnCommand(new Command(name), null);
         }
 
+        /// <summary>
+        /// Focuses the row as the viewer does when a process shape is selected: by its place in the
+        /// grid's DataView.
+        /// </summary>
         private void Focus(string view, DataRow row)
         {
             var gridView = (DevExpress.XtraGrid.Views.Grid.GridView)Member(viewer, view);
-            for (int handle = 0; handle < gridView.RowCount; handle++)
-            {
-                if (gridView.GetDataRow(handle) == row)
-                {
-                    gridView.FocusedRowHandle = handle;
-                }
-            }
+            gridView.FocusedRowHandle = gridView.GetRowHandle(Common.Utils.GetDataRowViewRecordIndex(gridView.GridControl.DataSource as DataView, row));
         }
 
         /// <summary>
@@ -119,7 +117,7 @@ namespace CalvaRio.Tests
             Open();
             Assert.IsType<Panel>(Member(viewer, "host"));
             Assert.Null(Member(viewer, "diagram"));
-            Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)Member(viewer, "processesView")).RowCount);
+            Assert.Equal(1, ((Control)Member(viewer, "processesGrid")).Controls.OfType<DataGridView>().Single().Rows.Count);
         }
 
         [Fact]
