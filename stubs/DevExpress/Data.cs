@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.Data: the sort, unbound-column and selection types the grid shares.
 using System;
-using System.ComponentModel;
 
 namespace DevExpress.Data
 {
@@ -10,18 +9,6 @@ namespace DevExpress.Data
 
     public class SelectionChangedEventArgs : EventArgs
     {
-        public SelectionChangedEventArgs() : this(CollectionChangeAction.Refresh, int.MinValue) { }
-
-        public SelectionChangedEventArgs(CollectionChangeAction action, int controllerRow)
-        {
-            Action = action;
-            ControllerRow = controllerRow;
-        }
-
-        public CollectionChangeAction Action { get; }
-
-        /// <summary>The row handle whose selection changed; int.MinValue when many changed.</summary>
-        public int ControllerRow { get; }
     }
 
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);

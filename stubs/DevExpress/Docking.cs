@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraBars.Docking: dock panels as docked WinForms panels with a caption and a sizing edge.
+// Stand-in for DevExpress.XtraBars.Docking: dock panels as docked WinForms panels with a caption.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -98,18 +98,15 @@ namespace DevExpress.XtraBars.Docking
     }
 
     /// <summary>
-    /// A panel docked to an edge of its form, with its caption (Text) in a band at the top and an
-    /// edge that can be dragged to size it. Visibility Hidden hides it; AutoHide puts it, collapsed,
-    /// in the AutoHideContainer that holds it.
+    /// A panel docked to an edge of its form, with its caption (Text) in a band at the top.
+    /// Visibility Hidden hides it; AutoHide puts it, collapsed, in the AutoHideContainer that holds it.
     /// </summary>
     public class DockPanel : Panel
     {
         private const int CaptionHeight = 20;
-        private const int SizingEdge = 4;
         private DockingStyle dock = DockingStyle.Float;
         private DockVisibility visibility = DockVisibility.Visible;
         private int dockedSize;
-        private int dragFrom = -1;
 
         public DockPanel()
         {
@@ -200,46 +197,6 @@ namespace DevExpress.XtraBars.Docking
                 case DockingStyle.Fill: return DockStyle.Fill;
                 default: return DockStyle.None;
             }
-        }
-
-        private bool OnSizingEdge(Point p)
-        {
-            switch (base.Dock)
-            {
-                case DockStyle.Left: return p.X >= Width - SizingEdge;
-                case DockStyle.Right: return p.X < SizingEdge;
-                case DockStyle.Top: return p.Y >= Height - SizingEdge;
-                case DockStyle.Bottom: return p.Y < SizingEdge;
-                default: return false;
-            }
-        }
-
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            base.OnMouseDown(e);
-            if (e.Button == MouseButtons.Left && OnSizingEdge(e.Location)) dragFrom = base.Dock == DockStyle.Left || base.Dock == DockStyle.Right ? e.X : e.Y;
-        }
-
-        protected override void OnMouseMove(MouseEventArgs e)
-        {
-            base.OnMouseMove(e);
-            bool horizontal = base.Dock == DockStyle.Left || base.Dock == DockStyle.Right;
-            Cursor = dragFrom >= 0 || OnSizingEdge(e.Location) ? (horizontal ? Cursors.VSplit : Cursors.HSplit) : Cursors.Default;
-            if (dragFrom < 0) return;
-            int delta = (horizontal ? e.X : e.Y) - dragFrom;
-            switch (base.Dock)
-            {
-                case DockStyle.Left: Width = Math.Max(CaptionHeight, Width + delta); dragFrom = e.X; break;
-                case DockStyle.Right: Width = Math.Max(CaptionHeight, Width - delta); break;
-                case DockStyle.Top: Height = Math.Max(CaptionHeight, Height + delta); dragFrom = e.Y; break;
-                case DockStyle.Bottom: Height = Math.Max(CaptionHeight, Height - delta); break;
-            }
-        }
-
-        protected override void OnMouseUp(MouseEventArgs e)
-        {
-            base.OnMouseUp(e);
-            dragFrom = -1;
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -10,7 +10,6 @@ namespace DevExpress.XtraBars.Ribbon
     public class GalleryItem
     {
         public string Caption { get; set; }
-        public string Hint { get; set; }
         public Image Image { get; set; }
         public object Tag { get; set; }
     }
@@ -31,13 +30,11 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class GalleryItemClickEventArgs : EventArgs
     {
-        public GalleryItemClickEventArgs(InRibbonGallery gallery, GalleryItem item)
+        public GalleryItemClickEventArgs(GalleryItem item)
         {
-            Gallery = gallery;
             Item = item;
         }
 
-        public InRibbonGallery Gallery { get; }
         public GalleryItem Item { get; }
     }
 
@@ -54,9 +51,9 @@ namespace DevExpress.XtraBars.Ribbon
 
         public event EventHandler DropDownOpening;
 
-        public override ToolStripItem CreateToolStripItem(BarItemLink link)
+        public override ToolStripItem CreateToolStripItem()
         {
-            var button = new ToolStripDropDownButton(Caption, Glyph) { Enabled = Enabled, Visible = IsVisible, ToolTipText = Hint, Tag = this };
+            var button = new ToolStripDropDownButton(Caption, Glyph) { Enabled = Enabled, Tag = this };
             button.DropDownOpening += delegate
             {
                 DropDownOpening?.Invoke(this, EventArgs.Empty);
@@ -76,7 +73,7 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (GalleryItem item in group.Items)
                 {
                     GalleryItem clicked = item;
-                    var entry = new ToolStripMenuItem(item.Caption, item.Image) { ImageScaling = ToolStripItemImageScaling.None, ToolTipText = item.Hint, Tag = item };
+                    var entry = new ToolStripMenuItem(item.Caption, item.Image) { ImageScaling = ToolStripItemImageScaling.None, Tag = item };
                     entry.Click += delegate { Gallery.PerformItemClick(clicked); };
                     button.DropDownItems.Add(entry);
                 }
@@ -97,7 +94,7 @@ namespace DevExpress.XtraBars.Ribbon.Gallery
 
         public void PerformItemClick(GalleryItem item)
         {
-            ItemClick?.Invoke(this, new GalleryItemClickEventArgs(this, item));
+            ItemClick?.Invoke(this, new GalleryItemClickEventArgs(item));
         }
     }
 }

@@ -21,10 +21,10 @@ namespace DevExpress.XtraBars
             }
         }
 
-        public override ToolStripItem CreateToolStripItem(BarItemLink link)
+        public override ToolStripItem CreateToolStripItem()
         {
-            var button = new ToolStripButton(Caption, Glyph) { Checked = Checked, Enabled = Enabled, Visible = IsVisible, ToolTipText = Hint, Tag = this };
-            button.Click += delegate { PerformClick(link); };
+            var button = new ToolStripButton(Caption, Glyph) { Checked = Checked, Enabled = Enabled, Tag = this };
+            button.Click += delegate { PerformClick(); };
             buttons.Add(button);
             return button;
         }
@@ -84,7 +84,7 @@ namespace DevExpress.XtraBars.Ribbon
             base.InsertItem(index, group);
             group.Page = page;
             if (page.Strip.Items.Count > 0) page.Strip.Items.Add(new ToolStripSeparator());
-            foreach (BarItemLink link in group.ItemLinks) page.Strip.Items.Add(link.Item.CreateToolStripItem(link));
+            foreach (BarItemLink link in group.ItemLinks) page.Strip.Items.Add(link.Item.CreateToolStripItem());
         }
     }
 
@@ -111,7 +111,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             var link = new BarItemLink(item, false);
             Add(link);
-            if (group.Page != null) group.Page.Strip.Items.Add(item.CreateToolStripItem(link));
+            if (group.Page != null) group.Page.Strip.Items.Add(item.CreateToolStripItem());
             return link;
         }
     }

@@ -14,8 +14,6 @@ namespace DevExpress.Utils
 
     public enum VertAlignment { Default, Top, Center, Bottom }
 
-    public enum HorzAlignment { Default, Near, Center, Far }
-
     /// <summary>A collection the designer fills with AddRange.</summary>
     public class RangeCollection<T> : System.Collections.ObjectModel.Collection<T>
     {
@@ -44,7 +42,6 @@ namespace DevExpress.Utils
     public class TextOptions
     {
         public VertAlignment VAlignment { get; set; }
-        public HorzAlignment HAlignment { get; set; }
     }
 
     /// <summary>Colours and font of a part of a control; setting a value marks it used.</summary>
@@ -59,7 +56,6 @@ namespace DevExpress.Utils
         public Color BackColor2 { get; set; }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; Options.UseForeColor = !value.IsEmpty; } }
         public Font Font { get { return font; } set { font = value; Options.UseFont = value != null; } }
-        public FontStyle FontStyleDelta { get; set; }
         public LinearGradientMode GradientMode { get; set; }
         public Image Image { get; set; }
         public Image DisabledImage { get; set; }
@@ -77,22 +73,10 @@ namespace DevExpress.Utils
     {
     }
 
-    /// <summary>The images of an ImageCollection, each with an optional key name.</summary>
+    /// <summary>The images of an ImageCollection; the key names the designer gives them are not kept.</summary>
     public class ImageCollectionImages : List<Image>
     {
-        private readonly Dictionary<int, string> keys = new Dictionary<int, string>();
-
-        public void SetKeyName(int index, string name) { keys[index] = name; }
-
-        public Image this[string key]
-        {
-            get
-            {
-                foreach (var pair in keys)
-                    if (pair.Value == key && pair.Key < Count) return this[pair.Key];
-                return null;
-            }
-        }
+        public void SetKeyName(int index, string name) { }
     }
 
     public class ImageCollection : Component, ISupportInitialize
@@ -120,94 +104,47 @@ namespace DevExpress.Utils
     {
     }
 
-    public class ToolTipSeparatorItem : ToolTipItem
-    {
-    }
-
     public class SuperToolTipSetupArgs
     {
-        public SuperToolTipSetupArgs() { }
+        public SuperToolTipSetupArgs(SuperToolTip superTip) { }
 
-        public SuperToolTipSetupArgs(SuperToolTip superTip)
-        {
-            SuperTip = superTip;
-        }
-
-        public SuperToolTip SuperTip { get; }
         public ToolTipTitleItem Title { get; } = new ToolTipTitleItem();
         public ToolTipItem Contents { get; } = new ToolTipItem();
         public ToolTipTitleItem Footer { get; } = new ToolTipTitleItem();
         public bool ShowFooterSeparator { get; set; }
     }
 
-    /// <summary>A tool tip of a title, contents and a footer, kept as items in that order.</summary>
+    /// <summary>
+    /// A tool tip of a title, contents and a footer. No control of the stand-in shows one (a
+    /// ToolTipController shows the text of a ToolTipControlInfo), so Setup keeps nothing.
+    /// </summary>
     public class SuperToolTip
     {
-        public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
-
-        public void Setup(SuperToolTipSetupArgs info)
-        {
-            Items.Clear();
-            if (!string.IsNullOrEmpty(info.Title.Text)) Items.Add(new ToolTipTitleItem { Text = info.Title.Text, Image = info.Title.Image });
-            if (!string.IsNullOrEmpty(info.Contents.Text)) Items.Add(new ToolTipItem { Text = info.Contents.Text, Image = info.Contents.Image });
-            if (!string.IsNullOrEmpty(info.Footer.Text))
-            {
-                if (info.ShowFooterSeparator) Items.Add(new ToolTipSeparatorItem());
-                Items.Add(new ToolTipTitleItem { Text = info.Footer.Text, Image = info.Footer.Image });
-            }
-        }
-
-        /// <summary>The first title item: a WinForms tool tip shows it as its title.</summary>
-        internal string Title
-        {
-            get { return Items.Count > 0 && Items[0] is ToolTipTitleItem ? Items[0].Text : null; }
-        }
-
-        /// <summary>The other items, one a line; a separator is an empty line.</summary>
-        internal string Body
-        {
-            get
-            {
-                var lines = new List<string>();
-                for (int i = Title == null ? 0 : 1; i < Items.Count; i++) lines.Add(Items[i].Text ?? string.Empty);
-                return string.Join(Environment.NewLine, lines);
-            }
-        }
+        public void Setup(SuperToolTipSetupArgs info) { }
     }
 
     public class ToolTipControlInfo
     {
-        public ToolTipControlInfo() { }
-
         public ToolTipControlInfo(object @object, string text)
         {
             Object = @object;
             Text = text;
         }
 
-        public ToolTipControlInfo(object @object, string text, string title) : this(@object, text)
-        {
-            Title = title;
-        }
-
         public object Object { get; set; }
         public string Text { get; set; }
-        public string Title { get; set; }
-        public SuperToolTip SuperTip { get; set; }
     }
 
     public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
     {
-        public ToolTipControllerGetActiveObjectInfoEventArgs(Control control, object selectedObject, ToolTipControlInfo info, Point controlMousePosition)
+        public ToolTipControllerGetActiveObjectInfoEventArgs(Control control, ToolTipControlInfo info, Point controlMousePosition)
         {
             SelectedControl = control;
-            SelectedObject = selectedObject;
             Info = info;
             ControlMousePosition = controlMousePosition;
         }
 
         public Control SelectedControl { get; }
-        public object SelectedObject { get; }
         public Point ControlMousePosition { get; }
         public ToolTipControlInfo Info { get; set; }
     }
@@ -221,8 +158,6 @@ namespace DevExpress.Utils
     public class ToolTipController : Component
     {
         private readonly ToolTip toolTip = new ToolTip();
-        private readonly Dictionary<Control, string> titles = new Dictionary<Control, string>();
-        private readonly Dictionary<Control, ToolTipIconType> icons = new Dictionary<Control, ToolTipIconType>();
         private object shownObject;
 
         public ToolTipController() { }
@@ -239,9 +174,9 @@ namespace DevExpress.Utils
 
         public void SetAllowHtmlText(Control control, DefaultBoolean value) { }
 
-        public void SetTitle(Control control, string value) { titles[control] = value; }
+        public void SetTitle(Control control, string value) { }
 
-        public void SetToolTipIconType(Control control, ToolTipIconType value) { icons[control] = value; }
+        public void SetToolTipIconType(Control control, ToolTipIconType value) { }
 
         public void SetToolTip(Control control, string value)
         {
@@ -251,7 +186,7 @@ namespace DevExpress.Utils
         /// <summary>Asks for the tool tip of the point under the mouse and shows or hides it.</summary>
         internal void ProcessMouseMove(Control control, Point position)
         {
-            var args = new ToolTipControllerGetActiveObjectInfoEventArgs(control, null, null, position);
+            var args = new ToolTipControllerGetActiveObjectInfoEventArgs(control, null, position);
             GetActiveObjectInfo?.Invoke(this, args);
             ToolTipControlInfo info = args.Info;
             if (info == null)
@@ -262,9 +197,7 @@ namespace DevExpress.Utils
             }
             if (Equals(info.Object, shownObject)) return;
             shownObject = info.Object;
-            toolTip.ToolTipTitle = info.SuperTip?.Title ?? info.Title ?? string.Empty;
-            string text = info.SuperTip != null ? info.SuperTip.Body : info.Text;
-            toolTip.Show(string.IsNullOrEmpty(text) ? " " : text, control, position.X + 16, position.Y + 16, AutoPopDelay);
+            toolTip.Show(string.IsNullOrEmpty(info.Text) ? " " : info.Text, control, position.X + 16, position.Y + 16, AutoPopDelay);
         }
 
         internal void Hide(Control control)

@@ -9,8 +9,6 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
-
     public class BarItemLink
     {
         public BarItemLink(BarItem item, bool beginGroup)
@@ -25,14 +23,12 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link)
+        public ItemClickEventArgs(BarItem item)
         {
             Item = item;
-            Link = link;
         }
 
         public BarItem Item { get; }
-        public BarItemLink Link { get; }
     }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
@@ -44,34 +40,28 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public object Tag { get; set; }
         public string Caption { get; set; }
-        public string Hint { get; set; }
         public Image Glyph { get; set; }
         public bool Enabled { get; set; } = true;
-        public BarItemVisibility Visibility { get; set; } = BarItemVisibility.Always;
         public BarManager Manager { get; set; }
 
         public event ItemClickEventHandler ItemClick;
 
-        public void PerformClick() { PerformClick(null); }
-
-        internal void PerformClick(BarItemLink link)
+        internal void PerformClick()
         {
             if (!Enabled) return;
-            var args = new ItemClickEventArgs(this, link ?? new BarItemLink(this, false));
+            var args = new ItemClickEventArgs(this);
             ItemClick?.Invoke(this, args);
             Manager?.RaiseItemClick(args);
         }
-
-        internal bool IsVisible { get { return Visibility == BarItemVisibility.Always || Visibility == BarItemVisibility.OnlyInRuntime; } }
 
         /// <summary>
         /// The item as a WinForms menu or tool strip item, as it stands now; clicking it clicks
         /// this item. Popup menus use it, and so can a host that lays bar items on a ToolStrip.
         /// </summary>
-        public virtual ToolStripItem CreateToolStripItem(BarItemLink link)
+        public virtual ToolStripItem CreateToolStripItem()
         {
-            var item = new ToolStripMenuItem(Caption, Glyph) { Enabled = Enabled, Visible = IsVisible, ToolTipText = Hint, Tag = this };
-            item.Click += delegate { PerformClick(link); };
+            var item = new ToolStripMenuItem(Caption, Glyph) { Enabled = Enabled, Tag = this };
+            item.Click += delegate { PerformClick(); };
             return item;
         }
     }
@@ -147,27 +137,13 @@ namespace DevExpress.XtraBars
     {
         private ContextMenuStrip strip;
 
-        public PopupMenu() { }
-
         public PopupMenu(IContainer container) { container?.Add(this); }
 
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
         public BarManager Manager { get; set; }
         public string Name { get; set; }
 
-        public List<BarItemLink> ItemLinks
-        {
-            get
-            {
-                var links = new List<BarItemLink>();
-                foreach (LinkPersistInfo info in LinksPersistInfo) links.Add(new BarItemLink(info.Item, info.BeginGroup));
-                return links;
-            }
-        }
-
         public event CancelEventHandler BeforePopup;
-
-        public event EventHandler CloseUp;
 
         public void ShowPopup(Point point)
         {
@@ -177,16 +153,13 @@ namespace DevExpress.XtraBars
 
             strip?.Dispose();
             strip = new ContextMenuStrip();
-            foreach (BarItemLink link in ItemLinks)
+            foreach (LinkPersistInfo info in LinksPersistInfo)
             {
-                if (link.BeginGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
-                strip.Items.Add(link.Item.CreateToolStripItem(link));
+                if (info.BeginGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
+                strip.Items.Add(info.Item.CreateToolStripItem());
             }
-            strip.Closed += delegate { CloseUp?.Invoke(this, EventArgs.Empty); };
             strip.Show(point);
         }
-
-        public void HidePopup() { strip?.Close(); }
 
         public void BeginInit() { }
 

@@ -49,19 +49,12 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button
     {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     /// <summary>A one-line text editor; every change of its text raises EditValueChanged.</summary>
     public class TextEdit : TextBox
     {
         public RepositoryItemTextEdit Properties { get; } = new RepositoryItemTextEdit();
-
-        public object EditValue
-        {
-            get { return Text; }
-            set { Text = value == null ? string.Empty : value.ToString(); }
-        }
 
         public event EventHandler EditValueChanged;
 
@@ -81,20 +74,6 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemCheckEdit Properties { get; }
-
-        public object EditValue
-        {
-            get { return Checked; }
-            set { Checked = value is bool && (bool)value; }
-        }
-
-        public event EventHandler EditValueChanged;
-
-        protected override void OnCheckedChanged(EventArgs e)
-        {
-            base.OnCheckedChanged(e);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
-        }
     }
 
     public class RichTextEdit : RichTextBox
@@ -117,7 +96,6 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton(ButtonPredefines kind)
         {
             Kind = kind;
-            Enabled = Visible = true;
         }
 
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation,
@@ -125,26 +103,10 @@ namespace DevExpress.XtraEditors.Controls
         {
             Kind = kind;
             Caption = caption;
-            Width = width;
-            Enabled = enabled;
-            Visible = visible;
-            IsLeft = isLeft;
-            Image = image;
-            ToolTip = toolTip;
-            Tag = tag;
-            SuperTip = superTip;
         }
 
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; }
-        public int Width { get; set; }
-        public bool Enabled { get; set; }
-        public bool Visible { get; set; }
-        public bool IsLeft { get; set; }
-        public Image Image { get; set; }
-        public string ToolTip { get; set; }
-        public object Tag { get; set; }
-        public SuperToolTip SuperTip { get; set; }
 
         /// <summary>What the button shows when it has no image: its caption, else a sign for its kind.</summary>
         internal string DisplayText

@@ -158,11 +158,8 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnSortMode SortMode { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
-        public string ToolTip { get; set; }
-        public Image Image { get; set; }
         public ColumnView View { get; internal set; }
 
         public string Caption
@@ -213,18 +210,6 @@ namespace DevExpress.XtraGrid.Columns
 
         internal GridColumnCollection(ColumnView view) { this.view = view; }
 
-        /// <summary>The column bound to the field, else the one of that name; null when none.</summary>
-        public GridColumn this[string fieldName]
-        {
-            get
-            {
-                foreach (GridColumn column in this) if (column.FieldName == fieldName) return column;
-                foreach (GridColumn column in this) if (column.Name == fieldName) return column;
-                return null;
-            }
-        }
-
-
         protected override void InsertItem(int index, GridColumn item)
         {
             item.View = view;
@@ -268,12 +253,6 @@ namespace DevExpress.XtraGrid.Columns
         protected override void InsertItem(int index, GridColumnSortInfo item)
         {
             base.InsertItem(index, item);
-            view.OnColumnsChanged();
-        }
-
-        protected override void ClearItems()
-        {
-            base.ClearItems();
             view.OnColumnsChanged();
         }
     }

@@ -22,13 +22,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        public FocusedRowChangedEventArgs(int focusedRowHandle)
         {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
             FocusedRowHandle = focusedRowHandle;
         }
 
-        public int PrevFocusedRowHandle { get; }
         public int FocusedRowHandle { get; }
     }
 
@@ -50,76 +48,58 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Row { get; }
         public object Value { get; set; }
         public bool IsGetData { get; }
-        public bool IsSetData { get { return !IsGetData; } }
     }
 
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText, int listSourceRowIndex, int groupRowHandle)
+        public CustomColumnDisplayTextEventArgs(GridColumn column, string displayText, int listSourceRowIndex)
         {
             Column = column;
-            Value = value;
             DisplayText = displayText;
             ListSourceRowIndex = listSourceRowIndex;
-            GroupRowHandle = groupRowHandle;
         }
 
         public GridColumn Column { get; }
-        public object Value { get; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; }
-        public int GroupRowHandle { get; }
-        public bool IsForGroupRow { get { return GroupRowHandle < 0; } }
     }
 
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
     public class CustomDrawEventArgs : EventArgs
     {
-        public CustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance)
+        public CustomDrawEventArgs(AppearanceObject appearance)
         {
-            Graphics = graphics;
-            Bounds = bounds;
             Appearance = appearance;
         }
 
-        public Graphics Graphics { get; }
-        public Rectangle Bounds { get; }
         public AppearanceObject Appearance { get; }
-        public bool Handled { get; set; }
     }
 
     public class RowCellCustomDrawEventArgs : CustomDrawEventArgs
     {
-        public RowCellCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, int rowHandle, GridColumn column, object cellValue, string displayText)
-            : base(graphics, bounds, appearance)
+        public RowCellCustomDrawEventArgs(AppearanceObject appearance, int rowHandle, GridColumn column)
+            : base(appearance)
         {
             RowHandle = rowHandle;
             Column = column;
-            CellValue = cellValue;
-            DisplayText = displayText;
         }
 
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public object CellValue { get; }
-        public string DisplayText { get; set; }
     }
 
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
     public class RowObjectCustomDrawEventArgs : CustomDrawEventArgs
     {
-        public RowObjectCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, int rowHandle, object info)
-            : base(graphics, bounds, appearance)
+        public RowObjectCustomDrawEventArgs(AppearanceObject appearance, object info)
+            : base(appearance)
         {
-            RowHandle = rowHandle;
             Info = info;
         }
-
-        public int RowHandle { get; }
 
         /// <summary>For a group row, its GridGroupRowInfo.</summary>
         public object Info { get; }
@@ -212,10 +192,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region Rows
 
-        public int RowCount { get { return lines.Count; } }
-
-        public int DataRowCount { get { return order.Count; } }
-
         public int FocusedRowHandle
         {
             get { return focused; }
@@ -235,15 +211,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public GridColumn FocusedColumn
-        {
-            get { return Table?.CurrentCell?.OwningColumn?.Tag as GridColumn; }
-        }
-
-        public bool IsEditing { get { return Table != null && Table.IsCurrentCellInEditMode; } }
-
-        public bool IsFirstRow { get { return lines.Count > 0 && lines[0] == focused; } }
-
         public bool IsValidRowHandle(int rowHandle)
         {
             return IsDataRow(rowHandle) || IsGroupHandle(rowHandle);
@@ -259,11 +226,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return handle < 0 ? InvalidRowHandle : handle;
         }
 
-        public int GetDataSourceRowIndex(int rowHandle)
-        {
-            return IsDataRow(rowHandle) ? order[rowHandle] : InvalidRowHandle;
-        }
-
         public object GetRow(int rowHandle)
         {
             return IsDataRow(rowHandle) ? list[order[rowHandle]] : null;
@@ -274,10 +236,6 @@ namespace DevExpress.XtraGrid.Views.Base
             object row = GetRow(rowHandle);
             return row is DataRowView view ? view.Row : row as DataRow;
         }
-
-        public object GetFocusedRow() { return GetRow(focused); }
-
-        public DataRow GetFocusedDataRow() { return GetDataRow(focused); }
 
         /// <summary>The selected row handles in display order; without MultiSelect, the focused row.</summary>
         public int[] GetSelectedRows()
@@ -296,39 +254,10 @@ namespace DevExpress.XtraGrid.Views.Base
             Table?.ClearSelection();
         }
 
-        public object GetRowCellValue(int rowHandle, GridColumn column)
-        {
-            if (column == null) return null;
-            if (IsGroupHandle(rowHandle))
-            {
-                int index = SortInfo.Select(s => s.Column).ToList().IndexOf(column);
-                return index >= 0 && index < GroupColumnCount ? GetListValue(column, order[groups[-rowHandle - 1].First]) : null;
-            }
-            return IsDataRow(rowHandle) ? GetListValue(column, order[rowHandle]) : null;
-        }
-
-        public object GetRowCellValue(int rowHandle, string fieldName)
-        {
-            GridColumn column = Columns[fieldName];
-            if (column != null) return GetRowCellValue(rowHandle, column);
-            return IsDataRow(rowHandle) ? GetFieldValue(list[order[rowHandle]], fieldName) : null;
-        }
-
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             if (column == null || !IsDataRow(rowHandle)) return string.Empty;
-            return GetDisplayText(column, order[rowHandle], GetListValue(column, order[rowHandle]), 0);
-        }
-
-        public string GetRowCellDisplayText(int rowHandle, string fieldName)
-        {
-            return GetRowCellDisplayText(rowHandle, Columns[fieldName]);
-        }
-
-        /// <summary>Commits the value being edited in the focused cell.</summary>
-        public bool PostEditor()
-        {
-            return Table == null || !Table.IsCurrentCellInEditMode || Table.EndEdit();
+            return GetDisplayText(column, order[rowHandle], GetListValue(column, order[rowHandle]));
         }
 
         #endregion
@@ -432,11 +361,8 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (info.Column == null || info.SortOrder == ColumnSortOrder.None) continue;
                 GridColumn column = info.Column;
-                Func<int, object> key = i => column.SortMode == ColumnSortMode.DisplayText ? GetDisplayText(column, i, GetListValue(column, i), 0) : GetListValue(column, i);
-                bool descending = info.SortOrder == ColumnSortOrder.Descending;
-                sorted = sorted == null
-                    ? (descending ? rows.OrderByDescending(key, ValueComparer.Instance) : rows.OrderBy(key, ValueComparer.Instance))
-                    : (descending ? sorted.ThenByDescending(key, ValueComparer.Instance) : sorted.ThenBy(key, ValueComparer.Instance));
+                Func<int, object> key = i => column.SortMode == ColumnSortMode.DisplayText ? GetDisplayText(column, i, GetListValue(column, i)) : GetListValue(column, i);
+                sorted = sorted == null ? rows.OrderBy(key, ValueComparer.Instance) : sorted.ThenBy(key, ValueComparer.Instance);
             }
             order = (sorted ?? rows).ToList();
 
@@ -589,11 +515,7 @@ namespace DevExpress.XtraGrid.Views.Base
             writing = true;
             try
             {
-                if (column.UnboundType != UnboundColumnType.Bound)
-                {
-                    CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, listIndex, list[listIndex], value, false));
-                    return;
-                }
+                if (column.UnboundType != UnboundColumnType.Bound) return;
                 object item = list[listIndex];
                 if (item is DataRowView row)
                     row.Row[column.FieldName] = value ?? DBNull.Value;
@@ -607,12 +529,12 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>The text a cell shows: its editor's text for the value, then CustomColumnDisplayText's.</summary>
-        internal string GetDisplayText(GridColumn column, int listIndex, object value, int groupRowHandle)
+        internal string GetDisplayText(GridColumn column, int listIndex, object value)
         {
             string text = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value)
                 : value == null || value is DBNull ? string.Empty : Convert.ToString(value);
             if (CustomColumnDisplayText == null) return text;
-            var args = new CustomColumnDisplayTextEventArgs(column, value, text, listIndex, groupRowHandle);
+            var args = new CustomColumnDisplayTextEventArgs(column, text, listIndex);
             CustomColumnDisplayText(this, args);
             return args.DisplayText;
         }
@@ -635,8 +557,6 @@ namespace DevExpress.XtraGrid.Views.Base
             RowGroup group = IsDataRow(rowHandle) ? GroupOf(rowHandle) : null;
             return group == null ? InvalidRowHandle : -(groups.IndexOf(group) + 1);
         }
-
-        internal int GroupChildCount(int groupHandle) { return IsGroupHandle(groupHandle) ? groups[-groupHandle - 1].Count : 0; }
 
         internal int GroupChild(int groupHandle, int index)
         {
@@ -669,7 +589,7 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (GridColumnSortInfo info in SortInfo.Take(GroupColumnCount))
             {
                 object value = GetListValue(info.Column, order[group.First]);
-                texts.Add(info.Column.Caption + ": " + GetDisplayText(info.Column, order[group.First], value, groupHandle));
+                texts.Add(info.Column.Caption + ": " + GetDisplayText(info.Column, order[group.First], value));
             }
             return string.Join("; ", texts);
         }
@@ -686,7 +606,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual bool PaintGroupRow(DataGridViewRowPrePaintEventArgs e, int groupHandle) { return false; }
 
-        protected virtual bool PaintCell(DataGridViewCellPaintingEventArgs e, int rowHandle, GridColumn column) { return false; }
+        protected virtual void PaintCell(DataGridViewCellPaintingEventArgs e, int rowHandle, GridColumn column) { }
 
         /// <summary>The grid column shown in a table column.</summary>
         protected static GridColumn ColumnAt(DataGridView table, int index)
@@ -706,7 +626,7 @@ namespace DevExpress.XtraGrid.Views.Base
             try
             {
                 table.Columns.Clear();
-                foreach (GridColumn column in Columns.Where(c => c.Visible && (!grouped.Contains(c) || ShowGroupedColumns)).OrderBy(c => c.VisibleIndex))
+                foreach (GridColumn column in Columns.Where(c => c.Visible && !grouped.Contains(c)).OrderBy(c => c.VisibleIndex))
                     table.Columns.Add(CreateTableColumn(column));
             }
             finally
@@ -714,8 +634,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 writing = false;
             }
         }
-
-        protected virtual bool ShowGroupedColumns { get { return false; } }
 
         private DataGridViewColumn CreateTableColumn(GridColumn column)
         {
@@ -790,7 +708,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int previous = focused;
             focused = rowHandle;
             focusedItem = item;
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, rowHandle));
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(rowHandle));
         }
 
         private void HookTable(DataGridView table)
@@ -807,7 +725,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 else if (table.Columns[e.ColumnIndex] is DataGridViewImageColumn)
                     e.Value = value as Image ?? NoImage;
                 else
-                    e.Value = GetDisplayText(column, order[handle], value, 0);
+                    e.Value = GetDisplayText(column, order[handle], value);
             };
             table.CellValuePushed += (s, e) =>
             {
@@ -872,8 +790,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 int handle = HandleAtLine(e.RowIndex);
                 GridColumn column = ColumnAt(table, e.ColumnIndex);
                 if (column == null || !IsDataRow(handle)) return;
-                if (PaintCell(e, handle, column)) e.Handled = true;
-                else if (HasCellButton(table, e.ColumnIndex))
+                PaintCell(e, handle, column);
+                if (HasCellButton(table, e.ColumnIndex))
                 {
                     e.Paint(e.CellBounds, DataGridViewPaintParts.All);
                     var button = new Rectangle(e.CellBounds.Right - CellButtonWidth, e.CellBounds.Top + 1, CellButtonWidth - 1, e.CellBounds.Height - 3);
@@ -900,7 +818,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>What is at a point of the grid: a cell, a group row, a column header or nothing.</summary>
         public GridHitInfo CalcHitInfo(Point point)
         {
-            var info = new GridHitInfo { HitPoint = point, RowHandle = InvalidRowHandle };
+            var info = new GridHitInfo { RowHandle = InvalidRowHandle };
             DataGridView table = Table;
             if (table == null) return info;
             DataGridView.HitTestInfo hit = table.HitTest(point.X, point.Y);
@@ -947,8 +865,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowHorzLines { get; set; } = true;
         public bool ShowVertLines { get; set; } = true;
-        public bool ShowGroupedColumns { get; set; }
-        public bool AutoCalcPreviewLineCount { get; set; }
     }
 
     /// <summary>
@@ -960,14 +876,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         private Font groupFont;
 
-        public GridView() { }
-
-        public GridView(GridControl grid) { GridControl = grid; }
-
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
-        public AppearanceObject AppearanceEvenRow { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceOddRow { get; } = new AppearanceObject();
 
         public int GroupCount
         {
@@ -980,10 +890,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int GetParentRowHandle(int rowHandle) { return GroupHandleOf(rowHandle); }
 
-        public bool IsGroupRow(int rowHandle) { return IsGroupHandle(rowHandle); }
-
-        public int GetChildRowCount(int rowHandle) { return GroupChildCount(rowHandle); }
-
         public int GetChildRowHandle(int rowHandle, int childIndex) { return GroupChild(rowHandle, childIndex); }
 
         public bool GetRowExpanded(int rowHandle) { return IsExpanded(rowHandle); }
@@ -993,8 +899,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetGroupRowValue(int rowHandle) { return GetGroupValue(rowHandle); }
 
         public void ExpandAllGroups() { SetExpanded(int.MaxValue, true); }
-
-        public void CollapseAllGroups() { SetExpanded(int.MaxValue, false); }
 
         /// <summary>Sizes the columns to their contents.</summary>
         public void BestFitColumns()
@@ -1012,8 +916,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override bool MultiSelectCore { get { return OptionsSelection.MultiSelect; } }
 
-        protected override bool ShowGroupedColumns { get { return OptionsView.ShowGroupedColumns; } }
-
         protected override void ApplyOptions(DataGridView table)
         {
             if (table == null) return;
@@ -1024,8 +926,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             table.CellBorderStyle = OptionsView.ShowHorzLines && OptionsView.ShowVertLines ? DataGridViewCellBorderStyle.Single
                 : OptionsView.ShowHorzLines ? DataGridViewCellBorderStyle.SingleHorizontal
                 : OptionsView.ShowVertLines ? DataGridViewCellBorderStyle.SingleVertical : DataGridViewCellBorderStyle.None;
-            if (OptionsView.EnableAppearanceOddRow && AppearanceOddRow.Options.UseBackColor)
-                table.AlternatingRowsDefaultCellStyle.BackColor = AppearanceOddRow.BackColor;
         }
 
         protected override bool PaintGroupRow(DataGridViewRowPrePaintEventArgs e, int groupHandle)
@@ -1034,10 +934,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             var bounds = new Rectangle(e.RowBounds.X, e.RowBounds.Y, Math.Max(table.Columns.GetColumnsWidth(DataGridViewElementStates.Visible), table.ClientSize.Width), e.RowBounds.Height);
             if (groupFont == null || !groupFont.FontFamily.Equals(table.Font.FontFamily) || groupFont.Size != table.Font.Size) groupFont = new Font(table.Font, FontStyle.Bold);
             var appearance = new AppearanceObject { BackColor = SystemColors.Control, ForeColor = SystemColors.ControlText, Font = groupFont };
-            var info = new GridGroupRowInfo(groupHandle, GetGroupText(groupHandle), GetGroupValue(groupHandle), bounds);
-            var args = new RowObjectCustomDrawEventArgs(e.Graphics, bounds, appearance, groupHandle, info);
-            CustomDrawGroupRow?.Invoke(this, args);
-            if (args.Handled) return true;
+            var info = new GridGroupRowInfo(GetGroupText(groupHandle), GetGroupValue(groupHandle));
+            CustomDrawGroupRow?.Invoke(this, new RowObjectCustomDrawEventArgs(appearance, info));
             using (var back = new SolidBrush(appearance.BackColor)) e.Graphics.FillRectangle(back, bounds);
             string sign = GetRowExpanded(groupHandle) ? "\u25BE " : "\u25B8 ";
             TextRenderer.DrawText(e.Graphics, sign + info.GroupText, appearance.Font, new Rectangle(bounds.X + 2, bounds.Y, bounds.Width - 4, bounds.Height),
@@ -1046,24 +944,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             return true;
         }
 
-        protected override bool PaintCell(DataGridViewCellPaintingEventArgs e, int rowHandle, GridColumn column)
+        protected override void PaintCell(DataGridViewCellPaintingEventArgs e, int rowHandle, GridColumn column)
         {
-            if (CustomDrawCell == null) return false;
+            if (CustomDrawCell == null) return;
             var appearance = new AppearanceObject();
-            Color back = e.CellStyle.BackColor, fore = e.CellStyle.ForeColor;
-            string text = Convert.ToString(e.FormattedValue);
-            var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, appearance, rowHandle, column, GetRowCellValue(rowHandle, column), text);
-            CustomDrawCell(this, args);
-            if (args.Handled) return true;
+            CustomDrawCell(this, new RowCellCustomDrawEventArgs(appearance, rowHandle, column));
             if (appearance.Options.UseBackColor) e.CellStyle.BackColor = appearance.BackColor;
             if (appearance.Options.UseForeColor) e.CellStyle.ForeColor = appearance.ForeColor;
             if (appearance.Options.UseFont) e.CellStyle.Font = appearance.Font;
-            if (args.DisplayText == text) return false;
-            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
-            e.PaintBackground(e.CellBounds, selected);
-            TextRenderer.DrawText(e.Graphics, args.DisplayText, e.CellStyle.Font, e.CellBounds, selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor,
-                TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.WordBreak);
-            return true;
         }
     }
 }
@@ -1077,27 +965,21 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridHitTest HitTest { get; set; }
         public int RowHandle { get; set; }
         public GridColumn Column { get; set; }
-        public Point HitPoint { get; set; }
         public bool InRow { get { return HitTest == GridHitTest.RowCell || HitTest == GridHitTest.Row || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.GroupRow; } }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
         public bool InGroupRow { get { return HitTest == GridHitTest.GroupRow; } }
-        public bool InColumn { get { return HitTest == GridHitTest.Column; } }
     }
 
     /// <summary>What a group row shows; a CustomDrawGroupRow handler may change GroupText.</summary>
     public class GridGroupRowInfo
     {
-        public GridGroupRowInfo(int rowHandle, string groupText, object editValue, Rectangle bounds)
+        public GridGroupRowInfo(string groupText, object editValue)
         {
-            RowHandle = rowHandle;
             GroupText = groupText;
             EditValue = editValue;
-            Bounds = bounds;
         }
 
-        public int RowHandle { get; }
         public string GroupText { get; set; }
         public object EditValue { get; }
-        public Rectangle Bounds { get; }
     }
 }
