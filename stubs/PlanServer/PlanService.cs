@@ -80,7 +80,7 @@ namespace PlanServer
 
 		public AuthenticateUserResponse AuthenticateUser(AuthenticateUserRequest request)
 		{
-			return new AuthenticateUserResponse(this.GetLicense());
+			return new AuthenticateUserResponse { AuthenticateUserResult = this.GetLicense() };
 		}
 
 		public bool CanCreatePlan()
@@ -100,7 +100,7 @@ namespace PlanServer
 			License license = this.GetLicense();
 			if (!license.HasWaterMark)
 			{
-				return new GetWatermarkResponse(null);
+				return new GetWatermarkResponse();
 			}
 			using (var bitmap = new Bitmap(600, 150))
 			using (var graphics = Graphics.FromImage(bitmap))
@@ -109,13 +109,13 @@ namespace PlanServer
 			{
 				graphics.DrawString(license.Description, font, Brushes.LightGray, 10, 30);
 				bitmap.Save(stream, ImageFormat.Png);
-				return new GetWatermarkResponse(stream.ToArray());
+				return new GetWatermarkResponse { GetWatermarkResult = stream.ToArray() };
 			}
 		}
 
 		public GetNewPlanDataResponse GetNewPlanData(GetNewPlanDataRequest request)
 		{
-			return new GetNewPlanDataResponse(new NewPlanData
+			return new GetNewPlanDataResponse { GetNewPlanDataResult = new NewPlanData
 			{
 				Question1Measures = this.catalogue.GetQuestion1Measures(),
 				Pathogens = this.catalogue.Tables["Pathogen"].AsEnumerable().Select(r => new Pathogen
@@ -138,42 +138,42 @@ namespace PlanServer
 				{
 					ID = (int)r["Form1FieldID"], Name = (string)r["Name"], Index = (int)r["Index"]
 				}).ToArray()
-			});
+			} };
 		}
 
 		public GetPlanTypesResponse GetPlanTypes(GetPlanTypesRequest request)
 		{
-			return new GetPlanTypesResponse(this.catalogue.GetPlanTypes());
+			return new GetPlanTypesResponse { GetPlanTypesResult = this.catalogue.GetPlanTypes() };
 		}
 
 		public GetQuestion1MeasuresResponse GetQuestion1Measures(GetQuestion1MeasuresRequest request)
 		{
-			return new GetQuestion1MeasuresResponse(this.catalogue.GetQuestion1Measures());
+			return new GetQuestion1MeasuresResponse { GetQuestion1MeasuresResult = this.catalogue.GetQuestion1Measures() };
 		}
 
 		public SearchProductResponse SearchProduct(SearchProductRequest request)
 		{
-			return new SearchProductResponse(this.catalogue.SearchProduct(request.searchString ?? string.Empty));
+			return new SearchProductResponse { SearchProductResult = this.catalogue.SearchProduct(request.searchString ?? string.Empty) };
 		}
 
 		public GetProductsResponse GetProducts(GetProductsRequest request)
 		{
-			return new GetProductsResponse(this.catalogue.GetProducts(request.products ?? new ProductCategory[0]));
+			return new GetProductsResponse { GetProductsResult = this.catalogue.GetProducts(request.products ?? new ProductCategory[0]) };
 		}
 
 		public SearchProcessResponse SearchProcess(SearchProcessRequest request)
 		{
-			return new SearchProcessResponse(this.catalogue.SearchProcess(request.searchString ?? string.Empty, request.planTypeIDs));
+			return new SearchProcessResponse { SearchProcessResult = this.catalogue.SearchProcess(request.searchString ?? string.Empty, request.planTypeIDs) };
 		}
 
 		public GetProcessesResponse GetProcesses(GetProcessesRequest request)
 		{
-			return new GetProcessesResponse(this.catalogue.GetProcesses(request.processes ?? new ProcessPlanType[0]));
+			return new GetProcessesResponse { GetProcessesResult = this.catalogue.GetProcesses(request.processes ?? new ProcessPlanType[0]) };
 		}
 
 		public SearchHazardResponse SearchHazard(SearchHazardRequest request)
 		{
-			return new SearchHazardResponse(this.catalogue.SearchHazard(request.searchingProductHazard));
+			return new SearchHazardResponse { SearchHazardResult = this.catalogue.SearchHazard(request.searchingProductHazard) };
 		}
 
 		/// <summary>
@@ -191,7 +191,7 @@ namespace PlanServer
 				{
 					plan.IsReadOnly = this.IsCheckedOutByOther(plan.PlanID.Value, userName);
 				}
-				return new GetPlansResponse(result);
+				return new GetPlansResponse { GetPlansResult = result };
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace PlanServer
 				{
 					throw new FaultException(string.Format("There is no plan {0}.", request.planID));
 				}
-				return new GetPlanDataResponse(data);
+				return new GetPlanDataResponse { GetPlanDataResult = data };
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace PlanServer
 			{
 				if (plan.PlanID.HasValue && (!this.plans.ContainsKey(plan.PlanID.Value) || this.IsCheckedOutByOther(plan.PlanID.Value, userName)))
 				{
-					return new SavePlanResponse(false, plan);
+					return new SavePlanResponse { SavePlanResult = false, plan = plan };
 				}
 				if (!plan.PlanID.HasValue)
 				{
@@ -233,7 +233,7 @@ namespace PlanServer
 				plan.CheckOutStatus = this.plans.ContainsKey(plan.PlanID.Value) ? this.plans[plan.PlanID.Value].CheckOutStatus : null;
 				this.plans[plan.PlanID.Value] = plan;
 				this.planData[plan.PlanID.Value] = request.data;
-				return new SavePlanResponse(true, plan);
+				return new SavePlanResponse { SavePlanResult = true, plan = plan };
 			}
 		}
 
@@ -244,13 +244,13 @@ namespace PlanServer
 				int? id = request.plan == null ? null : request.plan.PlanID;
 				if (!id.HasValue || !this.plans.ContainsKey(id.Value) || this.IsCheckedOutByOther(id.Value, GetUserName()))
 				{
-					return new DeletePlanResponse(false);
+					return new DeletePlanResponse { DeletePlanResult = false };
 				}
 				this.plans.Remove(id.Value);
 				this.planData.Remove(id.Value);
 				this.planLicenses.Remove(id.Value);
 				this.planOwners.Remove(id.Value);
-				return new DeletePlanResponse(true);
+				return new DeletePlanResponse { DeletePlanResult = true };
 			}
 		}
 

@@ -11,9 +11,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class GetPlanTypesRequest
 	{
-		public GetPlanTypesRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -24,13 +21,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public PlanType[] GetPlanTypesResult;
-		public GetPlanTypesResponse()
-		{
-		}
-		public GetPlanTypesResponse(PlanType[] GetPlanTypesResult)
-		{
-			this.GetPlanTypesResult = GetPlanTypesResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -38,9 +28,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class GetProcessControlsRequest
 	{
-		public GetProcessControlsRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -51,13 +38,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public ProcessControl[] GetProcessControlsResult;
-		public GetProcessControlsResponse()
-		{
-		}
-		public GetProcessControlsResponse(ProcessControl[] GetProcessControlsResult)
-		{
-			this.GetProcessControlsResult = GetProcessControlsResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -65,9 +45,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class GetNewPlanDataRequest
 	{
-		public GetNewPlanDataRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -78,13 +55,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public NewPlanData GetNewPlanDataResult;
-		public GetNewPlanDataResponse()
-		{
-		}
-		public GetNewPlanDataResponse(NewPlanData GetNewPlanDataResult)
-		{
-			this.GetNewPlanDataResult = GetNewPlanDataResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -92,9 +62,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class GetAliasesRequest
 	{
-		public GetAliasesRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -105,13 +72,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public User[] GetAliasesResult;
-		public GetAliasesResponse()
-		{
-		}
-		public GetAliasesResponse(User[] GetAliasesResult)
-		{
-			this.GetAliasesResult = GetAliasesResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -119,9 +79,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class AuthenticateUserRequest
 	{
-		public AuthenticateUserRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -132,13 +89,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public License AuthenticateUserResult;
-		public AuthenticateUserResponse()
-		{
-		}
-		public AuthenticateUserResponse(License AuthenticateUserResult)
-		{
-			this.AuthenticateUserResult = AuthenticateUserResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -146,9 +96,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class GetWatermarkRequest
 	{
-		public GetWatermarkRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -159,13 +106,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public byte[] GetWatermarkResult;
-		public GetWatermarkResponse()
-		{
-		}
-		public GetWatermarkResponse(byte[] GetWatermarkResult)
-		{
-			this.GetWatermarkResult = GetWatermarkResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -173,9 +113,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class GetPlansRequest
 	{
-		public GetPlansRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -186,13 +123,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public DataPlan[] GetPlansResult;
-		public GetPlansResponse()
-		{
-		}
-		public GetPlansResponse(DataPlan[] GetPlansResult)
-		{
-			this.GetPlansResult = GetPlansResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -202,13 +132,6 @@ namespace CalvaRio.PlanService
 	{
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		public int planID;
-		public GetPlanDataRequest()
-		{
-		}
-		public GetPlanDataRequest(int planID)
-		{
-			this.planID = planID;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -219,13 +142,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public byte[] GetPlanDataResult;
-		public GetPlanDataResponse()
-		{
-		}
-		public GetPlanDataResponse(byte[] GetPlanDataResult)
-		{
-			this.GetPlanDataResult = GetPlanDataResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -239,14 +155,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=1)]
 		[XmlElementAttribute(IsNullable=true)]
 		public byte[] data;
-		public SavePlanRequest()
-		{
-		}
-		public SavePlanRequest(DataPlan plan, byte[] data)
-		{
-			this.plan = plan;
-			this.data = data;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -259,14 +167,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=1)]
 		[XmlElementAttribute(IsNullable=true)]
 		public DataPlan plan;
-		public SavePlanResponse()
-		{
-		}
-		public SavePlanResponse(bool SavePlanResult, DataPlan plan)
-		{
-			this.SavePlanResult = SavePlanResult;
-			this.plan = plan;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -277,13 +177,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public DataPlan plan;
-		public DeletePlanRequest()
-		{
-		}
-		public DeletePlanRequest(DataPlan plan)
-		{
-			this.plan = plan;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -293,13 +186,6 @@ namespace CalvaRio.PlanService
 	{
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		public bool DeletePlanResult;
-		public DeletePlanResponse()
-		{
-		}
-		public DeletePlanResponse(bool DeletePlanResult)
-		{
-			this.DeletePlanResult = DeletePlanResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -307,9 +193,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class GetTemplatesRequest
 	{
-		public GetTemplatesRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -320,13 +203,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public PlanTemplate[] GetTemplatesResult;
-		public GetTemplatesResponse()
-		{
-		}
-		public GetTemplatesResponse(PlanTemplate[] GetTemplatesResult)
-		{
-			this.GetTemplatesResult = GetTemplatesResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -336,13 +212,6 @@ namespace CalvaRio.PlanService
 	{
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		public int templateID;
-		public GetTemplateDataRequest()
-		{
-		}
-		public GetTemplateDataRequest(int templateID)
-		{
-			this.templateID = templateID;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -353,13 +222,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public byte[] GetTemplateDataResult;
-		public GetTemplateDataResponse()
-		{
-		}
-		public GetTemplateDataResponse(byte[] GetTemplateDataResult)
-		{
-			this.GetTemplateDataResult = GetTemplateDataResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -367,9 +229,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class GetLastExceptionRequest
 	{
-		public GetLastExceptionRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -380,13 +239,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public System.Exception GetLastExceptionResult;
-		public GetLastExceptionResponse()
-		{
-		}
-		public GetLastExceptionResponse(System.Exception GetLastExceptionResult)
-		{
-			this.GetLastExceptionResult = GetLastExceptionResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -394,9 +246,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class GetLastExceptionMessageRequest
 	{
-		public GetLastExceptionMessageRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -407,13 +256,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public string GetLastExceptionMessageResult;
-		public GetLastExceptionMessageResponse()
-		{
-		}
-		public GetLastExceptionMessageResponse(string GetLastExceptionMessageResult)
-		{
-			this.GetLastExceptionMessageResult = GetLastExceptionMessageResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -424,13 +266,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public string searchString;
-		public SearchProductRequest()
-		{
-		}
-		public SearchProductRequest(string searchString)
-		{
-			this.searchString = searchString;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -441,13 +276,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public ProductSearchDataSet SearchProductResult;
-		public SearchProductResponse()
-		{
-		}
-		public SearchProductResponse(ProductSearchDataSet SearchProductResult)
-		{
-			this.SearchProductResult = SearchProductResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -458,13 +286,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public ProductCategory[] products;
-		public GetProductsRequest()
-		{
-		}
-		public GetProductsRequest(ProductCategory[] products)
-		{
-			this.products = products;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -475,13 +296,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public ProductDataSet GetProductsResult;
-		public GetProductsResponse()
-		{
-		}
-		public GetProductsResponse(ProductDataSet GetProductsResult)
-		{
-			this.GetProductsResult = GetProductsResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -498,15 +312,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=2)]
 		[XmlElementAttribute(IsNullable=true)]
 		public string toLanguage;
-		public GetCategoryTranslationByIdsRequest()
-		{
-		}
-		public GetCategoryTranslationByIdsRequest(int[] categoryIds, string fromLanguage, string toLanguage)
-		{
-			this.categoryIds = categoryIds;
-			this.fromLanguage = fromLanguage;
-			this.toLanguage = toLanguage;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -517,13 +322,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public Category[] GetCategoryTranslationByIdsResult;
-		public GetCategoryTranslationByIdsResponse()
-		{
-		}
-		public GetCategoryTranslationByIdsResponse(Category[] GetCategoryTranslationByIdsResult)
-		{
-			this.GetCategoryTranslationByIdsResult = GetCategoryTranslationByIdsResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -540,15 +338,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=2)]
 		[XmlElementAttribute(IsNullable=true)]
 		public string toLanguage;
-		public GetProductTranslationByIdsRequest()
-		{
-		}
-		public GetProductTranslationByIdsRequest(int[] productIds, string fromLanguage, string toLanguage)
-		{
-			this.productIds = productIds;
-			this.fromLanguage = fromLanguage;
-			this.toLanguage = toLanguage;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -559,13 +348,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public Product[] GetProductTranslationByIdsResult;
-		public GetProductTranslationByIdsResponse()
-		{
-		}
-		public GetProductTranslationByIdsResponse(Product[] GetProductTranslationByIdsResult)
-		{
-			this.GetProductTranslationByIdsResult = GetProductTranslationByIdsResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -582,15 +364,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=2)]
 		[XmlElementAttribute(IsNullable=true)]
 		public string toLanguage;
-		public GetProductHazardTranslationByIdsRequest()
-		{
-		}
-		public GetProductHazardTranslationByIdsRequest(int[] hazardIds, string fromLanguage, string toLanguage)
-		{
-			this.hazardIds = hazardIds;
-			this.fromLanguage = fromLanguage;
-			this.toLanguage = toLanguage;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -601,13 +374,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public ProductHazard[] GetProductHazardTranslationByIdsResult;
-		public GetProductHazardTranslationByIdsResponse()
-		{
-		}
-		public GetProductHazardTranslationByIdsResponse(ProductHazard[] GetProductHazardTranslationByIdsResult)
-		{
-			this.GetProductHazardTranslationByIdsResult = GetProductHazardTranslationByIdsResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -621,14 +387,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=1)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public int[] planTypeIDs;
-		public SearchProcessRequest()
-		{
-		}
-		public SearchProcessRequest(string searchString, int[] planTypeIDs)
-		{
-			this.searchString = searchString;
-			this.planTypeIDs = planTypeIDs;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -639,13 +397,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public ProcessSearchDataSet SearchProcessResult;
-		public SearchProcessResponse()
-		{
-		}
-		public SearchProcessResponse(ProcessSearchDataSet SearchProcessResult)
-		{
-			this.SearchProcessResult = SearchProcessResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -656,13 +407,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public ProcessPlanType[] processes;
-		public GetProcessesRequest()
-		{
-		}
-		public GetProcessesRequest(ProcessPlanType[] processes)
-		{
-			this.processes = processes;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -673,13 +417,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public ProcessDataSet GetProcessesResult;
-		public GetProcessesResponse()
-		{
-		}
-		public GetProcessesResponse(ProcessDataSet GetProcessesResult)
-		{
-			this.GetProcessesResult = GetProcessesResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -690,13 +427,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public ProcessNamePlanType[] processes;
-		public GetProcessesByNameRequest()
-		{
-		}
-		public GetProcessesByNameRequest(ProcessNamePlanType[] processes)
-		{
-			this.processes = processes;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -707,13 +437,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public ProcessDataSet GetProcessesByNameResult;
-		public GetProcessesByNameResponse()
-		{
-		}
-		public GetProcessesByNameResponse(ProcessDataSet GetProcessesByNameResult)
-		{
-			this.GetProcessesByNameResult = GetProcessesByNameResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -730,15 +453,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=2)]
 		[XmlElementAttribute(IsNullable=true)]
 		public string toLanguage;
-		public GetProcessTranslationByIdsRequest()
-		{
-		}
-		public GetProcessTranslationByIdsRequest(int[] processIds, string fromLanguage, string toLanguage)
-		{
-			this.processIds = processIds;
-			this.fromLanguage = fromLanguage;
-			this.toLanguage = toLanguage;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -749,13 +463,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public Process[] GetProcessTranslationByIdsResult;
-		public GetProcessTranslationByIdsResponse()
-		{
-		}
-		public GetProcessTranslationByIdsResponse(Process[] GetProcessTranslationByIdsResult)
-		{
-			this.GetProcessTranslationByIdsResult = GetProcessTranslationByIdsResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -772,15 +479,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=2)]
 		[XmlElementAttribute(IsNullable=true)]
 		public string toLanguage;
-		public GetProcessHazardTranslationByIdsRequest()
-		{
-		}
-		public GetProcessHazardTranslationByIdsRequest(int[] hazardIds, string fromLanguage, string toLanguage)
-		{
-			this.hazardIds = hazardIds;
-			this.fromLanguage = fromLanguage;
-			this.toLanguage = toLanguage;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -791,13 +489,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public ProcessHazard[] GetProcessHazardTranslationByIdsResult;
-		public GetProcessHazardTranslationByIdsResponse()
-		{
-		}
-		public GetProcessHazardTranslationByIdsResponse(ProcessHazard[] GetProcessHazardTranslationByIdsResult)
-		{
-			this.GetProcessHazardTranslationByIdsResult = GetProcessHazardTranslationByIdsResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -814,15 +505,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=2)]
 		[XmlElementAttribute(IsNullable=true)]
 		public string toLanguage;
-		public GetProcessHazardTranslationByProcessIdsRequest()
-		{
-		}
-		public GetProcessHazardTranslationByProcessIdsRequest(int[] processIdIds, string fromLanguage, string toLanguage)
-		{
-			this.processIdIds = processIdIds;
-			this.fromLanguage = fromLanguage;
-			this.toLanguage = toLanguage;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -833,13 +515,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public ProcessHazard[] GetProcessHazardTranslationByProcessIdsResult;
-		public GetProcessHazardTranslationByProcessIdsResponse()
-		{
-		}
-		public GetProcessHazardTranslationByProcessIdsResponse(ProcessHazard[] GetProcessHazardTranslationByProcessIdsResult)
-		{
-			this.GetProcessHazardTranslationByProcessIdsResult = GetProcessHazardTranslationByProcessIdsResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -849,13 +524,6 @@ namespace CalvaRio.PlanService
 	{
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		public bool searchingProductHazard;
-		public SearchHazardRequest()
-		{
-		}
-		public SearchHazardRequest(bool searchingProductHazard)
-		{
-			this.searchingProductHazard = searchingProductHazard;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -866,13 +534,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public HazardSearchDataSet SearchHazardResult;
-		public SearchHazardResponse()
-		{
-		}
-		public SearchHazardResponse(HazardSearchDataSet SearchHazardResult)
-		{
-			this.SearchHazardResult = SearchHazardResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -886,14 +547,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=1)]
 		[XmlElementAttribute(IsNullable=true)]
 		public string toLanguage;
-		public GetTranslationsRequest()
-		{
-		}
-		public GetTranslationsRequest(string fromLanguage, string toLanguage)
-		{
-			this.fromLanguage = fromLanguage;
-			this.toLanguage = toLanguage;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -904,13 +557,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public byte[] GetTranslationsResult;
-		public GetTranslationsResponse()
-		{
-		}
-		public GetTranslationsResponse(byte[] GetTranslationsResult)
-		{
-			this.GetTranslationsResult = GetTranslationsResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -924,14 +570,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=1)]
 		[XmlElementAttribute(IsNullable=true)]
 		public string toLanguage;
-		public GetTranslationsDummyRequest()
-		{
-		}
-		public GetTranslationsDummyRequest(string fromLanguage, string toLanguage)
-		{
-			this.fromLanguage = fromLanguage;
-			this.toLanguage = toLanguage;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -942,13 +580,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlElementAttribute(IsNullable=true)]
 		public TranslationContent GetTranslationsDummyResult;
-		public GetTranslationsDummyResponse()
-		{
-		}
-		public GetTranslationsDummyResponse(TranslationContent GetTranslationsDummyResult)
-		{
-			this.GetTranslationsDummyResult = GetTranslationsDummyResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -956,9 +587,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class GetForm1FieldsRequest
 	{
-		public GetForm1FieldsRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -969,13 +597,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public Form1Field[] GetForm1FieldsResult;
-		public GetForm1FieldsResponse()
-		{
-		}
-		public GetForm1FieldsResponse(Form1Field[] GetForm1FieldsResult)
-		{
-			this.GetForm1FieldsResult = GetForm1FieldsResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -983,9 +604,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class GetWrittenProgramsRequest
 	{
-		public GetWrittenProgramsRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -996,13 +614,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public WrittenProgram[] GetWrittenProgramsResult;
-		public GetWrittenProgramsResponse()
-		{
-		}
-		public GetWrittenProgramsResponse(WrittenProgram[] GetWrittenProgramsResult)
-		{
-			this.GetWrittenProgramsResult = GetWrittenProgramsResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -1010,9 +621,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class GetPathogensRequest
 	{
-		public GetPathogensRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -1023,13 +631,6 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public Pathogen[] GetPathogensResult;
-		public GetPathogensResponse()
-		{
-		}
-		public GetPathogensResponse(Pathogen[] GetPathogensResult)
-		{
-			this.GetPathogensResult = GetPathogensResult;
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -1037,9 +638,6 @@ namespace CalvaRio.PlanService
 	[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 	public class GetQuestion1MeasuresRequest
 	{
-		public GetQuestion1MeasuresRequest()
-		{
-		}
 	}
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -1050,12 +648,5 @@ namespace CalvaRio.PlanService
 		[MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
 		[XmlArrayItemAttribute(IsNullable=false)]
 		public Question1Measure[] GetQuestion1MeasuresResult;
-		public GetQuestion1MeasuresResponse()
-		{
-		}
-		public GetQuestion1MeasuresResponse(Question1Measure[] GetQuestion1MeasuresResult)
-		{
-			this.GetQuestion1MeasuresResult = GetQuestion1MeasuresResult;
-		}
 	}
 }
