@@ -26,6 +26,7 @@ namespace PlanServer
 		private readonly Dictionary<int, byte[]> planData = new Dictionary<int, byte[]>();
 		private readonly Dictionary<int, string> planLicenses = new Dictionary<int, string>();
 		private readonly Dictionary<int, string> planOwners = new Dictionary<int, string>();
+		private readonly Dictionary<int, string> checkOuts = new Dictionary<int, string>();
 
 		public PlanService(Catalogue catalogue)
 		{
@@ -230,7 +231,6 @@ namespace PlanServer
 					this.planOwners[plan.PlanID.Value] = userName;
 				}
 				plan.Date = DateTime.Now;
-				plan.CheckOutStatus = this.plans.ContainsKey(plan.PlanID.Value) ? this.plans[plan.PlanID.Value].CheckOutStatus : null;
 				this.plans[plan.PlanID.Value] = plan;
 				this.planData[plan.PlanID.Value] = request.data;
 				return new SavePlanResponse { SavePlanResult = true, plan = plan };
@@ -250,6 +250,7 @@ namespace PlanServer
 				this.planData.Remove(id.Value);
 				this.planLicenses.Remove(id.Value);
 				this.planOwners.Remove(id.Value);
+				this.checkOuts.Remove(id.Value);
 				return new DeletePlanResponse { DeletePlanResult = true };
 			}
 		}
@@ -266,7 +267,7 @@ namespace PlanServer
 				{
 					return false;
 				}
-				this.plans[planId].CheckOutStatus = new CheckOutStatus { PlanId = planId, User = new User { UserName = userName }, Date = DateTime.Now };
+				this.checkOuts[planId] = userName;
 				return true;
 			}
 		}
@@ -279,20 +280,20 @@ namespace PlanServer
 			string userName = GetUserName();
 			lock (this.plans)
 			{
-				DataPlan plan;
-				if (!this.plans.TryGetValue(planId, out plan) || plan.CheckOutStatus == null || plan.CheckOutStatus.User.UserName != userName)
+				string holder;
+				if (!this.checkOuts.TryGetValue(planId, out holder) || holder != userName)
 				{
 					return false;
 				}
-				plan.CheckOutStatus = null;
+				this.checkOuts.Remove(planId);
 				return true;
 			}
 		}
 
 		private bool IsCheckedOutByOther(int planId, string userName)
 		{
-			CheckOutStatus status = this.plans[planId].CheckOutStatus;
-			return status != null && status.User.UserName != userName;
+			string holder;
+			return this.checkOuts.TryGetValue(planId, out holder) && holder != userName;
 		}
 	}
 }

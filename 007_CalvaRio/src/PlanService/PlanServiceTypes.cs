@@ -185,8 +185,6 @@ namespace CalvaRio.PlanService
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
 	public partial class User
 	{
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 0)]
-		public string UserName { get; set; }
 	}
 	[System.Serializable]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/CalvaRio.SharedData")]
@@ -199,139 +197,43 @@ namespace CalvaRio.PlanService
 		public string Name { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order = 2)]
 		public System.DateTime Date { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 3)]
-		public string CompanyName { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 4)]
-		public string EstablishmentNumber { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 5)]
-		public string EstablishmentAddress { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 6)]
-		public byte[] Thumbnail { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order = 7)]
 		public bool IsReadOnly { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 8)]
-		public CheckOutStatus CheckOutStatus { get; set; }
-	}
-	[System.Serializable]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/CalvaRio.SharedData")]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
-	public partial class CheckOutStatus
-	{
-		[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
-		public int PlanId { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 1)]
-		public User User { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(Order = 2)]
-		public System.DateTime Date { get; set; }
 	}
 	[System.Serializable]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/CalvaRio.SharedData")]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
 	public partial class Category
 	{
-		[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
-		public int Id { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 1)]
-		public string OriginalName { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 2)]
-		public string TranslatedName { get; set; }
 	}
 	[System.Serializable]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/CalvaRio.SharedData")]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
 	public partial class Product
 	{
-		[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
-		public int Id { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(Order = 1)]
-		public int CategoryId { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 2)]
-		public string OriginalName { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 3)]
-		public string TranslatedName { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 4)]
-		public string OriginalComponents { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 5)]
-		public string TranslatedComponents { get; set; }
 	}
 	[System.Serializable]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/CalvaRio.SharedData")]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
 	public partial class ProductHazard
 	{
-		[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
-		public int Id { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(Order = 1)]
-		public int ProductId { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 2)]
-		public string OriginalName { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 3)]
-		public string OriginalDescription { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 4)]
-		public string OriginalQuestion1Description { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 5)]
-		public string OriginalQuestion2Description { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 6)]
-		public string TranslatedName { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 7)]
-		public string TranslatedDescription { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 8)]
-		public string TranslatedQuestion1Description { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 9)]
-		public string TranslatedQuestion2Description { get; set; }
 	}
 	[System.Serializable]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/CalvaRio.SharedData")]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
 	public partial class Process
 	{
-		[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
-		public int Id { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 1)]
-		public string OriginalName { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 2)]
-		public string TranslatedName { get; set; }
 	}
 	[System.Serializable]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/CalvaRio.SharedData")]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
 	public partial class ProcessHazard
 	{
-		[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
-		public int Id { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(Order = 1)]
-		public int ProcessId { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 2)]
-		public string OriginalName { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 3)]
-		public string OriginalDescription { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 4)]
-		public string OriginalQuestion1Description { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 5)]
-		public string OriginalQuestion2Description { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 6)]
-		public string TranslatedName { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 7)]
-		public string TranslatedDescription { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 8)]
-		public string TranslatedQuestion1Description { get; set; }
-		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 9)]
-		public string TranslatedQuestion2Description { get; set; }
 	}
 	[System.Serializable]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/CalvaRio.SharedData")]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
 	public partial class TranslationContent
 	{
-		[System.Xml.Serialization.XmlArrayAttribute(IsNullable = true, Order = 0)]
-		public Category[] Categories { get; set; }
-		[System.Xml.Serialization.XmlArrayAttribute(IsNullable = true, Order = 1)]
-		public Product[] Products { get; set; }
-		[System.Xml.Serialization.XmlArrayAttribute(IsNullable = true, Order = 2)]
-		public ProductHazard[] ProductHazards { get; set; }
-		[System.Xml.Serialization.XmlArrayAttribute(IsNullable = true, Order = 3)]
-		public Process[] Processes { get; set; }
-		[System.Xml.Serialization.XmlArrayAttribute(IsNullable = true, Order = 4)]
-		public ProcessHazard[] ProcessHazards { get; set; }
 	}
 }
