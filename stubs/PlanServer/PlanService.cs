@@ -17,7 +17,7 @@ namespace PlanServer
 	/// The caller is known by the user name credentials its client sends as SOAP headers.
 	/// </summary>
 	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-	public partial class PlanService : IPlanService
+	public class PlanService : IPlanService
 	{
 		public const string SecurityNamespace = CalvaRio.Services.MessageHeaderInspector.SecurityNamespace;
 
@@ -31,11 +31,6 @@ namespace PlanServer
 		public PlanService(Catalogue catalogue)
 		{
 			this.catalogue = catalogue;
-		}
-
-		private static Exception NotServed()
-		{
-			return new NotSupportedException("This operation is not served by the stand-in server.");
 		}
 
 		/// <summary>

@@ -25,9 +25,9 @@ namespace PlanServer
 			var catalogue = new Catalogue(Path.Combine(DataFolder, "Catalogue.xml"));
 			var binding = new BasicHttpBinding { HostNameComparisonMode = HostNameComparisonMode.Exact, MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = int.MaxValue } };
 			this.planHost = new ServiceHost(new PlanService(catalogue));
-			this.planHost.AddServiceEndpoint(typeof(CalvaRio.PlanService.IPlanService), binding, new Uri(address, "PlanService.svc"));
+			this.planHost.AddServiceEndpoint(typeof(IPlanService), binding, new Uri(address, "PlanService.svc"));
 			this.utilityHost = new ServiceHost(new UtilityService(catalogue, new Uri(address, "Download/")));
-			this.utilityHost.AddServiceEndpoint(typeof(CalvaRio.UtilityService.IUtilityService), binding, new Uri(address, "UtilityService.svc"));
+			this.utilityHost.AddServiceEndpoint(typeof(IUtilityService), binding, new Uri(address, "UtilityService.svc"));
 			this.planHost.Open();
 			this.utilityHost.Open();
 			this.downloads.Prefixes.Add(new Uri(address, "Download/").ToString());

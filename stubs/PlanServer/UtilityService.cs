@@ -1,4 +1,4 @@
-// Stand-in: the utility service; it offers the installer package of its data file and refuses every licence key.
+// Stand-in: the utility service; it offers the installer package of its data file.
 using System;
 using System.IO;
 using System.ServiceModel;
@@ -32,36 +32,6 @@ namespace PlanServer
 				FileSize = new FileInfo(path).Length,
 				DownloadPath = new Uri(this.downloadAddress, file).ToString()
 			};
-		}
-
-		/// <summary>
-		/// The stand-in grants no licence: every key is refused.
-		/// </summary>
-		public CalvaRio.SharedData.License CheckLicense(string licenseKey)
-		{
-			throw new FaultException(string.Format("The licence key '{0}' is refused.", licenseKey));
-		}
-
-		public void TestService() => throw NotServed();
-		public IAsyncResult BeginTestService(AsyncCallback callback, object asyncState) => throw NotServed();
-		public void EndTestService(IAsyncResult result) => throw NotServed();
-		public bool TestDatabase() => throw NotServed();
-		public IAsyncResult BeginTestDatabase(AsyncCallback callback, object asyncState) => throw NotServed();
-		public bool EndTestDatabase(IAsyncResult result) => throw NotServed();
-		public PlanTemplate[] GetTemplates() => throw NotServed();
-		public IAsyncResult BeginGetTemplates(AsyncCallback callback, object asyncState) => throw NotServed();
-		public PlanTemplate[] EndGetTemplates(IAsyncResult result) => throw NotServed();
-		public void UploadTrace(string userName, byte[] bytes) => throw NotServed();
-		public IAsyncResult BeginUploadTrace(string userName, byte[] bytes, AsyncCallback callback, object asyncState) => throw NotServed();
-		public void EndUploadTrace(IAsyncResult result) => throw NotServed();
-		public IAsyncResult BeginGetMsiVersion(AsyncCallback callback, object asyncState) => throw NotServed();
-		public MsiVersion EndGetMsiVersion(IAsyncResult result) => throw NotServed();
-		public IAsyncResult BeginCheckLicense(string licenseKey, AsyncCallback callback, object asyncState) => throw NotServed();
-		public CalvaRio.SharedData.License EndCheckLicense(IAsyncResult result) => throw NotServed();
-
-		private static Exception NotServed()
-		{
-			return new NotSupportedException("This operation is not served by the stand-in server.");
 		}
 	}
 }
