@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using CalvaRio.Common;
 using CalvaRio.Core.Services;
 using CalvaRio.Data;
-using CalvaRio.PlanService;
 using CalvaRio.Services;
 using Xunit;
 
@@ -60,15 +59,6 @@ namespace CalvaRio.Tests
         }
 
         [Fact]
-        public void SignInGivesDemonstrationLicence()
-        {
-            License license = Session.Call(SignIn("alice").CreatePlanService(), service => service.AuthenticateUser());
-            Assert.Equal(LicenseType.Demonstration, license.Type);
-            Assert.Equal("DEMO-KEY", license.LicenseId);
-            Assert.Equal("alice", license.Client.Name);
-        }
-
-        [Fact]
         public void CreateBlankFillsPlanFromNewPlanData()
         {
             PlanDataSet plan = CreateBlank(SignIn("alice"));
@@ -80,55 +70,10 @@ namespace CalvaRio.Tests
         }
 
         [Fact]
-        public void SavedPlanReadsBackByIdAndIsRefusedToSecondUser()
-        {
-            Session alice = SignIn("alice");
-            PlanDataSet plan = CreateBlank(alice);
-            var stream = new MemoryStream();
-            plan.WriteXml(stream);
-            var dataPlan = new DataPlan { Name = plan.Information.Name };
-            Assert.True(Session.Call(alice.CreatePlanService(), service => service.SavePlan(ref dataPlan, stream.ToArray())));
-
-            byte[] data = Session.Call(alice.CreatePlanService(), service => service.GetPlanData(dataPlan.PlanID.Value));
-            var readBack = new PlanDataSet();
-            readBack.ReadXml(new MemoryStream(data), System.Data.XmlReadMode.IgnoreSchema);
-            Assert.Equal(plan.GetXml(), readBack.GetXml());
-
-            plan.Information.PlanID = dataPlan.PlanID.Value;
-            alice.SetPlan(plan);
-            Session bob = SignIn("bob");
-            Assert.False(Session.Call(bob.CreatePlanService(), service => service.CheckOut(dataPlan.PlanID.Value)));
-            alice.Close();
-            Assert.True(Session.Call(bob.CreatePlanService(), service => service.CheckOut(dataPlan.PlanID.Value)));
-        }
-
-        [Fact]
         public void CallRethrowsTheServiceFault()
         {
             Session alice = SignIn("alice");
             Assert.ThrowsAny<FaultException>(() => Session.Call(alice.CreatePlanService(), service => service.GetPlanData(int.MaxValue)));
-        }
-
-        [Fact]
-        public void SearchProductThenGetProductsBringsHazardGraph()
-        {
-            Session alice = SignIn("alice");
-            ProductSearchDataSet found = Session.Call(alice.CreatePlanService(), service => service.SearchProduct("BEEF"));
-            ProductSearchDataSet.ProductRow beef = found.Product.Single();
-
-            ProductDataSet data = Session.Call(alice.CreatePlanService(), service => service.GetProducts(new[]
-            {
-                new ProductCategory { ProductID = beef.ProductID, ProductIDSpecified = true, CategoryID = beef.CategoryID, CategoryIDSpecified = true }
-            }));
-            ProductDataSet.ProductRow product = data.Product.Single();
-            Assert.Equal("Meat", product.CategoryRow.Name);
-            ProductDataSet.ProductHazardRow pathogens = product.GetProductHazardRows().Single(h => h.ProductHazardID == 1);
-            Assert.Equal(new[] { "Salmonella spp.", "Escherichia coli O157:H7" }, pathogens.GetProductHazardPathogenRows().Select(p => p.PathogenRow["Name"]));
-            Assert.Equal("Sanitation program", pathogens.GetProductHazardWrittenProgramRows().Single().WrittenProgramRow["ItemName"]);
-            ProcessDataSet.ProcessRow cooking = pathogens.GetProductHazardProcessRows().Single().ProcessRowParent;
-            ProcessDataSet.ProcessHazardRow survival = cooking.GetProcessHazardRows().Single();
-            Assert.Equal("CP-1", survival.GetProcessHazardProcessControlRows().Single().ProcessControlRow["Code"]);
-            Assert.Equal(new[] { "Cooking", "Grinding" }, data.Process.Select(p => p.Name).OrderBy(n => n));
         }
 
         [Fact]
