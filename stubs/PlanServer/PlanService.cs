@@ -17,7 +17,7 @@ namespace PlanServer
 	/// The caller is known by the user name credentials its client sends as SOAP headers.
 	/// </summary>
 	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-	public partial class PlanService : IPlanService
+	public class PlanService : IPlanService
 	{
 		public const string SecurityNamespace = CalvaRio.Services.MessageHeaderInspector.SecurityNamespace;
 
@@ -26,15 +26,11 @@ namespace PlanServer
 		private readonly Dictionary<int, byte[]> planData = new Dictionary<int, byte[]>();
 		private readonly Dictionary<int, string> planLicenses = new Dictionary<int, string>();
 		private readonly Dictionary<int, string> planOwners = new Dictionary<int, string>();
+		private readonly Dictionary<int, string> checkOuts = new Dictionary<int, string>();
 
 		public PlanService(Catalogue catalogue)
 		{
 			this.catalogue = catalogue;
-		}
-
-		private static Exception NotServed()
-		{
-			return new NotSupportedException("This operation is not served by the stand-in server.");
 		}
 
 		/// <summary>
@@ -80,7 +76,7 @@ namespace PlanServer
 
 		public AuthenticateUserResponse AuthenticateUser(AuthenticateUserRequest request)
 		{
-			return new AuthenticateUserResponse(this.GetLicense());
+			return new AuthenticateUserResponse { AuthenticateUserResult = this.GetLicense() };
 		}
 
 		public bool CanCreatePlan()
@@ -100,7 +96,7 @@ namespace PlanServer
 			License license = this.GetLicense();
 			if (!license.HasWaterMark)
 			{
-				return new GetWatermarkResponse(null);
+				return new GetWatermarkResponse();
 			}
 			using (var bitmap = new Bitmap(600, 150))
 			using (var graphics = Graphics.FromImage(bitmap))
@@ -109,13 +105,13 @@ namespace PlanServer
 			{
 				graphics.DrawString(license.Description, font, Brushes.LightGray, 10, 30);
 				bitmap.Save(stream, ImageFormat.Png);
-				return new GetWatermarkResponse(stream.ToArray());
+				return new GetWatermarkResponse { GetWatermarkResult = stream.ToArray() };
 			}
 		}
 
 		public GetNewPlanDataResponse GetNewPlanData(GetNewPlanDataRequest request)
 		{
-			return new GetNewPlanDataResponse(new NewPlanData
+			return new GetNewPlanDataResponse { GetNewPlanDataResult = new NewPlanData
 			{
 				Question1Measures = this.catalogue.GetQuestion1Measures(),
 				Pathogens = this.catalogue.Tables["Pathogen"].AsEnumerable().Select(r => new Pathogen
@@ -138,42 +134,42 @@ namespace PlanServer
 				{
 					ID = (int)r["Form1FieldID"], Name = (string)r["Name"], Index = (int)r["Index"]
 				}).ToArray()
-			});
+			} };
 		}
 
 		public GetPlanTypesResponse GetPlanTypes(GetPlanTypesRequest request)
 		{
-			return new GetPlanTypesResponse(this.catalogue.GetPlanTypes());
+			return new GetPlanTypesResponse { GetPlanTypesResult = this.catalogue.GetPlanTypes() };
 		}
 
 		public GetQuestion1MeasuresResponse GetQuestion1Measures(GetQuestion1MeasuresRequest request)
 		{
-			return new GetQuestion1MeasuresResponse(this.catalogue.GetQuestion1Measures());
+			return new GetQuestion1MeasuresResponse { GetQuestion1MeasuresResult = this.catalogue.GetQuestion1Measures() };
 		}
 
 		public SearchProductResponse SearchProduct(SearchProductRequest request)
 		{
-			return new SearchProductResponse(this.catalogue.SearchProduct(request.searchString ?? string.Empty));
+			return new SearchProductResponse { SearchProductResult = this.catalogue.SearchProduct(request.searchString ?? string.Empty) };
 		}
 
 		public GetProductsResponse GetProducts(GetProductsRequest request)
 		{
-			return new GetProductsResponse(this.catalogue.GetProducts(request.products ?? new ProductCategory[0]));
+			return new GetProductsResponse { GetProductsResult = this.catalogue.GetProducts(request.products ?? new ProductCategory[0]) };
 		}
 
 		public SearchProcessResponse SearchProcess(SearchProcessRequest request)
 		{
-			return new SearchProcessResponse(this.catalogue.SearchProcess(request.searchString ?? string.Empty, request.planTypeIDs));
+			return new SearchProcessResponse { SearchProcessResult = this.catalogue.SearchProcess(request.searchString ?? string.Empty, request.planTypeIDs) };
 		}
 
 		public GetProcessesResponse GetProcesses(GetProcessesRequest request)
 		{
-			return new GetProcessesResponse(this.catalogue.GetProcesses(request.processes ?? new ProcessPlanType[0]));
+			return new GetProcessesResponse { GetProcessesResult = this.catalogue.GetProcesses(request.processes ?? new ProcessPlanType[0]) };
 		}
 
 		public SearchHazardResponse SearchHazard(SearchHazardRequest request)
 		{
-			return new SearchHazardResponse(this.catalogue.SearchHazard(request.searchingProductHazard));
+			return new SearchHazardResponse { SearchHazardResult = this.catalogue.SearchHazard(request.searchingProductHazard) };
 		}
 
 		/// <summary>
@@ -191,7 +187,7 @@ namespace PlanServer
 				{
 					plan.IsReadOnly = this.IsCheckedOutByOther(plan.PlanID.Value, userName);
 				}
-				return new GetPlansResponse(result);
+				return new GetPlansResponse { GetPlansResult = result };
 			}
 		}
 
@@ -204,7 +200,7 @@ namespace PlanServer
 				{
 					throw new FaultException(string.Format("There is no plan {0}.", request.planID));
 				}
-				return new GetPlanDataResponse(data);
+				return new GetPlanDataResponse { GetPlanDataResult = data };
 			}
 		}
 
@@ -221,7 +217,7 @@ namespace PlanServer
 			{
 				if (plan.PlanID.HasValue && (!this.plans.ContainsKey(plan.PlanID.Value) || this.IsCheckedOutByOther(plan.PlanID.Value, userName)))
 				{
-					return new SavePlanResponse(false, plan);
+					return new SavePlanResponse { SavePlanResult = false, plan = plan };
 				}
 				if (!plan.PlanID.HasValue)
 				{
@@ -230,10 +226,9 @@ namespace PlanServer
 					this.planOwners[plan.PlanID.Value] = userName;
 				}
 				plan.Date = DateTime.Now;
-				plan.CheckOutStatus = this.plans.ContainsKey(plan.PlanID.Value) ? this.plans[plan.PlanID.Value].CheckOutStatus : null;
 				this.plans[plan.PlanID.Value] = plan;
 				this.planData[plan.PlanID.Value] = request.data;
-				return new SavePlanResponse(true, plan);
+				return new SavePlanResponse { SavePlanResult = true, plan = plan };
 			}
 		}
 
@@ -244,13 +239,14 @@ namespace PlanServer
 				int? id = request.plan == null ? null : request.plan.PlanID;
 				if (!id.HasValue || !this.plans.ContainsKey(id.Value) || this.IsCheckedOutByOther(id.Value, GetUserName()))
 				{
-					return new DeletePlanResponse(false);
+					return new DeletePlanResponse { DeletePlanResult = false };
 				}
 				this.plans.Remove(id.Value);
 				this.planData.Remove(id.Value);
 				this.planLicenses.Remove(id.Value);
 				this.planOwners.Remove(id.Value);
-				return new DeletePlanResponse(true);
+				this.checkOuts.Remove(id.Value);
+				return new DeletePlanResponse { DeletePlanResult = true };
 			}
 		}
 
@@ -266,7 +262,7 @@ namespace PlanServer
 				{
 					return false;
 				}
-				this.plans[planId].CheckOutStatus = new CheckOutStatus { PlanId = planId, User = new User { UserName = userName }, Date = DateTime.Now };
+				this.checkOuts[planId] = userName;
 				return true;
 			}
 		}
@@ -279,20 +275,20 @@ namespace PlanServer
 			string userName = GetUserName();
 			lock (this.plans)
 			{
-				DataPlan plan;
-				if (!this.plans.TryGetValue(planId, out plan) || plan.CheckOutStatus == null || plan.CheckOutStatus.User.UserName != userName)
+				string holder;
+				if (!this.checkOuts.TryGetValue(planId, out holder) || holder != userName)
 				{
 					return false;
 				}
-				plan.CheckOutStatus = null;
+				this.checkOuts.Remove(planId);
 				return true;
 			}
 		}
 
 		private bool IsCheckedOutByOther(int planId, string userName)
 		{
-			CheckOutStatus status = this.plans[planId].CheckOutStatus;
-			return status != null && status.User.UserName != userName;
+			string holder;
+			return this.checkOuts.TryGetValue(planId, out holder) && holder != userName;
 		}
 	}
 }
