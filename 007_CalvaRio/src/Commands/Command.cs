@@ -6,11 +6,17 @@ namespace CalvaRio.Commands
     /// </summary>
     public class Command
     {
+        /// <summary>
+        /// A command of the given name.
+        /// </summary>
         public Command(string name)
         {
             this.Name = name;
         }
 
+        /// <summary>
+        /// The name listeners dispatch on, such as "Commands.Form2.AddHazard".
+        /// </summary>
         public string Name { get; private set; }
     }
 }

@@ -21,6 +21,9 @@ namespace CalvaRio.Services
         private AddressHeaderCollection addressHeaders;
         private ClientCredentials credentials;
 
+        /// <summary>
+        /// Keeps the endpoint's address headers and user name credentials, and inspects every request of the client.
+        /// </summary>
         public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
             this.addressHeaders = endpoint.Address.Headers;
@@ -28,6 +31,9 @@ namespace CalvaRio.Services
             clientRuntime.MessageInspectors.Add(this);
         }
 
+        /// <summary>
+        /// Adds the address headers and the user name and password headers to the request.
+        /// </summary>
         public object BeforeSendRequest(ref Message request, IClientChannel channel)
         {
             // A header the channel already sends is not added twice. The value is read as the text of the
@@ -47,18 +53,30 @@ namespace CalvaRio.Services
             return null;
         }
 
+        /// <summary>
+        /// The reply is left as it is.
+        /// </summary>
         public void AfterReceiveReply(ref Message reply, object correlationState)
         {
         }
 
+        /// <summary>
+        /// The binding takes no parameters from this behaviour.
+        /// </summary>
         public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters)
         {
         }
 
+        /// <summary>
+        /// A client behaviour only: nothing is done on a service's side.
+        /// </summary>
         public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
         {
         }
 
+        /// <summary>
+        /// Any endpoint will do.
+        /// </summary>
         public void Validate(ServiceEndpoint endpoint)
         {
         }

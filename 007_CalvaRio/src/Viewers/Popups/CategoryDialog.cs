@@ -42,16 +42,25 @@ namespace CalvaRio.Viewers.Popups
 
         public event EventHandler NewCategory;
 
+        /// <summary>
+        /// The category's name.
+        /// </summary>
         public string CategoryName
         {
             get { return nameTextBox.Text; }
         }
 
+        /// <summary>
+        /// The category's description.
+        /// </summary>
         public string CategoryDescription
         {
             get { return descriptionTextBox.Text; }
         }
 
+        /// <summary>
+        /// Whether the products of the category are grouped.
+        /// </summary>
         public bool CategoryIsGrouped
         {
             get { return groupedCheckBox.Checked; }

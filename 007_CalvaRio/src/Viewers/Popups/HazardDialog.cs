@@ -232,11 +232,17 @@ namespace CalvaRio.Viewers.Popups
             tabControl.SelectedIndex = (int)page;
         }
 
+        /// <summary>
+        /// The hazard's name.
+        /// </summary>
         public string HazardName
         {
             get { return nameTextBox.Text; }
         }
 
+        /// <summary>
+        /// The hazard's description.
+        /// </summary>
         public string HazardDescription
         {
             get { return descriptionTextBox.Text; }
@@ -250,46 +256,73 @@ namespace CalvaRio.Viewers.Popups
             get { return (int?)DialogLayout.GetSelectedValue(typeComboBox); }
         }
 
+        /// <summary>
+        /// The answer to question 0 (a prerequisite written program controls the hazard), or null.
+        /// </summary>
         public bool? HazardQuestion0
         {
             get { return GetAnswer(question0ComboBox); }
         }
 
+        /// <summary>
+        /// The answer to question 1 (control measures are identified), or null.
+        /// </summary>
         public bool? HazardQuestion1
         {
             get { return GetAnswer(question1ComboBox); }
         }
 
+        /// <summary>
+        /// The description of question 1's control measures.
+        /// </summary>
         public string HazardQuestion1Description
         {
             get { return question1DescriptionTextBox.Text; }
         }
 
+        /// <summary>
+        /// Whether question 1 refers to Form 9.
+        /// </summary>
         public bool HazardQuestion1Form9
         {
             get { return question1Form9CheckBox.Checked; }
         }
 
+        /// <summary>
+        /// The answer to question 2 (the step eliminates the hazard or reduces it), or null.
+        /// </summary>
         public bool? HazardQuestion2
         {
             get { return GetAnswer(question2ComboBox); }
         }
 
+        /// <summary>
+        /// The justification of question 2's answer.
+        /// </summary>
         public string HazardQuestion2Description
         {
             get { return question2DescriptionTextBox.Text; }
         }
 
+        /// <summary>
+        /// The answer to question 3 (the hazard could occur or increase at this step), or null; null for a product hazard.
+        /// </summary>
         public bool? HazardQuestion3
         {
             get { return process != null ? GetAnswer(question3ComboBox) : null; }
         }
 
+        /// <summary>
+        /// The answer to question 4 (a later step eliminates the hazard or reduces it), or null.
+        /// </summary>
         public bool? HazardQuestion4
         {
             get { return GetAnswer(question4ComboBox); }
         }
 
+        /// <summary>
+        /// The answer to question 5 (a process control controls the hazard), or null; null for a product hazard.
+        /// </summary>
         public bool? HazardQuestion5
         {
             get { return process != null ? GetAnswer(question5ComboBox) : null; }
@@ -303,26 +336,41 @@ namespace CalvaRio.Viewers.Popups
             get { return process != null ? ccpNumberTextBox.Text : string.Empty; }
         }
 
+        /// <summary>
+        /// The control measures checked for question 1.
+        /// </summary>
         public IEnumerable<PlanDataSet.Question1MeasureRow> HazardQuestion1Measures
         {
             get { return DialogLayout.GetCheckedRows<PlanDataSet.Question1MeasureRow>(measuresListBox); }
         }
 
+        /// <summary>
+        /// The written programs checked for question 0.
+        /// </summary>
         public IEnumerable<PlanDataSet.WrittenProgramRow> HazardWrittenPrograms
         {
             get { return DialogLayout.GetCheckedRows<PlanDataSet.WrittenProgramRow>(writtenProgramsListBox); }
         }
 
+        /// <summary>
+        /// The pathogens checked.
+        /// </summary>
         public IEnumerable<PlanDataSet.PathogenRow> HazardPathogens
         {
             get { return DialogLayout.GetCheckedRows<PlanDataSet.PathogenRow>(pathogensListBox); }
         }
 
+        /// <summary>
+        /// The process steps checked as those the hazard is controlled at (question 4).
+        /// </summary>
         public IEnumerable<PlanDataSet.ProcessRow> HazardProcesses
         {
             get { return DialogLayout.GetCheckedRows<PlanDataSet.ProcessRow>(processesListBox); }
         }
 
+        /// <summary>
+        /// The process controls checked for question 5; none for a product hazard.
+        /// </summary>
         public IEnumerable<PlanDataSet.ProcessControlRow> HazardProcessControls
         {
             get { return process != null ? DialogLayout.GetCheckedRows<PlanDataSet.ProcessControlRow>(processControlsListBox) : Enumerable.Empty<PlanDataSet.ProcessControlRow>(); }

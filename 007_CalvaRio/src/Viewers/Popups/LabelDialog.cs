@@ -38,16 +38,25 @@ namespace CalvaRio.Viewers.Popups
             angleNumericUpDown.Value = (decimal)Math.Max(-360, Math.Min(360, angle));
         }
 
+        /// <summary>
+        /// The label's text.
+        /// </summary>
         public string LabelText
         {
             get { return textTextBox.Text; }
         }
 
+        /// <summary>
+        /// Whether the label shows its borders.
+        /// </summary>
         public bool LabelBorders
         {
             get { return bordersCheckBox.Checked; }
         }
 
+        /// <summary>
+        /// The label's angle in degrees, from -360 to 360.
+        /// </summary>
         public double LabelAngle
         {
             get { return (double)angleNumericUpDown.Value; }

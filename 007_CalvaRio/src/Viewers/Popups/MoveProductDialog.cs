@@ -41,6 +41,9 @@ namespace CalvaRio.Viewers.Popups
             };
         }
 
+        /// <summary>
+        /// The category the product moves to; null while none is selected.
+        /// </summary>
         public PlanDataSet.CategoryRow SelectedCategory
         {
             get { return DialogLayout.GetSelectedValue(categoriesListBox) as PlanDataSet.CategoryRow; }

@@ -54,36 +54,57 @@ namespace CalvaRio.Viewers.Popups
                 process.GetProcessProductRows().Select(link => link.GetParentRow("FK_Product_ProcessProduct")));
         }
 
+        /// <summary>
+        /// The step's name.
+        /// </summary>
         public string ProcessName
         {
             get { return nameTextBox.Text; }
         }
 
+        /// <summary>
+        /// The step's description.
+        /// </summary>
         public string ProcessDescription
         {
             get { return descriptionTextBox.Text; }
         }
 
+        /// <summary>
+        /// The step's number.
+        /// </summary>
         public int ProcessIndex
         {
             get { return (int)indexNumericUpDown.Value; }
         }
 
+        /// <summary>
+        /// The sub-step, as typed.
+        /// </summary>
         public string ProcessSubIndex
         {
             get { return subIndexTextBox.Text; }
         }
 
+        /// <summary>
+        /// Whether the step is a critical control point.
+        /// </summary>
         public bool ProcessIsCcp
         {
             get { return ccpCheckBox.Checked; }
         }
 
+        /// <summary>
+        /// The CCP number; the viewer clears it for a step that is no CCP.
+        /// </summary>
         public string ProcessCcpNumber
         {
             get { return ccpNumberTextBox.Text; }
         }
 
+        /// <summary>
+        /// The products checked as going through the step.
+        /// </summary>
         public IEnumerable<PlanDataSet.ProductRow> ProcessProducts
         {
             get { return DialogLayout.GetCheckedRows<PlanDataSet.ProductRow>(productsListBox); }

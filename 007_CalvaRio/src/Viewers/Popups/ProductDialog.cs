@@ -116,21 +116,33 @@ namespace CalvaRio.Viewers.Popups
             filling = false;
         }
 
+        /// <summary>
+        /// The product's name.
+        /// </summary>
         public string ProductName
         {
             get { return nameTextBox.Text; }
         }
 
+        /// <summary>
+        /// The product's description.
+        /// </summary>
         public string ProductDescription
         {
             get { return descriptionTextBox.Text; }
         }
 
+        /// <summary>
+        /// The product's components.
+        /// </summary>
         public string ProductComponents
         {
             get { return componentsTextBox.Text; }
         }
 
+        /// <summary>
+        /// The product this one is linked to, or null for none.
+        /// </summary>
         public PlanDataSet.ProductRow ProductLinkedProduct
         {
             get { return DialogLayout.GetSelectedValue(linkedProductComboBox) as PlanDataSet.ProductRow; }
