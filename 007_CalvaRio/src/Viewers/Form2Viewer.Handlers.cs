@@ -13,11 +13,9 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using CalvaRio.Common;
-using CalvaRio.Core.Services;
 using CalvaRio.Data;
 using CalvaRio.PlanService;
 using CalvaRio.Properties;
-using CalvaRio.Services;
 
 namespace CalvaRio.Viewers
 {
@@ -270,65 +268,13 @@ namespace CalvaRio.Viewers
         }
 
         /// <summary>
-        /// Synchronises the selected hazards that came from the online catalogue with it.
+        /// Synchronises the hazards that came from the online catalogue with it, as the Synchronize
+        /// hazards command does.
         /// </summary>
         private void onlineSyncHazardButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            PlanDataSet.ProductRow productRow =
-                productsView.GetDataRow(productsView.FocusedRowHandle) as PlanDataSet.ProductRow;
-
-            // The catalogue knows the product only by both remote IDs, as in OnSynchronizeAllHazards.
-            if (productRow == null || !productRow.IsRemote || !productRow.CategoryRow.IsRemote)
-            {
-                return;
-            }
-
-            var hazards = hazardsView.GetSelectedRows()
-                .Select(row => hazardsView.GetDataRow(row) as PlanDataSet.ProductHazardRow)
-                .Where(hazard => hazard != null && hazard.IsRemote).ToList();
-
-            try
-            {
-                this.Cursor = Cursors.WaitCursor;
-                ProductDataSet productData = null;
-                try
-                {
-                    productData = CalvaRio.Session.Call(this.Session.CreatePlanService(), service => service.GetProducts(
-                        new ProductCategory[]
-                        {
-                            new ProductCategory
-                            {
-                                CategoryID = productRow.CategoryRow.RemoteID, CategoryIDSpecified = true,
-                                ProductID = productRow.RemoteID, ProductIDSpecified = true
-                            }
-                        }));
-                }
-                catch (Exception ex)
-                {
-                    ServiceManager.Global.GetService<ErrorService>()
-                        .HandleServiceException(
-                            this.Session,
-                            Resources.WebServiceUnavailableMainInstruction,
-                            Resources.WebServiceUnavailableInstruction,
-                            null,
-                            ex);
-                }
-
-                if (productData != null && productData.Product.Count > 0)
-                {
-                    var sync = new PlanSynchronizer();
-                    foreach (PlanDataSet.ProductHazardRow hazard in hazards)
-                    {
-                        sync.SyncControlledAt(hazard, productData);
-                    }
-
-                    hazardsView.RefreshData();
-                }
-            }
-            finally
-            {
-                this.Cursor = Cursors.Default;
-            }
+            OnSynchronizeAllHazards();
+            hazardsView.RefreshData();
         }
 
         #endregion
@@ -347,7 +293,7 @@ namespace CalvaRio.Viewers
             colOnlineProductName.FilterInfo = new ColumnFilterInfo("[ProductName] LIKE '%" + pattern + "%'");
         }
 
-        private string FixSearchPattern(string pattern)
+        internal static string FixSearchPattern(string pattern)
         {
             // The bracket is escaped first because the later replacements insert brackets
             // themselves; doing it after them would escape those brackets again. Single quotes are

@@ -517,8 +517,7 @@ namespace CalvaRio.Viewers
 
 		private void quickFilter_EditValueChanged(object sender, EventArgs e)
 		{
-			// Brackets, quotes and per cents are escaped, so the typed text is matched as it stands.
-			string pattern = quickFilter.Text.Replace("[", "[[]").Replace("'", "''").Replace("%", "[%]");
+			string pattern = Form2Viewer.FixSearchPattern(quickFilter.Text);
 			colOnlineProcessName.FilterInfo = new ColumnFilterInfo("[ProcessName] LIKE '%" + pattern + "%'");
 		}
 
