@@ -36,7 +36,6 @@ namespace CalvaRio.Building.Designer
 
 				static void OnZoomChanged(DependencyObject dependencyObject, DependencyPropertyChangedEventArgs e)
 				{
-						// The pad is scaled in layout, so the scroll viewer's extent follows the zoom.
 						DrawingControl control = (DrawingControl) dependencyObject;
 						control.drawingSurface.LayoutTransform = new ScaleTransform((double) e.NewValue, (double) e.NewValue);
 				}

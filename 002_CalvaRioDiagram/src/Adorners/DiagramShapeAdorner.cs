@@ -744,10 +744,9 @@ namespace CalvaRio.Diagram.Adorners
         }
 
         /// <summary>
-        /// The adorner's desired size is the adorned element's size, so each handle gets a box of
-        /// that size centred on its corner or side middle, and a handle of fixed size (Styles.xaml)
-        /// sits centred in it. Example: on a 100×50 element, middleRight's box is (50, 0, 100, 50),
-        /// centred on (100, 25).
+        /// Each handle is the adorner's desired size and is centered on a corner of the adorned
+        /// element. Example: with 10×10 handles on a 100×50 element, topRight is arranged at (95,
+        /// -5) and bottomLeft at (-5, 45).
         /// </summary>
         protected override Size ArrangeOverride(Size finalSize)
         {
