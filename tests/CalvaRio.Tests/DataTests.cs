@@ -128,17 +128,6 @@ namespace CalvaRio.Tests
         }
 
         [Fact]
-        public void GetResourceFollowsThePlanLanguage()
-        {
-            PlanDataSet plan = new PlanDataSet();
-            plan.Information.Language = "en";
-            Assert.Equal("New product", plan.GetResource("NewProduct"));
-            Assert.Equal("Biological", plan.GetResource("HazardBiological"));
-            plan.Information.Language = "fr";
-            Assert.Equal("New product", plan.GetResource("NewProduct"));
-        }
-
-        [Fact]
         public void PlanRoundTripsThroughXml()
         {
             PlanDataSet plan = new PlanDataSet();

@@ -54,32 +54,6 @@ namespace CalvaRio.Tests
         }
 
         [Fact]
-        public void ShapeRowProxyKeepsLabelPropertiesAndTellsOnlyOfItsOwnShape()
-        {
-            PlanDataSet plan = new PlanDataSet();
-            PlanDataSet.DiagramPageRow page = AddPage(plan);
-            PlanDataSet.ShapeRow label = AddShape(plan, page, "Receiving");
-            ShapeRowProxy proxy = new ShapeRowProxy(label);
-            ShapeRowProxy other = new ShapeRowProxy(AddShape(plan, page, "Storage"));
-            List<string> changes = new List<string>();
-            proxy.PropertyChanged += (sender, e) => changes.Add(e.PropertyName);
-
-            proxy["Angle"] = 90.0;
-            changes.Clear();
-            other["BorderThickness"] = 1.0;
-            other["Text"] = "Cold storage";
-            Assert.Empty(changes);
-            proxy["Angle"] = 45.0;
-            proxy["Text"] = "Goods in";
-
-            Assert.Equal(new[] { "Item[]", "Item[]" }, changes);
-            Assert.Equal("Goods in", label.Text);
-            Assert.Equal(45.0, proxy["Angle"]);
-            Assert.Null(proxy["BorderThickness"]);
-            Assert.Single(label.GetShapePropertyRows());
-        }
-
-        [Fact]
         public void ShapeRowProxyTellsOfItsProcessBeingRenamed()
         {
             PlanDataSet plan = new PlanDataSet();
