@@ -3,7 +3,7 @@ using System;
 
 namespace DevExpress.Data
 {
-    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum ColumnSortOrder { None, Ascending }
 
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
 
