@@ -240,6 +240,11 @@ namespace CalvaRio
             PlanSynchronizer synchronizer = new PlanSynchronizer();
             synchronizer.SyncPlanTypes(this.Session, plan);
             synchronizer.SyncQuestion1Measures(this.Session, plan);
+            if (plan.Change.GetChanges() == null)
+            {
+                // The sync found the plan in line: the rows it wrote back are not unsaved changes.
+                plan.AcceptChanges();
+            }
             this.ShowPlan();
             return true;
         }

@@ -77,6 +77,9 @@ namespace CalvaRio.Tests
         {
             using (PlanWindow window = SaveNewPlan("ivan", "Smokehouse"))
             {
+                Assert.True(window.OpenPlan(GetPlan("ivan", "Smokehouse")));
+                Assert.False(window.Session.Plan.HasChanges());
+
                 window.Session.Plan.PlanType.Single(type => type.Name == "Dairy processing").Delete();
                 Assert.True(window.SavePlan());
                 Assert.True(window.OpenPlan(GetPlan("ivan", "Smokehouse")));
