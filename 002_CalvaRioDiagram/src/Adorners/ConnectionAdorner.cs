@@ -655,8 +655,11 @@ namespace CalvaRio.Diagram.Adorners
             // Key handlers hang on whichever element has focus when the drag starts. EndDrag
             // detaches them from that same element, so the reference is kept.
             KeyboardFocusedElement = Keyboard.FocusedElement;
-            KeyboardFocusedElement.KeyDown += KeyboardKeyDownHandler;
-            KeyboardFocusedElement.KeyUp += KeyboardKeyUpHandler;
+            if (KeyboardFocusedElement != null)
+            {
+                KeyboardFocusedElement.KeyDown += KeyboardKeyDownHandler;
+                KeyboardFocusedElement.KeyUp += KeyboardKeyUpHandler;
+            }
 
             // Drops markers left over from earlier drags. Otherwise a stale
             // OriginalExtremityStart/End flag could make a delta handler remove a neighbouring
