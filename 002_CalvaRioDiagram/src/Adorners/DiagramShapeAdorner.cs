@@ -760,10 +760,10 @@ namespace CalvaRio.Diagram.Adorners
             this.topRight.Arrange(new Rect(desiredWidth - adornerWidth / 2, -adornerHeight / 2, adornerWidth, adornerHeight));
             this.bottomLeft.Arrange(new Rect(-adornerWidth / 2, desiredHeight - adornerHeight / 2, adornerWidth, adornerHeight));
             this.bottomRight.Arrange(new Rect(desiredWidth - adornerWidth / 2, desiredHeight - adornerHeight / 2, adornerWidth, adornerHeight));
-            this.middleLeft.Arrange(new Rect(-adornerWidth / 2, 0, adornerWidth, adornerHeight));
-            this.middleRight.Arrange(new Rect(adornerWidth / 2, 0, adornerWidth, adornerHeight));
-            this.middleTop.Arrange(new Rect(0, -adornerHeight / 2, adornerWidth, adornerHeight));
-            this.middleBottom.Arrange(new Rect(0, adornerHeight / 2, adornerWidth, adornerHeight));
+            this.middleLeft.Arrange(new Rect(-adornerWidth / 2, desiredHeight / 2 - adornerHeight / 2, adornerWidth, adornerHeight));
+            this.middleRight.Arrange(new Rect(desiredWidth - adornerWidth / 2, desiredHeight / 2 - adornerHeight / 2, adornerWidth, adornerHeight));
+            this.middleTop.Arrange(new Rect(desiredWidth / 2 - adornerWidth / 2, -adornerHeight / 2, adornerWidth, adornerHeight));
+            this.middleBottom.Arrange(new Rect(desiredWidth / 2 - adornerWidth / 2, desiredHeight - adornerHeight / 2, adornerWidth, adornerHeight));
 
             return finalSize;
         }
