@@ -63,8 +63,8 @@ namespace CalvaRio.Diagram.Core
       if (axis1.Orientation != axis2.Orientation)
       {
         return new Point() { 
-          X = (axis1.Orientation == Orientation.Horizontal) ? axis1.Position : axis2.Position,
-          Y = (axis2.Orientation == Orientation.Vertical) ? axis2.Position : axis1.Position
+          X = (axis1.Orientation == Orientation.Vertical) ? axis1.Position : axis2.Position,
+          Y = (axis2.Orientation == Orientation.Horizontal) ? axis2.Position : axis1.Position
           };
       }
       // Axes with the same orientation give (0,0).
