@@ -75,7 +75,10 @@ namespace CalvaRio.Diagram.Core
                 stream.Flush();
                 // Rewind so the Bitmap decodes the PNG from its first byte.
                 stream.Seek(0, System.IO.SeekOrigin.Begin);
-                return new System.Drawing.Bitmap(stream);
+                using (System.Drawing.Bitmap decoded = new System.Drawing.Bitmap(stream))
+                {
+                    return new System.Drawing.Bitmap(decoded);
+                }
             }
         }
 
