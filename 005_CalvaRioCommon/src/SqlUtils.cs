@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 
 using System.CodeDom; 
 
@@ -356,6 +357,12 @@ namespace CalvaRio.Common
             return (table.PrimaryKey.Length == 1) && (table.PrimaryKey[0].AutoIncrement);
         }
 
+        private static string GetUnfilteredSelect(string selectText)
+        {
+            Match match = Regex.Match(selectText, @"\s(WHERE|ORDER\s+BY)\s", RegexOptions.IgnoreCase);
+            return match.Success ? selectText.Substring(0, match.Index) : selectText;
+        }
+
         private static void CreateInsertCommand(DataTable table, SqlDataAdapter adapter, SqlCommandBuilder builder)
         {
             adapter.InsertCommand = builder.GetInsertCommand(true);
@@ -369,7 +376,7 @@ namespace CalvaRio.Common
                 // that row is read back into the DataRow. SCOPE_IDENTITY() reads the identity from
                 // the insert just run in this batch, not from inserts made by triggers.
                 adapter.InsertCommand.CommandText += string.Format("; {0} WHERE ({1} = SCOPE_IDENTITY())",
-                    adapter.SelectCommand.CommandText,
+                    GetUnfilteredSelect(adapter.SelectCommand.CommandText),
                     builder.QuoteIdentifier(primaryKey.ColumnName));
             }
             else
@@ -388,7 +395,7 @@ namespace CalvaRio.Common
                 }
 
                 adapter.InsertCommand.CommandText += string.Format("; {0} WHERE {1}",
-                    adapter.SelectCommand.CommandText, 
+                    GetUnfilteredSelect(adapter.SelectCommand.CommandText), 
                     string.Join(" AND ", comparisons.ToArray()));
             }
         }
@@ -435,7 +442,7 @@ namespace CalvaRio.Common
             // the server (defaults, computed columns, triggers) flow back into the DataRow through
             // UpdatedRowSource.Both.
             adapter.UpdateCommand.CommandText += string.Format("; {0} WHERE {1}", 
-                adapter.SelectCommand.CommandText,
+                GetUnfilteredSelect(adapter.SelectCommand.CommandText),
                 string.Join(" AND ", comparisons.ToArray()));
         }
 
@@ -602,6 +609,13 @@ namespace CalvaRio.Common
                 try
                 {
                     SqlDataAdapter adapter = CreateAdapter(connection, transaction);
+                    if (Mappings != null)
+                    {
+                        foreach (DataTableMapping mapping in Mappings)
+                        {
+                            adapter.TableMappings.Add(((ICloneable)mapping).Clone());
+                        }
+                    }
                     adapter.Update(Table);
                     succeed = true;
                 }
