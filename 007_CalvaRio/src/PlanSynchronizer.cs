@@ -33,10 +33,11 @@ namespace CalvaRio
         public void SyncControlledAt(PlanDataSet.ProductHazardRow hazard, ProductDataSet productData)
         {
             PlanDataSet plan = (PlanDataSet)hazard.Table.DataSet;
-            // A hazard linked to another takes its answers from the hazard it links to. An
-            // unlinked hazard stands for itself, so the same loop serves both cases.
+            // A hazard linked to another takes its answers from the hazard it links to (from its
+            // own catalogue hazard where that one is not from the catalogue). An unlinked hazard
+            // stands for itself, so the same loop serves both cases.
             PlanDataSet.ProductHazardRow linkedHazard = hazard.LinkedProductHazardRow ?? hazard;
-            ProductDataSet.ProductHazardRow onlineHazard = productData.ProductHazard.FirstOrDefault(h => h.ProductHazardID == hazard.RemoteID);
+            ProductDataSet.ProductHazardRow onlineHazard = productData.ProductHazard.FirstOrDefault(h => h.ProductHazardID == (linkedHazard.IsRemote ? linkedHazard : hazard).RemoteID);
             if (onlineHazard != null)
             {
                 var hazards = new List<PlanDataSet.ProductHazardRow>(linkedHazard.GetLinkedProductHazardRows());
