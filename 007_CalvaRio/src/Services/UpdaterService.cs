@@ -95,7 +95,14 @@ namespace CalvaRio.Services
                 if (useCached && state is UpdaterServiceNotifyWindow)
                 {
                     var form = (UpdaterServiceNotifyWindow)state;
-                    form.Invoke(new UpdaterServiceNotifyWindow.ShowPopupDelegate(form.ShowPopup), new object[] { cachedFile });
+                    try
+                    {
+                        form.Invoke(new UpdaterServiceNotifyWindow.ShowPopupDelegate(form.ShowPopup), new object[] { cachedFile });
+                    }
+                    catch (InvalidOperationException ex)
+                    {
+                        ServiceManager.Trace.Trace(ex);
+                    }
                 }
                 Working = false;
             }
