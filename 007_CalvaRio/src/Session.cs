@@ -275,7 +275,7 @@ namespace CalvaRio
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
             // In proxy mode this method returns straight away with a client addressed to the
-            // schema URI rather than to the plan server.
+            // utility service on the plan server.
             if (Settings.Instance.ProxyType == (int)ProxyType.MshSecurity)
             {
                 binding.UseDefaultWebProxy = false;
@@ -284,9 +284,13 @@ namespace CalvaRio
                 binding.ProxyAddress =
                     new Uri(string.Format("http://{0}:{1}", Settings.Instance.ProxyAddress, Settings.Instance.ProxyPort));
 
-                EndpointAddress addressProxy = new EndpointAddress("http://schemas.brivevia.ca/CultureInfo.xsd");
+                EndpointAddress addressProxy = new EndpointAddress(
+                    new Uri(new Uri(Settings.Instance.PlanServerAddress), "UtilityService.svc"),
+                    AddressHeader.CreateAddressHeader(
+                        "Client-CultureInfo", "http://schemas.brivevia.ca/CultureInfo.xsd", "en-US"));
 
                 UtilityService.UtilityServiceClient proxyService = new UtilityService.UtilityServiceClient(binding, addressProxy);
+                Session.UsePlainHttp(proxyService.Endpoint);
 
                 return proxyService;
             }
