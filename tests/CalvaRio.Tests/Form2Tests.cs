@@ -189,6 +189,8 @@ namespace CalvaRio.Tests
         [Fact]
         public void HazardsGoToTheWholeLinkedGroupAndAreRemovedDuplicatedAndPasted()
         {
+            // With no product there is nothing to paste onto.
+            Command("Commands.PasteHazard");
             AddCategory("Meat");
             PlanDataSet.ProductRow beef = Focused;
             AddHazard("Pathogens");
@@ -209,6 +211,26 @@ namespace CalvaRio.Tests
             PlanDataSet.ProductRow cheese = AddCategory("Dairy");
             Command("Commands.PasteHazard");
             Assert.Equal(new[] { "Metal" }, Names(cheese));
+
+            // A hazard copied from a process in Form 3 pastes onto a product too.
+            PlanDataSet.ProcessRow cooking = plan.Process.NewProcessRow();
+            cooking.Name = "Cooking";
+            cooking.Index = 1;
+            plan.Process.AddProcessRow(cooking);
+            PlanDataSet.ProcessHazardRow survival = plan.ProcessHazard.NewProcessHazardRow();
+            survival.ProcessRow = cooking;
+            survival["Name"] = "Survival";
+            survival["Type"] = 1;
+            plan.ProcessHazard.AddProcessHazardRow(survival);
+            using (var form3 = new Form3Viewer { Session = window.Session })
+            {
+                form3.InitializeViewer();
+                form3.RefreshViewer();
+                ((GridView)typeof(Form3Viewer).GetField("hazardsView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form3)).FocusedRowHandle = 0;
+                form3.OnCommand(new Command("Commands.CopyHazard"), null);
+            }
+            Command("Commands.PasteHazard");
+            Assert.Equal(new[] { "Metal", "Survival" }, Names(cheese));
         }
 
         [Fact]

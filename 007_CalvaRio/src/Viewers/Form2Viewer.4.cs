@@ -397,6 +397,10 @@ namespace CalvaRio.Viewers
                         canPaste = true;
                     }
                 }
+                else if (hazardData.Table == "ProcessHazard")
+                {
+                    canPaste = true;
+                }
             }
 
             return canPaste;
@@ -453,6 +457,11 @@ namespace CalvaRio.Viewers
         {
             PlanDataSet.ProductRow targetProduct =
                 productsView.GetDataRow(productsView.FocusedRowHandle) as PlanDataSet.ProductRow;
+
+            if (targetProduct == null)
+            {
+                return;
+            }
 
             // Pastes always land on the group master, and from there on every product linked to
             // it.
