@@ -309,7 +309,7 @@ namespace CalvaRio.Viewers
                             // when the product's FullName exactly equals the Product field of some
                             // assortment entry. Otherwise the value stays unset and the cell is
                             // empty.
-                            e.Value = productsView.Columns["ProductName"].Image;
+                            e.Value = colProductName.Image;
                         }
                     }
                 }
@@ -449,7 +449,7 @@ namespace CalvaRio.Viewers
             if (SelectMode == SelectMode.SingleSelect && info.HitTest == GridHitTest.RowCell)
             {
                 object result = hazardsView.GetRowCellValue(info.RowHandle, hazardsView.Columns["ID"]);
-                OnGridObjectLoaded(this, new ObjectLoadedEventArgs(GridTableNames.Hazards, result.ToString()));
+                OnGridObjectLoaded(this, new ObjectLoadedEventArgs(GridTableNames.Hazards, result != null ? result.ToString() : ""));
             }
         }
 
@@ -461,6 +461,7 @@ namespace CalvaRio.Viewers
             // for rows whose Type parses to 3. Every other position clears e.Info so no tooltip
             // shows.
             if (e.SelectedControl != hazardsGrid || hazardsView.CalcHitInfo(e.ControlMousePosition).Column != colHazardControlledAt ||
+                !hazardsView.CalcHitInfo(e.ControlMousePosition).InRowCell ||
                 !int.TryParse(((DataRowView)hazardsView.GetRow(hazardsView.CalcHitInfo(e.ControlMousePosition).RowHandle))["Type"].ToString(), out hazardType) || hazardType != 3)
             {
                 e.Info = null;
