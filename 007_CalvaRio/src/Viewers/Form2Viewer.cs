@@ -311,11 +311,12 @@ namespace CalvaRio.Viewers
       string repeatAction = null;
       // Sorted by existing category and then product name so the dialogs come up in a predictable
       // order.
-      foreach (CategoryConflict conflict in conflicts.OrderBy(c => c.CategoryByID.Name).ThenBy(c => c.Product.Name))
+      var sortedConflicts = conflicts.OrderBy(c => c.CategoryByID.Name).ThenBy(c => c.Product.Name).ToList();
+      foreach (CategoryConflict conflict in sortedConflicts)
       {
 
-        // Once a category choice has been made, later conflicts take the same choice without
-        // showing the dialog.
+        // Once a category choice has been made with the repeat checkbox ticked, later conflicts
+        // take the same choice without showing the dialog.
         if (repeatAction == "UseCategoryName")
         {
           PlanDataSet.CategoryRow categoryByName = planSynchronizer.GetPlanCategory(Plan, conflict.Product.CategoryRow);
@@ -328,7 +329,7 @@ namespace CalvaRio.Viewers
           continue;
         }
 
-        int remaining = conflicts.Count - conflicts.IndexOf(conflict) - 1;
+        int remaining = sortedConflicts.Count - sortedConflicts.IndexOf(conflict) - 1;
 
         using (TaskDialog dialog = new TaskDialog())
         {
@@ -372,13 +373,15 @@ namespace CalvaRio.Viewers
           else if (result == "UseCategoryID")
           {
             AddOnlineProduct(conflict.Product, conflict.CategoryByID);
-            repeatAction = "UseCategoryID";
+            if (dialog.FooterControl != null && ((CheckEdit)dialog.FooterControl).Checked)
+              repeatAction = "UseCategoryID";
           }
           else if (result == "UseCategoryName")
           {
             PlanDataSet.CategoryRow categoryByName = planSynchronizer.GetPlanCategory(Plan, conflict.Product.CategoryRow);
             AddOnlineProduct(conflict.Product, categoryByName);
-            repeatAction = "UseCategoryName";
+            if (dialog.FooterControl != null && ((CheckEdit)dialog.FooterControl).Checked)
+              repeatAction = "UseCategoryName";
           }
 
           // The footer control exists only when remaining is above zero, so it is disposed only in
