@@ -241,6 +241,15 @@ namespace CalvaRio.Viewers
 					if (deleteOption == "DeleteBoth")
 					{
 						PlanDataSet.ProcessRow deleteRow = shapeRow.ProcessRow;
+						foreach (PlanDataSet.ShapeRow otherShapeRow in deleteRow.GetShapeRows())
+						{
+							if (otherShapeRow == shapeRow)
+								continue;
+
+							RemoveDiagramShape(otherShapeRow);
+							Plan.ChangeTracking.SetDeleted(otherShapeRow);
+							otherShapeRow.Delete();
+						}
 						deleteRow.ApplyPlanDelete();
 						Plan.ChangeTracking.SetDeleted(deleteRow);
 						deleteRow.Delete();
