@@ -506,7 +506,7 @@ namespace CalvaRio.Viewers
             {
                 // In multi-select mode, the add-hazard command runs 500 ms later through
                 // PostponeEvents instead of inside the double-click handler.
-                Application.PostponeEvents(new EventHandler(barButtonItem1_ItemClick), new object(), new ItemClickEventArgs(barButtonItem1, null), 500);
+                Application.PostponeEvents(new EventHandler(addHazardButtonItem_ItemClick), new object(), new ItemClickEventArgs(addHazardButtonItem, null), 500);
             }
         }
 
@@ -547,7 +547,7 @@ namespace CalvaRio.Viewers
 
         #endregion
 
-        #region dockPanel1_Container
+        #region hazardsContainer
 
         private void viewAdditionalHazardsButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -882,16 +882,16 @@ namespace CalvaRio.Viewers
         {
             // Online mode disables the category commands and most product commands. Edit, move-up
             // and view-additional-hazards are not touched here.
-            this.barButtonItem2.Enabled = !online;
-            this.barButtonItem4.Enabled = !online;
-            this.barButtonItem3.Enabled = !online;
-            this.barButtonItem5.Enabled = !online;
-            this.barButtonItem6.Enabled = !online;
-            this.barButtonItem10.Enabled = !online;
-            this.barButtonItem11.Enabled = !online;
-            this.barButtonItem12.Enabled = !online;
-            this.barButtonItem15.Enabled = !online;
-            this.barButtonItem16.Enabled = !online;
+            this.addCategoryButtonItem.Enabled = !online;
+            this.editCategoryButtonItem.Enabled = !online;
+            this.removeCategoryButtonItem.Enabled = !online;
+            this.moveCategoryUpButtonItem.Enabled = !online;
+            this.moveCategoryDownButtonItem.Enabled = !online;
+            this.addProductButtonItem.Enabled = !online;
+            this.removeProductButtonItem.Enabled = !online;
+            this.duplicateProductButtonItem.Enabled = !online;
+            this.moveProductDownButtonItem.Enabled = !online;
+            this.moveProductToButtonItem.Enabled = !online;
         }
 
         /// <summary>

@@ -10,15 +10,15 @@ namespace CalvaRio.Viewers
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form2Viewer));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
+            this.onlineCatalogueLabel = new DevExpress.XtraEditors.LabelControl();
+            this.onlineSearchPanel = new DevExpress.XtraEditors.PanelControl();
             this.quickFilter = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.quickFilterLabel = new DevExpress.XtraEditors.LabelControl();
             this.searchButton = new DevExpress.XtraEditors.SimpleButton();
             this.productsGrid = new DevExpress.XtraGrid.GridControl();
             this.productsView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colLinked = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.repositoryItemPictureEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
+            this.linkedPictureEdit = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
             this.colCategoryName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colProductName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.wordWrapProducts = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
@@ -29,7 +29,7 @@ namespace CalvaRio.Viewers
             this.linkedProductToolTipController = new DevExpress.Utils.ToolTipController(this.components);
             this.hideContainerRight = new DevExpress.XtraBars.Docking.AutoHideContainer();
             this.onlineProductsDockPanel = new DevExpress.XtraBars.Docking.DockPanel();
-            this.dockPanel2_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.onlineProductsContainer = new DevExpress.XtraBars.Docking.ControlContainer();
             this.onlineProductsGrid = new DevExpress.XtraGrid.GridControl();
             this.onlineProductsView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colOnlineCategoryID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -37,10 +37,10 @@ namespace CalvaRio.Viewers
             this.colOnlineProductName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.onlineWordWrap = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
             this.colOnlineHazards = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
+            this.onlineButtonsPanel = new DevExpress.XtraEditors.PanelControl();
             this.clearSearchButton = new DevExpress.XtraEditors.SimpleButton();
             this.addSearchButton = new DevExpress.XtraEditors.SimpleButton();
-            this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.hazardsContainer = new DevExpress.XtraBars.Docking.ControlContainer();
             this.hazardsGrid = new DevExpress.XtraGrid.GridControl();
             this.hazardsView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colHazardType = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -57,50 +57,50 @@ namespace CalvaRio.Viewers
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             this.dock = new DevExpress.XtraBars.Docking.DockManager(this.components);
             this.images = new DevExpress.Utils.ImageCollection(this.components);
-            this.dockPanel1 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.hazardsDockPanel = new DevExpress.XtraBars.Docking.DockPanel();
             this.hazardsPopupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
-            this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem7 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem8 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem9 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem18 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem17 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem19 = new DevExpress.XtraBars.BarButtonItem();
+            this.addHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.removeHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.duplicateHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.editHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.copyHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.cutHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.pasteHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
             this.onlineSyncHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
             this.barManager = new DevExpress.XtraBars.BarManager(this.components);
-            this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem3 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem5 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem6 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem10 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem11 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem12 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem13 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem14 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem15 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem16 = new DevExpress.XtraBars.BarButtonItem();
+            this.addCategoryButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.removeCategoryButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.editCategoryButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.moveCategoryUpButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.moveCategoryDownButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.addProductButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.removeProductButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.duplicateProductButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.editProductButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.moveProductUpButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.moveProductDownButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.moveProductToButtonItem = new DevExpress.XtraBars.BarButtonItem();
             this.onlineSyncButtonItem = new DevExpress.XtraBars.BarButtonItem();
             this.viewAdditionalHazardsButtonItem = new DevExpress.XtraBars.BarButtonItem();
             this.categoriesPopupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
             this.productsPopupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
-            this.panelControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.onlineSearchPanel)).BeginInit();
+            this.onlineSearchPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.quickFilter.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.productsGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.productsView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemPictureEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.linkedPictureEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.wordWrapProducts)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.editProductButtonEdit)).BeginInit();
             this.hideContainerRight.SuspendLayout();
             this.onlineProductsDockPanel.SuspendLayout();
-            this.dockPanel2_Container.SuspendLayout();
+            this.onlineProductsContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.onlineProductsGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.onlineProductsView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.onlineWordWrap)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
-            this.panelControl3.SuspendLayout();
-            this.dockPanel1_Container.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.onlineButtonsPanel)).BeginInit();
+            this.onlineButtonsPanel.SuspendLayout();
+            this.hazardsContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.hazardsGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hazardsView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hazardTypesLookupEdit)).BeginInit();
@@ -108,41 +108,41 @@ namespace CalvaRio.Viewers
             ((System.ComponentModel.ISupportInitialize)(this.editHazardButtonEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dock)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.images)).BeginInit();
-            this.dockPanel1.SuspendLayout();
+            this.hazardsDockPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.hazardsPopupMenu)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.categoriesPopupMenu)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.productsPopupMenu)).BeginInit();
             this.SuspendLayout();
             // 
-            // labelControl1
+            // onlineCatalogueLabel
             // 
-            resources.ApplyResources(this.labelControl1, "labelControl1");
-            this.labelControl1.Appearance.DisabledImage = ((System.Drawing.Image)(resources.GetObject("labelControl1.Appearance.DisabledImage")));
-            this.labelControl1.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("labelControl1.Appearance.Font")));
-            this.labelControl1.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("labelControl1.Appearance.GradientMode")));
-            this.labelControl1.Appearance.HoverImage = ((System.Drawing.Image)(resources.GetObject("labelControl1.Appearance.HoverImage")));
-            this.labelControl1.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("labelControl1.Appearance.Image")));
-            this.labelControl1.Appearance.PressedImage = ((System.Drawing.Image)(resources.GetObject("labelControl1.Appearance.PressedImage")));
-            this.labelControl1.Name = "labelControl1";
+            resources.ApplyResources(this.onlineCatalogueLabel, "onlineCatalogueLabel");
+            this.onlineCatalogueLabel.Appearance.DisabledImage = ((System.Drawing.Image)(resources.GetObject("onlineCatalogueLabel.Appearance.DisabledImage")));
+            this.onlineCatalogueLabel.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("onlineCatalogueLabel.Appearance.Font")));
+            this.onlineCatalogueLabel.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("onlineCatalogueLabel.Appearance.GradientMode")));
+            this.onlineCatalogueLabel.Appearance.HoverImage = ((System.Drawing.Image)(resources.GetObject("onlineCatalogueLabel.Appearance.HoverImage")));
+            this.onlineCatalogueLabel.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("onlineCatalogueLabel.Appearance.Image")));
+            this.onlineCatalogueLabel.Appearance.PressedImage = ((System.Drawing.Image)(resources.GetObject("onlineCatalogueLabel.Appearance.PressedImage")));
+            this.onlineCatalogueLabel.Name = "onlineCatalogueLabel";
             // 
-            // panelControl2
+            // onlineSearchPanel
             // 
-            resources.ApplyResources(this.panelControl2, "panelControl2");
-            this.controlledAtToolTipController.SetAllowHtmlText(this.panelControl2, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("panelControl2.AllowHtmlText"))));
-            this.linkedProductToolTipController.SetAllowHtmlText(this.panelControl2, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("panelControl2.AllowHtmlText1"))));
-            this.panelControl2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl2.Controls.Add(this.quickFilter);
-            this.panelControl2.Controls.Add(this.labelControl2);
-            this.panelControl2.Controls.Add(this.searchButton);
-            this.panelControl2.Controls.Add(this.labelControl1);
-            this.panelControl2.Name = "panelControl2";
-            this.linkedProductToolTipController.SetTitle(this.panelControl2, resources.GetString("panelControl2.Title"));
-            this.controlledAtToolTipController.SetTitle(this.panelControl2, resources.GetString("panelControl2.Title1"));
-            this.controlledAtToolTipController.SetToolTip(this.panelControl2, resources.GetString("panelControl2.ToolTip"));
-            this.linkedProductToolTipController.SetToolTip(this.panelControl2, resources.GetString("panelControl2.ToolTip1"));
-            this.linkedProductToolTipController.SetToolTipIconType(this.panelControl2, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("panelControl2.ToolTipIconType"))));
-            this.controlledAtToolTipController.SetToolTipIconType(this.panelControl2, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("panelControl2.ToolTipIconType1"))));
+            resources.ApplyResources(this.onlineSearchPanel, "onlineSearchPanel");
+            this.controlledAtToolTipController.SetAllowHtmlText(this.onlineSearchPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("onlineSearchPanel.AllowHtmlText"))));
+            this.linkedProductToolTipController.SetAllowHtmlText(this.onlineSearchPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("onlineSearchPanel.AllowHtmlText1"))));
+            this.onlineSearchPanel.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.onlineSearchPanel.Controls.Add(this.quickFilter);
+            this.onlineSearchPanel.Controls.Add(this.quickFilterLabel);
+            this.onlineSearchPanel.Controls.Add(this.searchButton);
+            this.onlineSearchPanel.Controls.Add(this.onlineCatalogueLabel);
+            this.onlineSearchPanel.Name = "onlineSearchPanel";
+            this.linkedProductToolTipController.SetTitle(this.onlineSearchPanel, resources.GetString("onlineSearchPanel.Title"));
+            this.controlledAtToolTipController.SetTitle(this.onlineSearchPanel, resources.GetString("onlineSearchPanel.Title1"));
+            this.controlledAtToolTipController.SetToolTip(this.onlineSearchPanel, resources.GetString("onlineSearchPanel.ToolTip"));
+            this.linkedProductToolTipController.SetToolTip(this.onlineSearchPanel, resources.GetString("onlineSearchPanel.ToolTip1"));
+            this.linkedProductToolTipController.SetToolTipIconType(this.onlineSearchPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("onlineSearchPanel.ToolTipIconType"))));
+            this.controlledAtToolTipController.SetToolTipIconType(this.onlineSearchPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("onlineSearchPanel.ToolTipIconType1"))));
             // 
             // quickFilter
             // 
@@ -164,12 +164,12 @@ namespace CalvaRio.Viewers
             this.quickFilter.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("quickFilter.Properties.NullValuePromptShowForEmptyValue")));
             this.quickFilter.EditValueChanged += new System.EventHandler(this.quickFilter_EditValueChanged);
             // 
-            // labelControl2
+            // quickFilterLabel
             // 
-            resources.ApplyResources(this.labelControl2, "labelControl2");
-            this.labelControl2.LineOrientation = DevExpress.XtraEditors.LabelLineOrientation.Horizontal;
-            this.labelControl2.LineVisible = true;
-            this.labelControl2.Name = "labelControl2";
+            resources.ApplyResources(this.quickFilterLabel, "quickFilterLabel");
+            this.quickFilterLabel.LineOrientation = DevExpress.XtraEditors.LabelLineOrientation.Horizontal;
+            this.quickFilterLabel.LineVisible = true;
+            this.quickFilterLabel.Name = "quickFilterLabel";
             // 
             // searchButton
             // 
@@ -196,7 +196,7 @@ namespace CalvaRio.Viewers
             this.productsGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.wordWrapProducts,
             this.editProductButtonEdit,
-            this.repositoryItemPictureEdit1});
+            this.linkedPictureEdit});
             this.productsGrid.ShowOnlyPredefinedDetails = true;
             this.productsGrid.ToolTipController = this.linkedProductToolTipController;
             this.productsGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
@@ -235,7 +235,7 @@ namespace CalvaRio.Viewers
             // colLinked
             // 
             resources.ApplyResources(this.colLinked, "colLinked");
-            this.colLinked.ColumnEdit = this.repositoryItemPictureEdit1;
+            this.colLinked.ColumnEdit = this.linkedPictureEdit;
             this.colLinked.FieldName = "Linked";
             this.colLinked.Name = "colLinked";
             this.colLinked.OptionsColumn.AllowEdit = false;
@@ -249,12 +249,12 @@ namespace CalvaRio.Viewers
             this.colLinked.OptionsFilter.ImmediateUpdateAutoFilter = false;
             this.colLinked.UnboundType = DevExpress.Data.UnboundColumnType.Object;
             // 
-            // repositoryItemPictureEdit1
+            // linkedPictureEdit
             // 
-            resources.ApplyResources(this.repositoryItemPictureEdit1, "repositoryItemPictureEdit1");
-            this.repositoryItemPictureEdit1.Name = "repositoryItemPictureEdit1";
-            this.repositoryItemPictureEdit1.ReadOnly = true;
-            this.repositoryItemPictureEdit1.ShowMenu = false;
+            resources.ApplyResources(this.linkedPictureEdit, "linkedPictureEdit");
+            this.linkedPictureEdit.Name = "linkedPictureEdit";
+            this.linkedPictureEdit.ReadOnly = true;
+            this.linkedPictureEdit.ShowMenu = false;
             // 
             // colCategoryName
             // 
@@ -351,7 +351,7 @@ namespace CalvaRio.Viewers
             this.onlineProductsDockPanel.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("onlineProductsDockPanel.Appearance.GradientMode")));
             this.onlineProductsDockPanel.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("onlineProductsDockPanel.Appearance.Image")));
             this.onlineProductsDockPanel.Appearance.Options.UseBackColor = true;
-            this.onlineProductsDockPanel.Controls.Add(this.dockPanel2_Container);
+            this.onlineProductsDockPanel.Controls.Add(this.onlineProductsContainer);
             this.onlineProductsDockPanel.Dock = DevExpress.XtraBars.Docking.DockingStyle.Right;
             this.onlineProductsDockPanel.ID = new System.Guid("fd48b3ef-8632-4fb1-a185-da542f887eb2");
             this.onlineProductsDockPanel.ImageIndex = 0;
@@ -363,21 +363,21 @@ namespace CalvaRio.Viewers
             this.onlineProductsDockPanel.SavedIndex = 0;
             this.onlineProductsDockPanel.Visibility = DevExpress.XtraBars.Docking.DockVisibility.AutoHide;
             // 
-            // dockPanel2_Container
+            // onlineProductsContainer
             // 
-            resources.ApplyResources(this.dockPanel2_Container, "dockPanel2_Container");
-            this.linkedProductToolTipController.SetAllowHtmlText(this.dockPanel2_Container, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("dockPanel2_Container.AllowHtmlText"))));
-            this.controlledAtToolTipController.SetAllowHtmlText(this.dockPanel2_Container, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("dockPanel2_Container.AllowHtmlText1"))));
-            this.dockPanel2_Container.Controls.Add(this.onlineProductsGrid);
-            this.dockPanel2_Container.Controls.Add(this.panelControl2);
-            this.dockPanel2_Container.Controls.Add(this.panelControl3);
-            this.dockPanel2_Container.Name = "dockPanel2_Container";
-            this.linkedProductToolTipController.SetTitle(this.dockPanel2_Container, resources.GetString("dockPanel2_Container.Title"));
-            this.controlledAtToolTipController.SetTitle(this.dockPanel2_Container, resources.GetString("dockPanel2_Container.Title1"));
-            this.linkedProductToolTipController.SetToolTip(this.dockPanel2_Container, resources.GetString("dockPanel2_Container.ToolTip"));
-            this.controlledAtToolTipController.SetToolTip(this.dockPanel2_Container, resources.GetString("dockPanel2_Container.ToolTip1"));
-            this.linkedProductToolTipController.SetToolTipIconType(this.dockPanel2_Container, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("dockPanel2_Container.ToolTipIconType"))));
-            this.controlledAtToolTipController.SetToolTipIconType(this.dockPanel2_Container, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("dockPanel2_Container.ToolTipIconType1"))));
+            resources.ApplyResources(this.onlineProductsContainer, "onlineProductsContainer");
+            this.linkedProductToolTipController.SetAllowHtmlText(this.onlineProductsContainer, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("onlineProductsContainer.AllowHtmlText"))));
+            this.controlledAtToolTipController.SetAllowHtmlText(this.onlineProductsContainer, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("onlineProductsContainer.AllowHtmlText1"))));
+            this.onlineProductsContainer.Controls.Add(this.onlineProductsGrid);
+            this.onlineProductsContainer.Controls.Add(this.onlineSearchPanel);
+            this.onlineProductsContainer.Controls.Add(this.onlineButtonsPanel);
+            this.onlineProductsContainer.Name = "onlineProductsContainer";
+            this.linkedProductToolTipController.SetTitle(this.onlineProductsContainer, resources.GetString("onlineProductsContainer.Title"));
+            this.controlledAtToolTipController.SetTitle(this.onlineProductsContainer, resources.GetString("onlineProductsContainer.Title1"));
+            this.linkedProductToolTipController.SetToolTip(this.onlineProductsContainer, resources.GetString("onlineProductsContainer.ToolTip"));
+            this.controlledAtToolTipController.SetToolTip(this.onlineProductsContainer, resources.GetString("onlineProductsContainer.ToolTip1"));
+            this.linkedProductToolTipController.SetToolTipIconType(this.onlineProductsContainer, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("onlineProductsContainer.ToolTipIconType"))));
+            this.controlledAtToolTipController.SetToolTipIconType(this.onlineProductsContainer, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("onlineProductsContainer.ToolTipIconType1"))));
             // 
             // onlineProductsGrid
             // 
@@ -468,20 +468,20 @@ namespace CalvaRio.Viewers
             this.colOnlineHazards.OptionsColumn.ReadOnly = true;
             this.colOnlineHazards.UnboundType = DevExpress.Data.UnboundColumnType.String;
             // 
-            // panelControl3
+            // onlineButtonsPanel
             // 
-            resources.ApplyResources(this.panelControl3, "panelControl3");
-            this.controlledAtToolTipController.SetAllowHtmlText(this.panelControl3, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("panelControl3.AllowHtmlText"))));
-            this.linkedProductToolTipController.SetAllowHtmlText(this.panelControl3, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("panelControl3.AllowHtmlText1"))));
-            this.panelControl3.Controls.Add(this.clearSearchButton);
-            this.panelControl3.Controls.Add(this.addSearchButton);
-            this.panelControl3.Name = "panelControl3";
-            this.linkedProductToolTipController.SetTitle(this.panelControl3, resources.GetString("panelControl3.Title"));
-            this.controlledAtToolTipController.SetTitle(this.panelControl3, resources.GetString("panelControl3.Title1"));
-            this.controlledAtToolTipController.SetToolTip(this.panelControl3, resources.GetString("panelControl3.ToolTip"));
-            this.linkedProductToolTipController.SetToolTip(this.panelControl3, resources.GetString("panelControl3.ToolTip1"));
-            this.linkedProductToolTipController.SetToolTipIconType(this.panelControl3, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("panelControl3.ToolTipIconType"))));
-            this.controlledAtToolTipController.SetToolTipIconType(this.panelControl3, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("panelControl3.ToolTipIconType1"))));
+            resources.ApplyResources(this.onlineButtonsPanel, "onlineButtonsPanel");
+            this.controlledAtToolTipController.SetAllowHtmlText(this.onlineButtonsPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("onlineButtonsPanel.AllowHtmlText"))));
+            this.linkedProductToolTipController.SetAllowHtmlText(this.onlineButtonsPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("onlineButtonsPanel.AllowHtmlText1"))));
+            this.onlineButtonsPanel.Controls.Add(this.clearSearchButton);
+            this.onlineButtonsPanel.Controls.Add(this.addSearchButton);
+            this.onlineButtonsPanel.Name = "onlineButtonsPanel";
+            this.linkedProductToolTipController.SetTitle(this.onlineButtonsPanel, resources.GetString("onlineButtonsPanel.Title"));
+            this.controlledAtToolTipController.SetTitle(this.onlineButtonsPanel, resources.GetString("onlineButtonsPanel.Title1"));
+            this.controlledAtToolTipController.SetToolTip(this.onlineButtonsPanel, resources.GetString("onlineButtonsPanel.ToolTip"));
+            this.linkedProductToolTipController.SetToolTip(this.onlineButtonsPanel, resources.GetString("onlineButtonsPanel.ToolTip1"));
+            this.linkedProductToolTipController.SetToolTipIconType(this.onlineButtonsPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("onlineButtonsPanel.ToolTipIconType"))));
+            this.controlledAtToolTipController.SetToolTipIconType(this.onlineButtonsPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("onlineButtonsPanel.ToolTipIconType1"))));
             // 
             // clearSearchButton
             // 
@@ -495,19 +495,19 @@ namespace CalvaRio.Viewers
             this.addSearchButton.Name = "addSearchButton";
             this.addSearchButton.Click += new System.EventHandler(this.addSearchButton_Click);
             // 
-            // dockPanel1_Container
+            // hazardsContainer
             // 
-            resources.ApplyResources(this.dockPanel1_Container, "dockPanel1_Container");
-            this.linkedProductToolTipController.SetAllowHtmlText(this.dockPanel1_Container, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("dockPanel1_Container.AllowHtmlText"))));
-            this.controlledAtToolTipController.SetAllowHtmlText(this.dockPanel1_Container, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("dockPanel1_Container.AllowHtmlText1"))));
-            this.dockPanel1_Container.Controls.Add(this.hazardsGrid);
-            this.dockPanel1_Container.Name = "dockPanel1_Container";
-            this.linkedProductToolTipController.SetTitle(this.dockPanel1_Container, resources.GetString("dockPanel1_Container.Title"));
-            this.controlledAtToolTipController.SetTitle(this.dockPanel1_Container, resources.GetString("dockPanel1_Container.Title1"));
-            this.linkedProductToolTipController.SetToolTip(this.dockPanel1_Container, resources.GetString("dockPanel1_Container.ToolTip"));
-            this.controlledAtToolTipController.SetToolTip(this.dockPanel1_Container, resources.GetString("dockPanel1_Container.ToolTip1"));
-            this.linkedProductToolTipController.SetToolTipIconType(this.dockPanel1_Container, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("dockPanel1_Container.ToolTipIconType"))));
-            this.controlledAtToolTipController.SetToolTipIconType(this.dockPanel1_Container, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("dockPanel1_Container.ToolTipIconType1"))));
+            resources.ApplyResources(this.hazardsContainer, "hazardsContainer");
+            this.linkedProductToolTipController.SetAllowHtmlText(this.hazardsContainer, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("hazardsContainer.AllowHtmlText"))));
+            this.controlledAtToolTipController.SetAllowHtmlText(this.hazardsContainer, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("hazardsContainer.AllowHtmlText1"))));
+            this.hazardsContainer.Controls.Add(this.hazardsGrid);
+            this.hazardsContainer.Name = "hazardsContainer";
+            this.linkedProductToolTipController.SetTitle(this.hazardsContainer, resources.GetString("hazardsContainer.Title"));
+            this.controlledAtToolTipController.SetTitle(this.hazardsContainer, resources.GetString("hazardsContainer.Title1"));
+            this.linkedProductToolTipController.SetToolTip(this.hazardsContainer, resources.GetString("hazardsContainer.ToolTip"));
+            this.controlledAtToolTipController.SetToolTip(this.hazardsContainer, resources.GetString("hazardsContainer.ToolTip1"));
+            this.linkedProductToolTipController.SetToolTipIconType(this.hazardsContainer, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("hazardsContainer.ToolTipIconType"))));
+            this.controlledAtToolTipController.SetToolTipIconType(this.hazardsContainer, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("hazardsContainer.ToolTipIconType1"))));
             // 
             // hazardsGrid
             // 
@@ -712,7 +712,7 @@ namespace CalvaRio.Viewers
             this.dock.Form = this;
             this.dock.Images = this.images;
             this.dock.RootPanels.AddRange(new DevExpress.XtraBars.Docking.DockPanel[] {
-            this.dockPanel1});
+            this.hazardsDockPanel});
             this.dock.TopZIndexControls.AddRange(new string[] {
             "DevExpress.XtraBars.BarDockControl",
             "System.Windows.Forms.StatusBar",
@@ -726,94 +726,94 @@ namespace CalvaRio.Viewers
             this.images.Images.SetKeyName(1, "Virus.png");
             this.images.Images.SetKeyName(2, "Edit Pen.png");
             // 
-            // dockPanel1
+            // hazardsDockPanel
             // 
-            resources.ApplyResources(this.dockPanel1, "dockPanel1");
-            this.dockPanel1.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject("dockPanel1.Appearance.BackColor")));
-            this.dockPanel1.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("dockPanel1.Appearance.Font")));
-            this.dockPanel1.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("dockPanel1.Appearance.GradientMode")));
-            this.dockPanel1.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("dockPanel1.Appearance.Image")));
-            this.dockPanel1.Appearance.Options.UseBackColor = true;
-            this.dockPanel1.Appearance.Options.UseFont = true;
-            this.dockPanel1.Controls.Add(this.dockPanel1_Container);
-            this.dockPanel1.Dock = DevExpress.XtraBars.Docking.DockingStyle.Left;
-            this.dockPanel1.ID = new System.Guid("af6c91d8-0473-4bea-aa05-8a1fec2c094b");
-            this.dockPanel1.ImageIndex = 1;
-            this.dockPanel1.Name = "dockPanel1";
-            this.dockPanel1.Options.ShowCloseButton = false;
-            this.dockPanel1.Options.ShowMaximizeButton = false;
-            this.dockPanel1.OriginalSize = new System.Drawing.Size(200, 200);
+            resources.ApplyResources(this.hazardsDockPanel, "hazardsDockPanel");
+            this.hazardsDockPanel.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject("hazardsDockPanel.Appearance.BackColor")));
+            this.hazardsDockPanel.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("hazardsDockPanel.Appearance.Font")));
+            this.hazardsDockPanel.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("hazardsDockPanel.Appearance.GradientMode")));
+            this.hazardsDockPanel.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("hazardsDockPanel.Appearance.Image")));
+            this.hazardsDockPanel.Appearance.Options.UseBackColor = true;
+            this.hazardsDockPanel.Appearance.Options.UseFont = true;
+            this.hazardsDockPanel.Controls.Add(this.hazardsContainer);
+            this.hazardsDockPanel.Dock = DevExpress.XtraBars.Docking.DockingStyle.Left;
+            this.hazardsDockPanel.ID = new System.Guid("af6c91d8-0473-4bea-aa05-8a1fec2c094b");
+            this.hazardsDockPanel.ImageIndex = 1;
+            this.hazardsDockPanel.Name = "hazardsDockPanel";
+            this.hazardsDockPanel.Options.ShowCloseButton = false;
+            this.hazardsDockPanel.Options.ShowMaximizeButton = false;
+            this.hazardsDockPanel.OriginalSize = new System.Drawing.Size(200, 200);
             // 
             // hazardsPopupMenu
             // 
             this.hazardsPopupMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9, true),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem18, true),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem17),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem19),
+            new DevExpress.XtraBars.LinkPersistInfo(this.addHazardButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.removeHazardButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.duplicateHazardButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.editHazardButtonItem, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.copyHazardButtonItem, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.cutHazardButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.pasteHazardButtonItem),
             new DevExpress.XtraBars.LinkPersistInfo(this.onlineSyncHazardButtonItem)});
             this.hazardsPopupMenu.Manager = this.barManager;
             this.hazardsPopupMenu.Name = "hazardsPopupMenu";
             this.hazardsPopupMenu.BeforePopup += new System.ComponentModel.CancelEventHandler(this.PopupMenu_BeforePopup);
             // 
-            // barButtonItem1
+            // addHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem1, "barButtonItem1");
-            this.barButtonItem1.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem1.Glyph")));
-            this.barButtonItem1.Id = 6;
-            this.barButtonItem1.Name = "barButtonItem1";
-            this.barButtonItem1.Tag = "Commands.Form2.AddHazard";
+            resources.ApplyResources(this.addHazardButtonItem, "addHazardButtonItem");
+            this.addHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("addHazardButtonItem.Glyph")));
+            this.addHazardButtonItem.Id = 6;
+            this.addHazardButtonItem.Name = "addHazardButtonItem";
+            this.addHazardButtonItem.Tag = "Commands.Form2.AddHazard";
             // 
-            // barButtonItem7
+            // removeHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem7, "barButtonItem7");
-            this.barButtonItem7.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem7.Glyph")));
-            this.barButtonItem7.Id = 7;
-            this.barButtonItem7.Name = "barButtonItem7";
-            this.barButtonItem7.Tag = "Commands.Form2.RemoveHazard";
+            resources.ApplyResources(this.removeHazardButtonItem, "removeHazardButtonItem");
+            this.removeHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("removeHazardButtonItem.Glyph")));
+            this.removeHazardButtonItem.Id = 7;
+            this.removeHazardButtonItem.Name = "removeHazardButtonItem";
+            this.removeHazardButtonItem.Tag = "Commands.Form2.RemoveHazard";
             // 
-            // barButtonItem8
+            // duplicateHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem8, "barButtonItem8");
-            this.barButtonItem8.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem8.Glyph")));
-            this.barButtonItem8.Id = 8;
-            this.barButtonItem8.Name = "barButtonItem8";
-            this.barButtonItem8.Tag = "Commands.Form2.DuplicateHazard";
+            resources.ApplyResources(this.duplicateHazardButtonItem, "duplicateHazardButtonItem");
+            this.duplicateHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("duplicateHazardButtonItem.Glyph")));
+            this.duplicateHazardButtonItem.Id = 8;
+            this.duplicateHazardButtonItem.Name = "duplicateHazardButtonItem";
+            this.duplicateHazardButtonItem.Tag = "Commands.Form2.DuplicateHazard";
             // 
-            // barButtonItem9
+            // editHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem9, "barButtonItem9");
-            this.barButtonItem9.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem9.Glyph")));
-            this.barButtonItem9.Id = 9;
-            this.barButtonItem9.Name = "barButtonItem9";
-            this.barButtonItem9.Tag = "Commands.Form2.EditHazard";
+            resources.ApplyResources(this.editHazardButtonItem, "editHazardButtonItem");
+            this.editHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("editHazardButtonItem.Glyph")));
+            this.editHazardButtonItem.Id = 9;
+            this.editHazardButtonItem.Name = "editHazardButtonItem";
+            this.editHazardButtonItem.Tag = "Commands.Form2.EditHazard";
             // 
-            // barButtonItem18
+            // copyHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem18, "barButtonItem18");
-            this.barButtonItem18.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem18.Glyph")));
-            this.barButtonItem18.Id = 19;
-            this.barButtonItem18.Name = "barButtonItem18";
-            this.barButtonItem18.Tag = "Commands.CopyHazard";
+            resources.ApplyResources(this.copyHazardButtonItem, "copyHazardButtonItem");
+            this.copyHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("copyHazardButtonItem.Glyph")));
+            this.copyHazardButtonItem.Id = 19;
+            this.copyHazardButtonItem.Name = "copyHazardButtonItem";
+            this.copyHazardButtonItem.Tag = "Commands.CopyHazard";
             // 
-            // barButtonItem17
+            // cutHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem17, "barButtonItem17");
-            this.barButtonItem17.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem17.Glyph")));
-            this.barButtonItem17.Id = 18;
-            this.barButtonItem17.Name = "barButtonItem17";
-            this.barButtonItem17.Tag = "Commands.CutHazard";
+            resources.ApplyResources(this.cutHazardButtonItem, "cutHazardButtonItem");
+            this.cutHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("cutHazardButtonItem.Glyph")));
+            this.cutHazardButtonItem.Id = 18;
+            this.cutHazardButtonItem.Name = "cutHazardButtonItem";
+            this.cutHazardButtonItem.Tag = "Commands.CutHazard";
             // 
-            // barButtonItem19
+            // pasteHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem19, "barButtonItem19");
-            this.barButtonItem19.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem19.Glyph")));
-            this.barButtonItem19.Id = 20;
-            this.barButtonItem19.Name = "barButtonItem19";
-            this.barButtonItem19.Tag = "Commands.PasteHazard";
+            resources.ApplyResources(this.pasteHazardButtonItem, "pasteHazardButtonItem");
+            this.pasteHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("pasteHazardButtonItem.Glyph")));
+            this.pasteHazardButtonItem.Id = 20;
+            this.pasteHazardButtonItem.Name = "pasteHazardButtonItem";
+            this.pasteHazardButtonItem.Tag = "Commands.PasteHazard";
             // 
             // onlineSyncHazardButtonItem
             // 
@@ -832,126 +832,126 @@ namespace CalvaRio.Viewers
             this.barManager.DockManager = this.dock;
             this.barManager.Form = this;
             this.barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
-            this.barButtonItem2,
-            this.barButtonItem3,
-            this.barButtonItem4,
-            this.barButtonItem5,
-            this.barButtonItem6,
-            this.barButtonItem1,
-            this.barButtonItem7,
-            this.barButtonItem8,
-            this.barButtonItem9,
-            this.barButtonItem10,
-            this.barButtonItem11,
-            this.barButtonItem12,
-            this.barButtonItem13,
-            this.barButtonItem14,
-            this.barButtonItem15,
-            this.barButtonItem16,
+            this.addCategoryButtonItem,
+            this.removeCategoryButtonItem,
+            this.editCategoryButtonItem,
+            this.moveCategoryUpButtonItem,
+            this.moveCategoryDownButtonItem,
+            this.addHazardButtonItem,
+            this.removeHazardButtonItem,
+            this.duplicateHazardButtonItem,
+            this.editHazardButtonItem,
+            this.addProductButtonItem,
+            this.removeProductButtonItem,
+            this.duplicateProductButtonItem,
+            this.editProductButtonItem,
+            this.moveProductUpButtonItem,
+            this.moveProductDownButtonItem,
+            this.moveProductToButtonItem,
             this.onlineSyncButtonItem,
-            this.barButtonItem17,
-            this.barButtonItem18,
-            this.barButtonItem19,
+            this.cutHazardButtonItem,
+            this.copyHazardButtonItem,
+            this.pasteHazardButtonItem,
             this.viewAdditionalHazardsButtonItem,
             this.onlineSyncHazardButtonItem});
             this.barManager.MaxItemId = 23;
             this.barManager.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barManager_ItemClick);
             // 
-            // barButtonItem2
+            // addCategoryButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem2, "barButtonItem2");
-            this.barButtonItem2.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem2.Glyph")));
-            this.barButtonItem2.Id = 1;
-            this.barButtonItem2.Name = "barButtonItem2";
-            this.barButtonItem2.Tag = "Commands.Form2.AddCategory";
+            resources.ApplyResources(this.addCategoryButtonItem, "addCategoryButtonItem");
+            this.addCategoryButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("addCategoryButtonItem.Glyph")));
+            this.addCategoryButtonItem.Id = 1;
+            this.addCategoryButtonItem.Name = "addCategoryButtonItem";
+            this.addCategoryButtonItem.Tag = "Commands.Form2.AddCategory";
             // 
-            // barButtonItem3
+            // removeCategoryButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem3, "barButtonItem3");
-            this.barButtonItem3.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem3.Glyph")));
-            this.barButtonItem3.Id = 2;
-            this.barButtonItem3.Name = "barButtonItem3";
-            this.barButtonItem3.Tag = "Commands.Form2.RemoveCategory";
+            resources.ApplyResources(this.removeCategoryButtonItem, "removeCategoryButtonItem");
+            this.removeCategoryButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("removeCategoryButtonItem.Glyph")));
+            this.removeCategoryButtonItem.Id = 2;
+            this.removeCategoryButtonItem.Name = "removeCategoryButtonItem";
+            this.removeCategoryButtonItem.Tag = "Commands.Form2.RemoveCategory";
             // 
-            // barButtonItem4
+            // editCategoryButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem4, "barButtonItem4");
-            this.barButtonItem4.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem4.Glyph")));
-            this.barButtonItem4.Id = 3;
-            this.barButtonItem4.Name = "barButtonItem4";
-            this.barButtonItem4.Tag = "Commands.Form2.EditCategory";
+            resources.ApplyResources(this.editCategoryButtonItem, "editCategoryButtonItem");
+            this.editCategoryButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("editCategoryButtonItem.Glyph")));
+            this.editCategoryButtonItem.Id = 3;
+            this.editCategoryButtonItem.Name = "editCategoryButtonItem";
+            this.editCategoryButtonItem.Tag = "Commands.Form2.EditCategory";
             // 
-            // barButtonItem5
+            // moveCategoryUpButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem5, "barButtonItem5");
-            this.barButtonItem5.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem5.Glyph")));
-            this.barButtonItem5.Id = 4;
-            this.barButtonItem5.Name = "barButtonItem5";
-            this.barButtonItem5.Tag = "Commands.Form2.MoveCategoryUp";
+            resources.ApplyResources(this.moveCategoryUpButtonItem, "moveCategoryUpButtonItem");
+            this.moveCategoryUpButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("moveCategoryUpButtonItem.Glyph")));
+            this.moveCategoryUpButtonItem.Id = 4;
+            this.moveCategoryUpButtonItem.Name = "moveCategoryUpButtonItem";
+            this.moveCategoryUpButtonItem.Tag = "Commands.Form2.MoveCategoryUp";
             // 
-            // barButtonItem6
+            // moveCategoryDownButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem6, "barButtonItem6");
-            this.barButtonItem6.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem6.Glyph")));
-            this.barButtonItem6.Id = 5;
-            this.barButtonItem6.Name = "barButtonItem6";
-            this.barButtonItem6.Tag = "Commands.Form2.MoveCategoryDown";
+            resources.ApplyResources(this.moveCategoryDownButtonItem, "moveCategoryDownButtonItem");
+            this.moveCategoryDownButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("moveCategoryDownButtonItem.Glyph")));
+            this.moveCategoryDownButtonItem.Id = 5;
+            this.moveCategoryDownButtonItem.Name = "moveCategoryDownButtonItem";
+            this.moveCategoryDownButtonItem.Tag = "Commands.Form2.MoveCategoryDown";
             // 
-            // barButtonItem10
+            // addProductButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem10, "barButtonItem10");
-            this.barButtonItem10.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem10.Glyph")));
-            this.barButtonItem10.Id = 10;
-            this.barButtonItem10.Name = "barButtonItem10";
-            this.barButtonItem10.Tag = "Commands.Form2.AddProduct";
+            resources.ApplyResources(this.addProductButtonItem, "addProductButtonItem");
+            this.addProductButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("addProductButtonItem.Glyph")));
+            this.addProductButtonItem.Id = 10;
+            this.addProductButtonItem.Name = "addProductButtonItem";
+            this.addProductButtonItem.Tag = "Commands.Form2.AddProduct";
             // 
-            // barButtonItem11
+            // removeProductButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem11, "barButtonItem11");
-            this.barButtonItem11.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem11.Glyph")));
-            this.barButtonItem11.Id = 11;
-            this.barButtonItem11.Name = "barButtonItem11";
-            this.barButtonItem11.Tag = "Commands.Form2.RemoveProduct";
+            resources.ApplyResources(this.removeProductButtonItem, "removeProductButtonItem");
+            this.removeProductButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("removeProductButtonItem.Glyph")));
+            this.removeProductButtonItem.Id = 11;
+            this.removeProductButtonItem.Name = "removeProductButtonItem";
+            this.removeProductButtonItem.Tag = "Commands.Form2.RemoveProduct";
             // 
-            // barButtonItem12
+            // duplicateProductButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem12, "barButtonItem12");
-            this.barButtonItem12.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem12.Glyph")));
-            this.barButtonItem12.Id = 12;
-            this.barButtonItem12.Name = "barButtonItem12";
-            this.barButtonItem12.Tag = "Commands.Form2.DuplicateProduct";
+            resources.ApplyResources(this.duplicateProductButtonItem, "duplicateProductButtonItem");
+            this.duplicateProductButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("duplicateProductButtonItem.Glyph")));
+            this.duplicateProductButtonItem.Id = 12;
+            this.duplicateProductButtonItem.Name = "duplicateProductButtonItem";
+            this.duplicateProductButtonItem.Tag = "Commands.Form2.DuplicateProduct";
             // 
-            // barButtonItem13
+            // editProductButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem13, "barButtonItem13");
-            this.barButtonItem13.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem13.Glyph")));
-            this.barButtonItem13.Id = 13;
-            this.barButtonItem13.Name = "barButtonItem13";
-            this.barButtonItem13.Tag = "Commands.Form2.EditProduct";
+            resources.ApplyResources(this.editProductButtonItem, "editProductButtonItem");
+            this.editProductButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("editProductButtonItem.Glyph")));
+            this.editProductButtonItem.Id = 13;
+            this.editProductButtonItem.Name = "editProductButtonItem";
+            this.editProductButtonItem.Tag = "Commands.Form2.EditProduct";
             // 
-            // barButtonItem14
+            // moveProductUpButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem14, "barButtonItem14");
-            this.barButtonItem14.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem14.Glyph")));
-            this.barButtonItem14.Id = 14;
-            this.barButtonItem14.Name = "barButtonItem14";
-            this.barButtonItem14.Tag = "Commands.Form2.MoveProductUp";
+            resources.ApplyResources(this.moveProductUpButtonItem, "moveProductUpButtonItem");
+            this.moveProductUpButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("moveProductUpButtonItem.Glyph")));
+            this.moveProductUpButtonItem.Id = 14;
+            this.moveProductUpButtonItem.Name = "moveProductUpButtonItem";
+            this.moveProductUpButtonItem.Tag = "Commands.Form2.MoveProductUp";
             // 
-            // barButtonItem15
+            // moveProductDownButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem15, "barButtonItem15");
-            this.barButtonItem15.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem15.Glyph")));
-            this.barButtonItem15.Id = 15;
-            this.barButtonItem15.Name = "barButtonItem15";
-            this.barButtonItem15.Tag = "Commands.Form2.MoveProductDown";
+            resources.ApplyResources(this.moveProductDownButtonItem, "moveProductDownButtonItem");
+            this.moveProductDownButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("moveProductDownButtonItem.Glyph")));
+            this.moveProductDownButtonItem.Id = 15;
+            this.moveProductDownButtonItem.Name = "moveProductDownButtonItem";
+            this.moveProductDownButtonItem.Tag = "Commands.Form2.MoveProductDown";
             // 
-            // barButtonItem16
+            // moveProductToButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem16, "barButtonItem16");
-            this.barButtonItem16.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem16.Glyph")));
-            this.barButtonItem16.Id = 16;
-            this.barButtonItem16.Name = "barButtonItem16";
-            this.barButtonItem16.Tag = "Commands.Form2.MoveProductTo";
+            resources.ApplyResources(this.moveProductToButtonItem, "moveProductToButtonItem");
+            this.moveProductToButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("moveProductToButtonItem.Glyph")));
+            this.moveProductToButtonItem.Id = 16;
+            this.moveProductToButtonItem.Name = "moveProductToButtonItem";
+            this.moveProductToButtonItem.Tag = "Commands.Form2.MoveProductTo";
             // 
             // onlineSyncButtonItem
             // 
@@ -972,11 +972,11 @@ namespace CalvaRio.Viewers
             // categoriesPopupMenu
             // 
             this.categoriesPopupMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem2),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem4),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem3),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem5, true),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem6)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.addCategoryButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.editCategoryButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.removeCategoryButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.moveCategoryUpButtonItem, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.moveCategoryDownButtonItem)});
             this.categoriesPopupMenu.Manager = this.barManager;
             this.categoriesPopupMenu.Name = "categoriesPopupMenu";
             this.categoriesPopupMenu.BeforePopup += new System.ComponentModel.CancelEventHandler(this.PopupMenu_BeforePopup);
@@ -984,13 +984,13 @@ namespace CalvaRio.Viewers
             // productsPopupMenu
             // 
             this.productsPopupMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem10),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem11),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem12),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem13, true),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem14, true),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem15),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem16),
+            new DevExpress.XtraBars.LinkPersistInfo(this.addProductButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.removeProductButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.duplicateProductButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.editProductButtonItem, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.moveProductUpButtonItem, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.moveProductDownButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.moveProductToButtonItem),
             new DevExpress.XtraBars.LinkPersistInfo(this.viewAdditionalHazardsButtonItem, true)});
             this.productsPopupMenu.Manager = this.barManager;
             this.productsPopupMenu.Name = "productsPopupMenu";
@@ -1003,7 +1003,7 @@ namespace CalvaRio.Viewers
             this.linkedProductToolTipController.SetAllowHtmlText(this, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("$this.AllowHtmlText1"))));
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.productsGrid);
-            this.Controls.Add(this.dockPanel1);
+            this.Controls.Add(this.hazardsDockPanel);
             this.Controls.Add(this.hideContainerRight);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
@@ -1016,24 +1016,24 @@ namespace CalvaRio.Viewers
             this.linkedProductToolTipController.SetToolTip(this, resources.GetString("$this.ToolTip1"));
             this.controlledAtToolTipController.SetToolTipIconType(this, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("$this.ToolTipIconType"))));
             this.linkedProductToolTipController.SetToolTipIconType(this, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("$this.ToolTipIconType1"))));
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
-            this.panelControl2.ResumeLayout(false);
-            this.panelControl2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.onlineSearchPanel)).EndInit();
+            this.onlineSearchPanel.ResumeLayout(false);
+            this.onlineSearchPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.quickFilter.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.productsGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.productsView)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemPictureEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.linkedPictureEdit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.wordWrapProducts)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.editProductButtonEdit)).EndInit();
             this.hideContainerRight.ResumeLayout(false);
             this.onlineProductsDockPanel.ResumeLayout(false);
-            this.dockPanel2_Container.ResumeLayout(false);
+            this.onlineProductsContainer.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.onlineProductsGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.onlineProductsView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.onlineWordWrap)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
-            this.panelControl3.ResumeLayout(false);
-            this.dockPanel1_Container.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.onlineButtonsPanel)).EndInit();
+            this.onlineButtonsPanel.ResumeLayout(false);
+            this.hazardsContainer.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.hazardsGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hazardsView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hazardTypesLookupEdit)).EndInit();
@@ -1041,7 +1041,7 @@ namespace CalvaRio.Viewers
             ((System.ComponentModel.ISupportInitialize)(this.editHazardButtonEdit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dock)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.images)).EndInit();
-            this.dockPanel1.ResumeLayout(false);
+            this.hazardsDockPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.hazardsPopupMenu)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.categoriesPopupMenu)).EndInit();

@@ -384,16 +384,16 @@ namespace CalvaRio.Viewers
             bool hazard = hazardRow != null;
 
             // Categories: add, remove, edit, move up, move down.
-            barButtonItem3.Enabled = barButtonItem4.Enabled = barButtonItem5.Enabled = barButtonItem6.Enabled = product;
+            removeCategoryButtonItem.Enabled = editCategoryButtonItem.Enabled = moveCategoryUpButtonItem.Enabled = moveCategoryDownButtonItem.Enabled = product;
             // Products: remove, duplicate, edit, move up, move down, move to.
-            barButtonItem11.Enabled = barButtonItem12.Enabled = barButtonItem13.Enabled = product;
-            barButtonItem14.Enabled = barButtonItem15.Enabled = barButtonItem16.Enabled = product;
+            removeProductButtonItem.Enabled = duplicateProductButtonItem.Enabled = editProductButtonItem.Enabled = product;
+            moveProductUpButtonItem.Enabled = moveProductDownButtonItem.Enabled = moveProductToButtonItem.Enabled = product;
             viewAdditionalHazardsButtonItem.Enabled = product && productRow.IsRemote && productRow.CategoryRow.IsRemote;
             // Hazards: add, remove, duplicate, edit, copy, cut, paste, online sync.
-            barButtonItem1.Enabled = product;
-            barButtonItem7.Enabled = barButtonItem8.Enabled = barButtonItem9.Enabled = hazard;
-            barButtonItem18.Enabled = barButtonItem17.Enabled = hazard;
-            barButtonItem19.Enabled = product && CanPasteHazard(productRow.LinkedProductRow ?? productRow);
+            addHazardButtonItem.Enabled = product;
+            removeHazardButtonItem.Enabled = duplicateHazardButtonItem.Enabled = editHazardButtonItem.Enabled = hazard;
+            copyHazardButtonItem.Enabled = cutHazardButtonItem.Enabled = hazard;
+            pasteHazardButtonItem.Enabled = product && CanPasteHazard(productRow.LinkedProductRow ?? productRow);
             onlineSyncHazardButtonItem.Enabled = hazard && hazardRow.IsRemote && viewAdditionalHazardsButtonItem.Enabled;
         }
 
