@@ -36,7 +36,7 @@ namespace CalvaRio.Viewers
             this.controlledAtToolTipController = new DevExpress.Utils.ToolTipController(this.components);
             this.hideContainerRight = new DevExpress.XtraBars.Docking.AutoHideContainer();
             this.onlineProcessesDockPanel = new DevExpress.XtraBars.Docking.DockPanel();
-            this.dockPanel3_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.onlineProcessesContainer = new DevExpress.XtraBars.Docking.ControlContainer();
             this.onlineProcessesGrid = new DevExpress.XtraGrid.GridControl();
             this.onlineProcessesView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colPlanType = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -44,43 +44,43 @@ namespace CalvaRio.Viewers
             this.colOnlineProcessName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.onlineWordWrap = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
             this.colOnlineHazards = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
+            this.onlineButtonsPanel = new DevExpress.XtraEditors.PanelControl();
             this.clearSearchButton = new DevExpress.XtraEditors.SimpleButton();
             this.addSearchButton = new DevExpress.XtraEditors.SimpleButton();
-            this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
+            this.onlineSearchPanel = new DevExpress.XtraEditors.PanelControl();
             this.quickFilter = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.quickFilterLabel = new DevExpress.XtraEditors.LabelControl();
             this.searchPlanTypeOnlyCheckBox = new DevExpress.XtraEditors.CheckEdit();
             this.searchButton = new DevExpress.XtraEditors.SimpleButton();
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.onlineCatalogueLabel = new DevExpress.XtraEditors.LabelControl();
+            this.processesContainer = new DevExpress.XtraBars.Docking.ControlContainer();
             this.processesGrid = new DevExpress.XtraGrid.GridControl();
             this.processesView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colProcessName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.processNameButtonEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
-            this.dockPanel2_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.hazardsContainer = new DevExpress.XtraBars.Docking.ControlContainer();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             this.dock = new DevExpress.XtraBars.Docking.DockManager(this.components);
-            this.dockPanel1 = new DevExpress.XtraBars.Docking.DockPanel();
-            this.dockPanel2 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.processesDockPanel = new DevExpress.XtraBars.Docking.DockPanel();
+            this.hazardsDockPanel = new DevExpress.XtraBars.Docking.DockPanel();
             this.processPopupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
             this.editProcessButtonItem = new DevExpress.XtraBars.BarButtonItem();
             this.deleteProcessButtonItem = new DevExpress.XtraBars.BarButtonItem();
             this.menu_ViewAdditionalHazards = new DevExpress.XtraBars.BarButtonItem();
             this.barManager = new DevExpress.XtraBars.BarManager(this.components);
             this.onlineSyncButtonItem = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem3 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem5 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem6 = new DevExpress.XtraBars.BarButtonItem();
+            this.addHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.editHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.removeHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.duplicateHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem7 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem8 = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItem9 = new DevExpress.XtraBars.BarButtonItem();
+            this.cutHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.copyHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
+            this.pasteHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
             this.onlineSyncHazardButtonItem = new DevExpress.XtraBars.BarButtonItem();
             this.hazardsPopupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.hazardsGrid)).BeginInit();
@@ -90,24 +90,24 @@ namespace CalvaRio.Viewers
             ((System.ComponentModel.ISupportInitialize)(this.editHazardButtonEdit)).BeginInit();
             this.hideContainerRight.SuspendLayout();
             this.onlineProcessesDockPanel.SuspendLayout();
-            this.dockPanel3_Container.SuspendLayout();
+            this.onlineProcessesContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.onlineProcessesGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.onlineProcessesView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.onlineWordWrap)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
-            this.panelControl3.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
-            this.panelControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.onlineButtonsPanel)).BeginInit();
+            this.onlineButtonsPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.onlineSearchPanel)).BeginInit();
+            this.onlineSearchPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.quickFilter.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.searchPlanTypeOnlyCheckBox.Properties)).BeginInit();
-            this.dockPanel1_Container.SuspendLayout();
+            this.processesContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.processesGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.processesView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.processNameButtonEdit)).BeginInit();
-            this.dockPanel2_Container.SuspendLayout();
+            this.hazardsContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dock)).BeginInit();
-            this.dockPanel1.SuspendLayout();
-            this.dockPanel2.SuspendLayout();
+            this.processesDockPanel.SuspendLayout();
+            this.hazardsDockPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.processPopupMenu)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hazardsPopupMenu)).BeginInit();
@@ -278,7 +278,7 @@ namespace CalvaRio.Viewers
             this.onlineProcessesDockPanel.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("onlineProcessesDockPanel.Appearance.GradientMode")));
             this.onlineProcessesDockPanel.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("onlineProcessesDockPanel.Appearance.Image")));
             this.onlineProcessesDockPanel.Appearance.Options.UseBackColor = true;
-            this.onlineProcessesDockPanel.Controls.Add(this.dockPanel3_Container);
+            this.onlineProcessesDockPanel.Controls.Add(this.onlineProcessesContainer);
             this.onlineProcessesDockPanel.Dock = DevExpress.XtraBars.Docking.DockingStyle.Right;
             this.onlineProcessesDockPanel.ID = new System.Guid("fa511032-b9b3-4c40-9008-57da94d03890");
             this.onlineProcessesDockPanel.ImageIndex = 1;
@@ -290,17 +290,17 @@ namespace CalvaRio.Viewers
             this.onlineProcessesDockPanel.SavedIndex = 0;
             this.onlineProcessesDockPanel.Visibility = DevExpress.XtraBars.Docking.DockVisibility.AutoHide;
             // 
-            // dockPanel3_Container
+            // onlineProcessesContainer
             // 
-            resources.ApplyResources(this.dockPanel3_Container, "dockPanel3_Container");
-            this.controlledAtToolTipController.SetAllowHtmlText(this.dockPanel3_Container, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("dockPanel3_Container.AllowHtmlText"))));
-            this.dockPanel3_Container.Controls.Add(this.onlineProcessesGrid);
-            this.dockPanel3_Container.Controls.Add(this.panelControl3);
-            this.dockPanel3_Container.Controls.Add(this.panelControl2);
-            this.dockPanel3_Container.Name = "dockPanel3_Container";
-            this.controlledAtToolTipController.SetTitle(this.dockPanel3_Container, resources.GetString("dockPanel3_Container.Title"));
-            this.controlledAtToolTipController.SetToolTip(this.dockPanel3_Container, resources.GetString("dockPanel3_Container.ToolTip"));
-            this.controlledAtToolTipController.SetToolTipIconType(this.dockPanel3_Container, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("dockPanel3_Container.ToolTipIconType"))));
+            resources.ApplyResources(this.onlineProcessesContainer, "onlineProcessesContainer");
+            this.controlledAtToolTipController.SetAllowHtmlText(this.onlineProcessesContainer, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("onlineProcessesContainer.AllowHtmlText"))));
+            this.onlineProcessesContainer.Controls.Add(this.onlineProcessesGrid);
+            this.onlineProcessesContainer.Controls.Add(this.onlineButtonsPanel);
+            this.onlineProcessesContainer.Controls.Add(this.onlineSearchPanel);
+            this.onlineProcessesContainer.Name = "onlineProcessesContainer";
+            this.controlledAtToolTipController.SetTitle(this.onlineProcessesContainer, resources.GetString("onlineProcessesContainer.Title"));
+            this.controlledAtToolTipController.SetToolTip(this.onlineProcessesContainer, resources.GetString("onlineProcessesContainer.ToolTip"));
+            this.controlledAtToolTipController.SetToolTipIconType(this.onlineProcessesContainer, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("onlineProcessesContainer.ToolTipIconType"))));
             // 
             // onlineProcessesGrid
             // 
@@ -388,16 +388,16 @@ namespace CalvaRio.Viewers
             this.colOnlineHazards.OptionsColumn.ReadOnly = true;
             this.colOnlineHazards.UnboundType = DevExpress.Data.UnboundColumnType.String;
             // 
-            // panelControl3
+            // onlineButtonsPanel
             // 
-            resources.ApplyResources(this.panelControl3, "panelControl3");
-            this.controlledAtToolTipController.SetAllowHtmlText(this.panelControl3, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("panelControl3.AllowHtmlText"))));
-            this.panelControl3.Controls.Add(this.clearSearchButton);
-            this.panelControl3.Controls.Add(this.addSearchButton);
-            this.panelControl3.Name = "panelControl3";
-            this.controlledAtToolTipController.SetTitle(this.panelControl3, resources.GetString("panelControl3.Title"));
-            this.controlledAtToolTipController.SetToolTip(this.panelControl3, resources.GetString("panelControl3.ToolTip"));
-            this.controlledAtToolTipController.SetToolTipIconType(this.panelControl3, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("panelControl3.ToolTipIconType"))));
+            resources.ApplyResources(this.onlineButtonsPanel, "onlineButtonsPanel");
+            this.controlledAtToolTipController.SetAllowHtmlText(this.onlineButtonsPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("onlineButtonsPanel.AllowHtmlText"))));
+            this.onlineButtonsPanel.Controls.Add(this.clearSearchButton);
+            this.onlineButtonsPanel.Controls.Add(this.addSearchButton);
+            this.onlineButtonsPanel.Name = "onlineButtonsPanel";
+            this.controlledAtToolTipController.SetTitle(this.onlineButtonsPanel, resources.GetString("onlineButtonsPanel.Title"));
+            this.controlledAtToolTipController.SetToolTip(this.onlineButtonsPanel, resources.GetString("onlineButtonsPanel.ToolTip"));
+            this.controlledAtToolTipController.SetToolTipIconType(this.onlineButtonsPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("onlineButtonsPanel.ToolTipIconType"))));
             // 
             // clearSearchButton
             // 
@@ -411,20 +411,20 @@ namespace CalvaRio.Viewers
             this.addSearchButton.Name = "addSearchButton";
             this.addSearchButton.Click += new System.EventHandler(this.addSearchButton_Click);
             // 
-            // panelControl2
+            // onlineSearchPanel
             // 
-            resources.ApplyResources(this.panelControl2, "panelControl2");
-            this.controlledAtToolTipController.SetAllowHtmlText(this.panelControl2, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("panelControl2.AllowHtmlText"))));
-            this.panelControl2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl2.Controls.Add(this.quickFilter);
-            this.panelControl2.Controls.Add(this.labelControl2);
-            this.panelControl2.Controls.Add(this.searchPlanTypeOnlyCheckBox);
-            this.panelControl2.Controls.Add(this.searchButton);
-            this.panelControl2.Controls.Add(this.labelControl1);
-            this.panelControl2.Name = "panelControl2";
-            this.controlledAtToolTipController.SetTitle(this.panelControl2, resources.GetString("panelControl2.Title"));
-            this.controlledAtToolTipController.SetToolTip(this.panelControl2, resources.GetString("panelControl2.ToolTip"));
-            this.controlledAtToolTipController.SetToolTipIconType(this.panelControl2, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("panelControl2.ToolTipIconType"))));
+            resources.ApplyResources(this.onlineSearchPanel, "onlineSearchPanel");
+            this.controlledAtToolTipController.SetAllowHtmlText(this.onlineSearchPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("onlineSearchPanel.AllowHtmlText"))));
+            this.onlineSearchPanel.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.onlineSearchPanel.Controls.Add(this.quickFilter);
+            this.onlineSearchPanel.Controls.Add(this.quickFilterLabel);
+            this.onlineSearchPanel.Controls.Add(this.searchPlanTypeOnlyCheckBox);
+            this.onlineSearchPanel.Controls.Add(this.searchButton);
+            this.onlineSearchPanel.Controls.Add(this.onlineCatalogueLabel);
+            this.onlineSearchPanel.Name = "onlineSearchPanel";
+            this.controlledAtToolTipController.SetTitle(this.onlineSearchPanel, resources.GetString("onlineSearchPanel.Title"));
+            this.controlledAtToolTipController.SetToolTip(this.onlineSearchPanel, resources.GetString("onlineSearchPanel.ToolTip"));
+            this.controlledAtToolTipController.SetToolTipIconType(this.onlineSearchPanel, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("onlineSearchPanel.ToolTipIconType"))));
             // 
             // quickFilter
             // 
@@ -446,12 +446,12 @@ namespace CalvaRio.Viewers
             this.quickFilter.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("quickFilter.Properties.NullValuePromptShowForEmptyValue")));
             this.quickFilter.EditValueChanged += new System.EventHandler(this.quickFilter_EditValueChanged);
             // 
-            // labelControl2
+            // quickFilterLabel
             // 
-            resources.ApplyResources(this.labelControl2, "labelControl2");
-            this.labelControl2.LineOrientation = DevExpress.XtraEditors.LabelLineOrientation.Horizontal;
-            this.labelControl2.LineVisible = true;
-            this.labelControl2.Name = "labelControl2";
+            resources.ApplyResources(this.quickFilterLabel, "quickFilterLabel");
+            this.quickFilterLabel.LineOrientation = DevExpress.XtraEditors.LabelLineOrientation.Horizontal;
+            this.quickFilterLabel.LineVisible = true;
+            this.quickFilterLabel.Name = "quickFilterLabel";
             // 
             // searchPlanTypeOnlyCheckBox
             // 
@@ -471,26 +471,26 @@ namespace CalvaRio.Viewers
             this.searchButton.Name = "searchButton";
             this.searchButton.Click += new System.EventHandler(this.searchButton_Click);
             // 
-            // labelControl1
+            // onlineCatalogueLabel
             // 
-            resources.ApplyResources(this.labelControl1, "labelControl1");
-            this.labelControl1.Appearance.DisabledImage = ((System.Drawing.Image)(resources.GetObject("labelControl1.Appearance.DisabledImage")));
-            this.labelControl1.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("labelControl1.Appearance.Font")));
-            this.labelControl1.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("labelControl1.Appearance.GradientMode")));
-            this.labelControl1.Appearance.HoverImage = ((System.Drawing.Image)(resources.GetObject("labelControl1.Appearance.HoverImage")));
-            this.labelControl1.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("labelControl1.Appearance.Image")));
-            this.labelControl1.Appearance.PressedImage = ((System.Drawing.Image)(resources.GetObject("labelControl1.Appearance.PressedImage")));
-            this.labelControl1.Name = "labelControl1";
+            resources.ApplyResources(this.onlineCatalogueLabel, "onlineCatalogueLabel");
+            this.onlineCatalogueLabel.Appearance.DisabledImage = ((System.Drawing.Image)(resources.GetObject("onlineCatalogueLabel.Appearance.DisabledImage")));
+            this.onlineCatalogueLabel.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("onlineCatalogueLabel.Appearance.Font")));
+            this.onlineCatalogueLabel.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("onlineCatalogueLabel.Appearance.GradientMode")));
+            this.onlineCatalogueLabel.Appearance.HoverImage = ((System.Drawing.Image)(resources.GetObject("onlineCatalogueLabel.Appearance.HoverImage")));
+            this.onlineCatalogueLabel.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("onlineCatalogueLabel.Appearance.Image")));
+            this.onlineCatalogueLabel.Appearance.PressedImage = ((System.Drawing.Image)(resources.GetObject("onlineCatalogueLabel.Appearance.PressedImage")));
+            this.onlineCatalogueLabel.Name = "onlineCatalogueLabel";
             // 
-            // dockPanel1_Container
+            // processesContainer
             // 
-            resources.ApplyResources(this.dockPanel1_Container, "dockPanel1_Container");
-            this.controlledAtToolTipController.SetAllowHtmlText(this.dockPanel1_Container, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("dockPanel1_Container.AllowHtmlText"))));
-            this.dockPanel1_Container.Controls.Add(this.processesGrid);
-            this.dockPanel1_Container.Name = "dockPanel1_Container";
-            this.controlledAtToolTipController.SetTitle(this.dockPanel1_Container, resources.GetString("dockPanel1_Container.Title"));
-            this.controlledAtToolTipController.SetToolTip(this.dockPanel1_Container, resources.GetString("dockPanel1_Container.ToolTip"));
-            this.controlledAtToolTipController.SetToolTipIconType(this.dockPanel1_Container, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("dockPanel1_Container.ToolTipIconType"))));
+            resources.ApplyResources(this.processesContainer, "processesContainer");
+            this.controlledAtToolTipController.SetAllowHtmlText(this.processesContainer, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("processesContainer.AllowHtmlText"))));
+            this.processesContainer.Controls.Add(this.processesGrid);
+            this.processesContainer.Name = "processesContainer";
+            this.controlledAtToolTipController.SetTitle(this.processesContainer, resources.GetString("processesContainer.Title"));
+            this.controlledAtToolTipController.SetToolTip(this.processesContainer, resources.GetString("processesContainer.ToolTip"));
+            this.controlledAtToolTipController.SetToolTipIconType(this.processesContainer, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("processesContainer.ToolTipIconType"))));
             // 
             // processesGrid
             // 
@@ -571,15 +571,15 @@ namespace CalvaRio.Viewers
             this.processNameButtonEdit.DoubleClick += new System.EventHandler(this.processesView_DoubleClick);
             this.processNameButtonEdit.MouseDown += new System.Windows.Forms.MouseEventHandler(this.processesView_MouseDown);
             // 
-            // dockPanel2_Container
+            // hazardsContainer
             // 
-            resources.ApplyResources(this.dockPanel2_Container, "dockPanel2_Container");
-            this.controlledAtToolTipController.SetAllowHtmlText(this.dockPanel2_Container, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("dockPanel2_Container.AllowHtmlText"))));
-            this.dockPanel2_Container.Controls.Add(this.hazardsGrid);
-            this.dockPanel2_Container.Name = "dockPanel2_Container";
-            this.controlledAtToolTipController.SetTitle(this.dockPanel2_Container, resources.GetString("dockPanel2_Container.Title"));
-            this.controlledAtToolTipController.SetToolTip(this.dockPanel2_Container, resources.GetString("dockPanel2_Container.ToolTip"));
-            this.controlledAtToolTipController.SetToolTipIconType(this.dockPanel2_Container, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("dockPanel2_Container.ToolTipIconType"))));
+            resources.ApplyResources(this.hazardsContainer, "hazardsContainer");
+            this.controlledAtToolTipController.SetAllowHtmlText(this.hazardsContainer, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("hazardsContainer.AllowHtmlText"))));
+            this.hazardsContainer.Controls.Add(this.hazardsGrid);
+            this.hazardsContainer.Name = "hazardsContainer";
+            this.controlledAtToolTipController.SetTitle(this.hazardsContainer, resources.GetString("hazardsContainer.Title"));
+            this.controlledAtToolTipController.SetToolTip(this.hazardsContainer, resources.GetString("hazardsContainer.ToolTip"));
+            this.controlledAtToolTipController.SetToolTipIconType(this.hazardsContainer, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("hazardsContainer.ToolTipIconType"))));
             // 
             // barDockControlTop
             // 
@@ -631,46 +631,46 @@ namespace CalvaRio.Viewers
             this.hideContainerRight});
             this.dock.Form = this;
             this.dock.RootPanels.AddRange(new DevExpress.XtraBars.Docking.DockPanel[] {
-            this.dockPanel1,
-            this.dockPanel2});
+            this.processesDockPanel,
+            this.hazardsDockPanel});
             this.dock.TopZIndexControls.AddRange(new string[] {
             "DevExpress.XtraBars.BarDockControl",
             "System.Windows.Forms.StatusBar",
             "DevExpress.XtraBars.Ribbon.RibbonStatusBar",
             "DevExpress.XtraBars.Ribbon.RibbonControl"});
             // 
-            // dockPanel1
+            // processesDockPanel
             // 
-            resources.ApplyResources(this.dockPanel1, "dockPanel1");
-            this.dockPanel1.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject("dockPanel1.Appearance.BackColor")));
-            this.dockPanel1.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("dockPanel1.Appearance.GradientMode")));
-            this.dockPanel1.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("dockPanel1.Appearance.Image")));
-            this.dockPanel1.Appearance.Options.UseBackColor = true;
-            this.dockPanel1.Controls.Add(this.dockPanel1_Container);
-            this.dockPanel1.Dock = DevExpress.XtraBars.Docking.DockingStyle.Left;
-            this.dockPanel1.ID = new System.Guid("348f8047-9e82-4455-8085-968138e88b5a");
-            this.dockPanel1.ImageIndex = 1;
-            this.dockPanel1.Name = "dockPanel1";
-            this.dockPanel1.OriginalSize = new System.Drawing.Size(200, 200);
-            this.dockPanel1.Options.ShowCloseButton = false;
-            this.dockPanel1.Options.ShowMaximizeButton = false;
+            resources.ApplyResources(this.processesDockPanel, "processesDockPanel");
+            this.processesDockPanel.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject("processesDockPanel.Appearance.BackColor")));
+            this.processesDockPanel.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("processesDockPanel.Appearance.GradientMode")));
+            this.processesDockPanel.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("processesDockPanel.Appearance.Image")));
+            this.processesDockPanel.Appearance.Options.UseBackColor = true;
+            this.processesDockPanel.Controls.Add(this.processesContainer);
+            this.processesDockPanel.Dock = DevExpress.XtraBars.Docking.DockingStyle.Left;
+            this.processesDockPanel.ID = new System.Guid("348f8047-9e82-4455-8085-968138e88b5a");
+            this.processesDockPanel.ImageIndex = 1;
+            this.processesDockPanel.Name = "processesDockPanel";
+            this.processesDockPanel.OriginalSize = new System.Drawing.Size(200, 200);
+            this.processesDockPanel.Options.ShowCloseButton = false;
+            this.processesDockPanel.Options.ShowMaximizeButton = false;
             // 
-            // dockPanel2
+            // hazardsDockPanel
             // 
-            resources.ApplyResources(this.dockPanel2, "dockPanel2");
-            this.dockPanel2.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject("dockPanel2.Appearance.BackColor")));
-            this.dockPanel2.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("dockPanel2.Appearance.GradientMode")));
-            this.dockPanel2.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("dockPanel2.Appearance.Image")));
-            this.dockPanel2.Appearance.Options.UseBackColor = true;
-            this.dockPanel2.Controls.Add(this.dockPanel2_Container);
-            this.dockPanel2.Dock = DevExpress.XtraBars.Docking.DockingStyle.Bottom;
-            this.dockPanel2.FloatVertical = true;
-            this.dockPanel2.ID = new System.Guid("eb19e71b-54dd-4755-ac59-e938fa2ceb0b");
-            this.dockPanel2.ImageIndex = 0;
-            this.dockPanel2.Name = "dockPanel2";
-            this.dockPanel2.OriginalSize = new System.Drawing.Size(200, 200);
-            this.dockPanel2.Options.ShowCloseButton = false;
-            this.dockPanel2.Options.ShowMaximizeButton = false;
+            resources.ApplyResources(this.hazardsDockPanel, "hazardsDockPanel");
+            this.hazardsDockPanel.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject("hazardsDockPanel.Appearance.BackColor")));
+            this.hazardsDockPanel.Appearance.GradientMode = ((System.Drawing.Drawing2D.LinearGradientMode)(resources.GetObject("hazardsDockPanel.Appearance.GradientMode")));
+            this.hazardsDockPanel.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("hazardsDockPanel.Appearance.Image")));
+            this.hazardsDockPanel.Appearance.Options.UseBackColor = true;
+            this.hazardsDockPanel.Controls.Add(this.hazardsContainer);
+            this.hazardsDockPanel.Dock = DevExpress.XtraBars.Docking.DockingStyle.Bottom;
+            this.hazardsDockPanel.FloatVertical = true;
+            this.hazardsDockPanel.ID = new System.Guid("eb19e71b-54dd-4755-ac59-e938fa2ceb0b");
+            this.hazardsDockPanel.ImageIndex = 0;
+            this.hazardsDockPanel.Name = "hazardsDockPanel";
+            this.hazardsDockPanel.OriginalSize = new System.Drawing.Size(200, 200);
+            this.hazardsDockPanel.Options.ShowCloseButton = false;
+            this.hazardsDockPanel.Options.ShowMaximizeButton = false;
             // 
             // processPopupMenu
             // 
@@ -718,16 +718,16 @@ namespace CalvaRio.Viewers
             this.barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.onlineSyncButtonItem,
             this.editProcessButtonItem,
-            this.barButtonItem3,
-            this.barButtonItem4,
-            this.barButtonItem5,
-            this.barButtonItem6,
+            this.addHazardButtonItem,
+            this.editHazardButtonItem,
+            this.removeHazardButtonItem,
+            this.duplicateHazardButtonItem,
             this.barButtonItem1,
             this.deleteProcessButtonItem,
             this.barButtonItem2,
-            this.barButtonItem7,
-            this.barButtonItem8,
-            this.barButtonItem9,
+            this.cutHazardButtonItem,
+            this.copyHazardButtonItem,
+            this.pasteHazardButtonItem,
             this.menu_ViewAdditionalHazards,
             this.onlineSyncHazardButtonItem});
             this.barManager.MaxItemId = 16;
@@ -741,37 +741,37 @@ namespace CalvaRio.Viewers
             this.onlineSyncButtonItem.Name = "onlineSyncButtonItem";
             this.onlineSyncButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.onlineSyncButtonItem_ItemClick);
             // 
-            // barButtonItem3
+            // addHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem3, "barButtonItem3");
-            this.barButtonItem3.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem3.Glyph")));
-            this.barButtonItem3.Id = 4;
-            this.barButtonItem3.Name = "barButtonItem3";
-            this.barButtonItem3.Tag = "Commands.Form3.AddHazard";
+            resources.ApplyResources(this.addHazardButtonItem, "addHazardButtonItem");
+            this.addHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("addHazardButtonItem.Glyph")));
+            this.addHazardButtonItem.Id = 4;
+            this.addHazardButtonItem.Name = "addHazardButtonItem";
+            this.addHazardButtonItem.Tag = "Commands.Form3.AddHazard";
             // 
-            // barButtonItem4
+            // editHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem4, "barButtonItem4");
-            this.barButtonItem4.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem4.Glyph")));
-            this.barButtonItem4.Id = 5;
-            this.barButtonItem4.Name = "barButtonItem4";
-            this.barButtonItem4.Tag = "Commands.Form3.EditHazard";
+            resources.ApplyResources(this.editHazardButtonItem, "editHazardButtonItem");
+            this.editHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("editHazardButtonItem.Glyph")));
+            this.editHazardButtonItem.Id = 5;
+            this.editHazardButtonItem.Name = "editHazardButtonItem";
+            this.editHazardButtonItem.Tag = "Commands.Form3.EditHazard";
             // 
-            // barButtonItem5
+            // removeHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem5, "barButtonItem5");
-            this.barButtonItem5.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem5.Glyph")));
-            this.barButtonItem5.Id = 6;
-            this.barButtonItem5.Name = "barButtonItem5";
-            this.barButtonItem5.Tag = "Commands.Form3.RemoveHazard";
+            resources.ApplyResources(this.removeHazardButtonItem, "removeHazardButtonItem");
+            this.removeHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("removeHazardButtonItem.Glyph")));
+            this.removeHazardButtonItem.Id = 6;
+            this.removeHazardButtonItem.Name = "removeHazardButtonItem";
+            this.removeHazardButtonItem.Tag = "Commands.Form3.RemoveHazard";
             // 
-            // barButtonItem6
+            // duplicateHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem6, "barButtonItem6");
-            this.barButtonItem6.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem6.Glyph")));
-            this.barButtonItem6.Id = 7;
-            this.barButtonItem6.Name = "barButtonItem6";
-            this.barButtonItem6.Tag = "Commands.Form3.DuplicateHazard";
+            resources.ApplyResources(this.duplicateHazardButtonItem, "duplicateHazardButtonItem");
+            this.duplicateHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("duplicateHazardButtonItem.Glyph")));
+            this.duplicateHazardButtonItem.Id = 7;
+            this.duplicateHazardButtonItem.Name = "duplicateHazardButtonItem";
+            this.duplicateHazardButtonItem.Tag = "Commands.Form3.DuplicateHazard";
             // 
             // barButtonItem1
             // 
@@ -786,29 +786,29 @@ namespace CalvaRio.Viewers
             this.barButtonItem2.Id = 10;
             this.barButtonItem2.Name = "barButtonItem2";
             // 
-            // barButtonItem7
+            // cutHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem7, "barButtonItem7");
-            this.barButtonItem7.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem7.Glyph")));
-            this.barButtonItem7.Id = 11;
-            this.barButtonItem7.Name = "barButtonItem7";
-            this.barButtonItem7.Tag = "Commands.CutHazard";
+            resources.ApplyResources(this.cutHazardButtonItem, "cutHazardButtonItem");
+            this.cutHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("cutHazardButtonItem.Glyph")));
+            this.cutHazardButtonItem.Id = 11;
+            this.cutHazardButtonItem.Name = "cutHazardButtonItem";
+            this.cutHazardButtonItem.Tag = "Commands.CutHazard";
             // 
-            // barButtonItem8
+            // copyHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem8, "barButtonItem8");
-            this.barButtonItem8.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem8.Glyph")));
-            this.barButtonItem8.Id = 12;
-            this.barButtonItem8.Name = "barButtonItem8";
-            this.barButtonItem8.Tag = "Commands.CopyHazard";
+            resources.ApplyResources(this.copyHazardButtonItem, "copyHazardButtonItem");
+            this.copyHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("copyHazardButtonItem.Glyph")));
+            this.copyHazardButtonItem.Id = 12;
+            this.copyHazardButtonItem.Name = "copyHazardButtonItem";
+            this.copyHazardButtonItem.Tag = "Commands.CopyHazard";
             // 
-            // barButtonItem9
+            // pasteHazardButtonItem
             // 
-            resources.ApplyResources(this.barButtonItem9, "barButtonItem9");
-            this.barButtonItem9.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem9.Glyph")));
-            this.barButtonItem9.Id = 13;
-            this.barButtonItem9.Name = "barButtonItem9";
-            this.barButtonItem9.Tag = "Commands.PasteHazard";
+            resources.ApplyResources(this.pasteHazardButtonItem, "pasteHazardButtonItem");
+            this.pasteHazardButtonItem.Glyph = ((System.Drawing.Image)(resources.GetObject("pasteHazardButtonItem.Glyph")));
+            this.pasteHazardButtonItem.Id = 13;
+            this.pasteHazardButtonItem.Name = "pasteHazardButtonItem";
+            this.pasteHazardButtonItem.Tag = "Commands.PasteHazard";
             // 
             // onlineSyncHazardButtonItem
             // 
@@ -821,13 +821,13 @@ namespace CalvaRio.Viewers
             // hazardsPopupMenu
             // 
             this.hazardsPopupMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem3),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem5),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem4),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem6, true),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8, true),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9),
+            new DevExpress.XtraBars.LinkPersistInfo(this.addHazardButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.removeHazardButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.editHazardButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.duplicateHazardButtonItem, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.copyHazardButtonItem, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.cutHazardButtonItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.pasteHazardButtonItem),
             new DevExpress.XtraBars.LinkPersistInfo(this.onlineSyncHazardButtonItem)});
             this.hazardsPopupMenu.Manager = this.barManager;
             this.hazardsPopupMenu.Name = "hazardsPopupMenu";
@@ -839,8 +839,8 @@ namespace CalvaRio.Viewers
             this.controlledAtToolTipController.SetAllowHtmlText(this, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("$this.AllowHtmlText"))));
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.host);
-            this.Controls.Add(this.dockPanel2);
-            this.Controls.Add(this.dockPanel1);
+            this.Controls.Add(this.hazardsDockPanel);
+            this.Controls.Add(this.processesDockPanel);
             this.Controls.Add(this.hideContainerRight);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
@@ -857,25 +857,25 @@ namespace CalvaRio.Viewers
             ((System.ComponentModel.ISupportInitialize)(this.editHazardButtonEdit)).EndInit();
             this.hideContainerRight.ResumeLayout(false);
             this.onlineProcessesDockPanel.ResumeLayout(false);
-            this.dockPanel3_Container.ResumeLayout(false);
+            this.onlineProcessesContainer.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.onlineProcessesGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.onlineProcessesView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.onlineWordWrap)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
-            this.panelControl3.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
-            this.panelControl2.ResumeLayout(false);
-            this.panelControl2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.onlineButtonsPanel)).EndInit();
+            this.onlineButtonsPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.onlineSearchPanel)).EndInit();
+            this.onlineSearchPanel.ResumeLayout(false);
+            this.onlineSearchPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.quickFilter.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.searchPlanTypeOnlyCheckBox.Properties)).EndInit();
-            this.dockPanel1_Container.ResumeLayout(false);
+            this.processesContainer.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.processesGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.processesView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.processNameButtonEdit)).EndInit();
-            this.dockPanel2_Container.ResumeLayout(false);
+            this.hazardsContainer.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dock)).EndInit();
-            this.dockPanel1.ResumeLayout(false);
-            this.dockPanel2.ResumeLayout(false);
+            this.processesDockPanel.ResumeLayout(false);
+            this.hazardsDockPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.processPopupMenu)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hazardsPopupMenu)).EndInit();

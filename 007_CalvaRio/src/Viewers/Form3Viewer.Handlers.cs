@@ -249,11 +249,11 @@ namespace CalvaRio.Viewers
 
 			editProcessButtonItem.Enabled = process != null;
 			menu_ViewAdditionalHazards.Enabled = process != null && !Utils.IsNullOrEmpty(process["RemoteID"]);
-			barButtonItem3.Enabled = process != null;
-			barButtonItem4.Enabled = barButtonItem5.Enabled = barButtonItem6.Enabled = hazard;
+			addHazardButtonItem.Enabled = process != null;
+			editHazardButtonItem.Enabled = removeHazardButtonItem.Enabled = duplicateHazardButtonItem.Enabled = hazard;
 			onlineSyncHazardButtonItem.Enabled = hazard && process != null && !Utils.IsNullOrEmpty(process["RemoteID"]);
-			barButtonItem7.Enabled = barButtonItem8.Enabled = hazardsView.GetSelectedRows().Length > 0;
-			barButtonItem9.Enabled = process != null && CanPasteHazard(process);
+			cutHazardButtonItem.Enabled = copyHazardButtonItem.Enabled = hazardsView.GetSelectedRows().Length > 0;
+			pasteHazardButtonItem.Enabled = process != null && CanPasteHazard(process);
 		}
 
 		private void barManager_ItemClick(object sender, ItemClickEventArgs e)
