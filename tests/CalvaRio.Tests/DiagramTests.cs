@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CalvaRio.Tests
 {
-    // 001 and 002 are WPF, which Mono does not run: only code free of PresentationCore and
+    // CalvaRio.Building.Designer and Diagram are WPF, which Mono does not run: only code free of PresentationCore and
     // PresentationFramework is tested here.
     public class DiagramTests
     {
