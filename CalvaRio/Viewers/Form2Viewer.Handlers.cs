@@ -423,9 +423,9 @@ namespace CalvaRio.Viewers
         /// change of the indexes would open other groups; SetExpandedState puts them back by
         /// category.
         /// </summary>
-        private List<CategoryExpendedState> GetExpendedState(GridView view)
+        private List<CategoryExpandedState> GetExpandedState(GridView view)
         {
-            var states = new List<CategoryExpendedState>();
+            var states = new List<CategoryExpandedState>();
 
             // Group rows have the handles -1, -2, ... in display order.
             for (int groupHandle = -1; view.IsValidRowHandle(groupHandle); groupHandle--)
@@ -435,7 +435,7 @@ namespace CalvaRio.Viewers
 
                 if (category != null)
                 {
-                    states.Add(new CategoryExpendedState { Category = category, Expanded = view.GetRowExpanded(groupHandle) });
+                    states.Add(new CategoryExpandedState { Category = category, Expanded = view.GetRowExpanded(groupHandle) });
                 }
             }
 
@@ -446,9 +446,9 @@ namespace CalvaRio.Viewers
         /// Opens or closes the group of each category as it was; a group is found by the
         /// category's index as it now stands.
         /// </summary>
-        private void SetExpandedState(GridView view, List<CategoryExpendedState> states)
+        private void SetExpandedState(GridView view, List<CategoryExpandedState> states)
         {
-            foreach (CategoryExpendedState state in states)
+            foreach (CategoryExpandedState state in states)
             {
                 // A category deleted since (its last product moved away) has no group.
                 if (state.Category.RowState == DataRowState.Deleted || state.Category.RowState == DataRowState.Detached)

@@ -10,7 +10,7 @@ namespace CalvaRio.Viewers
         /// Remembers whether one category's node was expanded, so the expansion can be put back
         /// after the view is rebuilt.
         /// </summary>
-        private class CategoryExpendedState
+        private class CategoryExpandedState
         {
             public CalvaRio.Data.PlanDataSet.CategoryRow Category { get; set; }
 

@@ -61,7 +61,7 @@ namespace CalvaRio.Viewers
                     productsView.BeginUpdate();
                     // Reordering regroups the grid rows. The expanded state is captured before the
                     // refresh and restored afterwards, so open groups stay open.
-                    var expendedState = GetExpendedState(productsView);
+                    var expandedState = GetExpandedState(productsView);
 
                     Plan.ChangeTracking.BeginEdit(productRow.CategoryRow);
                     Plan.ChangeTracking.BeginEdit(previous);
@@ -79,7 +79,7 @@ namespace CalvaRio.Viewers
                     previous.ApplyPlanChanges();
 
                     productsView.RefreshData();
-                    SetExpandedState(productsView, expendedState);
+                    SetExpandedState(productsView, expandedState);
                     productsView.EndUpdate();
                     // Focus moves to the group row that contains the product, which is the
                     // category the user just moved.
@@ -113,7 +113,7 @@ namespace CalvaRio.Viewers
                 if (next != null)
                 {
                     productsView.BeginUpdate();
-                    var expendedState = GetExpendedState(productsView);
+                    var expandedState = GetExpandedState(productsView);
 
                     Plan.ChangeTracking.BeginEdit(productRow.CategoryRow);
                     Plan.ChangeTracking.BeginEdit(next);
@@ -129,7 +129,7 @@ namespace CalvaRio.Viewers
                     next.ApplyPlanChanges();
 
                     productsView.RefreshData();
-                    SetExpandedState(productsView, expendedState);
+                    SetExpandedState(productsView, expandedState);
                     productsView.EndUpdate();
                     productsView.FocusedRowHandle =
                         productsView.GetParentRowHandle(
@@ -612,7 +612,7 @@ namespace CalvaRio.Viewers
                     if (dialog.ShowDialog(FindForm()) == System.Windows.Forms.DialogResult.OK)
                     {
                         productsView.BeginUpdate();
-                        var expendedState = GetExpendedState(productsView);
+                        var expandedState = GetExpandedState(productsView);
                         Data.PlanDataSet.CategoryRow previousCategory = productRow.CategoryRow;
 
                         // The index is computed after the category change, so MAX is taken over
@@ -650,7 +650,7 @@ namespace CalvaRio.Viewers
                         }
 
                         productsView.RefreshData();
-                        SetExpandedState(productsView, expendedState);
+                        SetExpandedState(productsView, expandedState);
                         productsView.EndUpdate();
                         ExpandProduct(productRow);
                     }
