@@ -184,11 +184,11 @@ namespace CalvaRio
         public static PlanService.PlanServiceClient CreatePlanService(Credentials credentials, string language)
         {
             // Combines HTTPS transport with a user name and password sent in the message, so the
-            // transport itself carries no client credential. The quotas are raised to their
-            // maximums (2147483647 is int.MaxValue) so that large plan data sets are not rejected.
+            // transport itself carries no client credential. The quotas are raised to
+            // int.MaxValue so that large plan data sets are not rejected.
             WSHttpBinding binding = new WSHttpBinding(SecurityMode.TransportWithMessageCredential)
             {
-                MaxReceivedMessageSize = 2147483647L,
+                MaxReceivedMessageSize = int.MaxValue,
                 ReaderQuotas =
                 {
                     MaxArrayLength = int.MaxValue,
@@ -266,7 +266,7 @@ namespace CalvaRio
             // credentials.
             WSHttpBinding binding = new WSHttpBinding(SecurityMode.Transport)
             {
-                MaxReceivedMessageSize = 2147483647L,
+                MaxReceivedMessageSize = int.MaxValue,
                 ReaderQuotas =
                 {
                     MaxArrayLength = int.MaxValue,
