@@ -111,8 +111,7 @@ namespace CalvaRio
             // server; the failure is still traced inside Call.
             try
             {
-                PlanService.PlanServiceClient service = this.CreatePlanService();
-                Call(service, service1 => service1.CheckIn(planId));
+                Call(this.CreatePlanService(), service => service.CheckIn(planId));
             }
             catch (Exception)
             {
@@ -130,8 +129,7 @@ namespace CalvaRio
             // because of the server.
             try
             {
-                PlanService.PlanServiceClient service = this.CreatePlanService();
-                Call(service, service1 => service1.CheckOut(planId));
+                Call(this.CreatePlanService(), service => service.CheckOut(planId));
             }
             catch (Exception)
             {
