@@ -177,7 +177,7 @@ namespace CalvaRio.Services
                 try
                 {
                     Installer oMsi = new Installer();
-                    Database oDB = oMsi.OpenDatabase(file, 0);
+                    Database oDB = oMsi.OpenDatabase(file, MsiOpenDatabaseMode.msiOpenDatabaseModeReadOnly);
                     View oView = oDB.OpenView("SELECT * FROM Property WHERE Property = 'ProductVersion'");
                     oView.Execute(null);
                     Record oRec = oView.Fetch();
