@@ -707,12 +707,12 @@ namespace CalvaRio.Core
                     // progress, the old frame is drawn at 0.75 alpha and the new one at 0.25.
                     this.DrawAlphaImage(
                         img,
-                        (Image)this.frames[this.animatingFrom],
+                        this.frames[this.animatingFrom],
                         ((float)this.animationDuration - (float)this.animationProgress) / (float)this.animationDuration);
 
                     this.DrawAlphaImage(
                         img,
-                        (Image)this.frames[this.animatingTo],
+                        this.frames[this.animatingTo],
                         (float)this.animationProgress / (float)this.animationDuration);
 
                     graphics.DrawImage(img, Point.Empty);
@@ -720,7 +720,7 @@ namespace CalvaRio.Core
             }
             else
             {
-                graphics.DrawImage((Image)this.frames[this.animatingTo], Point.Empty);
+                graphics.DrawImage(this.frames[this.animatingTo], Point.Empty);
             }
         }
 

@@ -627,7 +627,7 @@ namespace CalvaRio.Diagram.Core
                         node.Previous.Value.EndPoint = node.Value.StartPoint;
                     }
                 }
-                ((Connection)connector.Connection).InvalidateVisual();
+                connector.Connection.InvalidateVisual();
             }
         }
 
