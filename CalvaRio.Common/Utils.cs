@@ -257,8 +257,7 @@ namespace CalvaRio.Common
         public static T GetEnumValue<T>(string value)
         {
             // This throws for null, empty or unknown names.
-            T enumValue = (T)Enum.Parse(typeof(T), value);
-            return enumValue;
+            return (T)Enum.Parse(typeof(T), value);
         }
 
         public static T GetEnumValue<T>(string value, T defaultValue)
@@ -270,8 +269,7 @@ namespace CalvaRio.Common
                     // Enum.Parse is case-sensitive here, and it also accepts numeric text even
                     // when no member has that value. Parse errors are swallowed and give
                     // defaultValue.
-                    T enumValue = (T)Enum.Parse(typeof(T), value);
-                    return enumValue;
+                    return (T)Enum.Parse(typeof(T), value);
                 }
             }
             catch 
@@ -800,8 +798,7 @@ namespace CalvaRio.Common
                 if (m == null)
                     throw new System.ArgumentException("There is no method '" + name + "' for type '" + type + "'.");
 
-                object objRet = m.Invoke(target, aobjParams);
-                return objRet;
+                return m.Invoke(target, aobjParams);
             }
             catch { throw; }
         }

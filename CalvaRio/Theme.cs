@@ -99,10 +99,9 @@ namespace CalvaRio
     {
       // NOTE: Jump out after first theme gets returned.  For this reason the order of the Theme's in the list 
       // will determine 'priority'
-      var findTheme = (from theme in ListThemes
-                       where theme.IsDateInThemeDateRange(DateTime.Now)
-                       select theme).FirstOrDefault();
-      return findTheme;
+      return (from theme in ListThemes
+              where theme.IsDateInThemeDateRange(DateTime.Now)
+              select theme).FirstOrDefault();
     }
 
   }

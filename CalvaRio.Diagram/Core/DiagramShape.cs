@@ -682,8 +682,7 @@ namespace CalvaRio.Diagram.Core
         public IEnumerable<DiagramAxis> GetAxes()
         {
             Rect rect = new Rect(Canvas.GetLeft(this), Canvas.GetTop(this), ActualWidth, ActualHeight);
-            var axes = GetAxesFromRectangle(rect);
-            return axes;
+            return GetAxesFromRectangle(rect);
         }
         #endregion
 
