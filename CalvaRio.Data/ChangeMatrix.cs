@@ -482,22 +482,7 @@ namespace CalvaRio.Data
                     {
                         // Grouped hazards are sorted by product count, highest first, then by name
                         // fields, so both sides line up before SequenceEqual.
-                        var revisedHazards = from hazard in referenceCat.GetGroupedProductHazardRows()
-                                             where hazardTypes.Contains((HazardType)hazard.HazardType)
-                                             orderby Utils.GetInt32(hazard["ProductsCount"]) descending,
-                                             hazard["CategoryDisplayName"].ToString(),
-                                             hazard["HazardType"].ToString(),
-                                             hazard["HazardName"].ToString()
-                                             select new
-                                             {
-                                                 ProductsCount = Utils.GetInt32(hazard["ProductsCount"]),
-                                                 CategoryDisplayName = hazard["CategoryDisplayName"].ToString(),
-                                                 HazardType = hazard["HazardType"].ToString(),
-                                                 HazardName = hazard["HazardName"].ToString(),
-                                                 HazardControlledAt = hazard["HazardControlledAt"].ToString()
-                                             };
-
-                        var referenceHazards = from hazard in revisedCat.GetGroupedProductHazardRows()
+                        var referenceHazards = from hazard in referenceCat.GetGroupedProductHazardRows()
                                                where hazardTypes.Contains((HazardType)hazard.HazardType)
                                                orderby Utils.GetInt32(hazard["ProductsCount"]) descending,
                                                hazard["CategoryDisplayName"].ToString(),
@@ -511,7 +496,22 @@ namespace CalvaRio.Data
                                                    HazardName = hazard["HazardName"].ToString(),
                                                    HazardControlledAt = hazard["HazardControlledAt"].ToString()
                                                };
-                        if (!referenceHazards.SequenceEqual(revisedHazards)
+
+                        var revisedHazards = from hazard in revisedCat.GetGroupedProductHazardRows()
+                                             where hazardTypes.Contains((HazardType)hazard.HazardType)
+                                             orderby Utils.GetInt32(hazard["ProductsCount"]) descending,
+                                             hazard["CategoryDisplayName"].ToString(),
+                                             hazard["HazardType"].ToString(),
+                                             hazard["HazardName"].ToString()
+                                             select new
+                                             {
+                                                 ProductsCount = Utils.GetInt32(hazard["ProductsCount"]),
+                                                 CategoryDisplayName = hazard["CategoryDisplayName"].ToString(),
+                                                 HazardType = hazard["HazardType"].ToString(),
+                                                 HazardName = hazard["HazardName"].ToString(),
+                                                 HazardControlledAt = hazard["HazardControlledAt"].ToString()
+                                             };
+                        if (!revisedHazards.SequenceEqual(referenceHazards)
                             && !modifiedCategories.Contains(revisedCat))
                         {
                             modifiedCategories.Add(revisedCat);
@@ -563,19 +563,7 @@ namespace CalvaRio.Data
                     }
                     else
                     {
-                        var revisedHazards = from hazard in referenceProcess.GetProcessHazardRows()
-                                             where hazardTypes.Contains((HazardType)hazard.Type)
-                                             orderby hazard.Type,
-                                             hazard["NamePathogens"].ToString()
-                                             select new
-                                             {
-                                                 ProcessDisplayName = hazard["ProcessDisplayName"].ToString(),
-                                                 Type = hazard.Type,
-                                                 NamePathogens = hazard["NamePathogens"].ToString(),
-                                                 ControlledAt = hazard.GetControlledAt()
-                                             };
-
-                        var referenceHazards = from hazard in revisedProcess.GetProcessHazardRows()
+                        var referenceHazards = from hazard in referenceProcess.GetProcessHazardRows()
                                                where hazardTypes.Contains((HazardType)hazard.Type)
                                                orderby hazard.Type,
                                                hazard["NamePathogens"].ToString()
@@ -586,7 +574,19 @@ namespace CalvaRio.Data
                                                    NamePathogens = hazard["NamePathogens"].ToString(),
                                                    ControlledAt = hazard.GetControlledAt()
                                                };
-                        if (!referenceHazards.SequenceEqual(revisedHazards)
+
+                        var revisedHazards = from hazard in revisedProcess.GetProcessHazardRows()
+                                             where hazardTypes.Contains((HazardType)hazard.Type)
+                                             orderby hazard.Type,
+                                             hazard["NamePathogens"].ToString()
+                                             select new
+                                             {
+                                                 ProcessDisplayName = hazard["ProcessDisplayName"].ToString(),
+                                                 Type = hazard.Type,
+                                                 NamePathogens = hazard["NamePathogens"].ToString(),
+                                                 ControlledAt = hazard.GetControlledAt()
+                                             };
+                        if (!revisedHazards.SequenceEqual(referenceHazards)
                             && !modifiedProcesses.Contains(revisedProcess))
                         {
                             modifiedProcesses.Add(revisedProcess);
@@ -630,28 +630,7 @@ namespace CalvaRio.Data
                 }
                 else
                 {
-                    var revisedHazards = from hazard in referenceCat.GetGroupedProductHazardRows()
-                                         orderby Utils.GetInt32(hazard["ProductsCount"]) descending,
-                                         hazard["CategoryDisplayName"].ToString(),
-                                         hazard["HazardType"].ToString(),
-                                         hazard["HazardName"].ToString()
-                                         select new
-                                         {
-                                             ProductsCount = Utils.GetInt32(hazard["ProductsCount"]),
-                                             CategoryDisplayName = hazard["CategoryDisplayName"].ToString(),
-                                             HazardType = hazard["HazardType"].ToString(),
-                                             HazardName = hazard["HazardName"].ToString(),
-                                             HazardWrittenProgramsAnswer = hazard["HazardWrittenProgramsAnswer"].ToString(),
-                                             HazardQuestion1Answer = hazard["HazardQuestion1Answer"].ToString(),
-                                             HazardQuestion1DescriptionAnswer = hazard["HazardQuestion1DescriptionAnswer"].ToString(),
-                                             HazardQuestion1Form9Answer = hazard["HazardQuestion1Form9Answer"].ToString(),
-                                             HazardQuestion2Answer = hazard["HazardQuestion2Answer"].ToString(),
-                                             HazardQuestion3Answer = hazard["HazardQuestion3Answer"].ToString(),
-                                             HazardQuestion4Answer = hazard["HazardQuestion4Answer"].ToString(),
-                                             HazardQuestion4ProcessesAnswer = hazard["HazardQuestion4ProcessesAnswer"].ToString()
-                                         };
-
-                    var referenceHazards = from hazard in revisedCat.GetGroupedProductHazardRows()
+                    var referenceHazards = from hazard in referenceCat.GetGroupedProductHazardRows()
                                            orderby Utils.GetInt32(hazard["ProductsCount"]) descending,
                                            hazard["CategoryDisplayName"].ToString(),
                                            hazard["HazardType"].ToString(),
@@ -671,7 +650,28 @@ namespace CalvaRio.Data
                                                HazardQuestion4Answer = hazard["HazardQuestion4Answer"].ToString(),
                                                HazardQuestion4ProcessesAnswer = hazard["HazardQuestion4ProcessesAnswer"].ToString()
                                            };
-                    if (!referenceHazards.SequenceEqual(revisedHazards)
+
+                    var revisedHazards = from hazard in revisedCat.GetGroupedProductHazardRows()
+                                         orderby Utils.GetInt32(hazard["ProductsCount"]) descending,
+                                         hazard["CategoryDisplayName"].ToString(),
+                                         hazard["HazardType"].ToString(),
+                                         hazard["HazardName"].ToString()
+                                         select new
+                                         {
+                                             ProductsCount = Utils.GetInt32(hazard["ProductsCount"]),
+                                             CategoryDisplayName = hazard["CategoryDisplayName"].ToString(),
+                                             HazardType = hazard["HazardType"].ToString(),
+                                             HazardName = hazard["HazardName"].ToString(),
+                                             HazardWrittenProgramsAnswer = hazard["HazardWrittenProgramsAnswer"].ToString(),
+                                             HazardQuestion1Answer = hazard["HazardQuestion1Answer"].ToString(),
+                                             HazardQuestion1DescriptionAnswer = hazard["HazardQuestion1DescriptionAnswer"].ToString(),
+                                             HazardQuestion1Form9Answer = hazard["HazardQuestion1Form9Answer"].ToString(),
+                                             HazardQuestion2Answer = hazard["HazardQuestion2Answer"].ToString(),
+                                             HazardQuestion3Answer = hazard["HazardQuestion3Answer"].ToString(),
+                                             HazardQuestion4Answer = hazard["HazardQuestion4Answer"].ToString(),
+                                             HazardQuestion4ProcessesAnswer = hazard["HazardQuestion4ProcessesAnswer"].ToString()
+                                         };
+                    if (!revisedHazards.SequenceEqual(referenceHazards)
                         && !changes.ModifiedCategories.Contains(revisedCat))
                     {
                         changes.ModifiedCategories.Add(revisedCat);
@@ -704,26 +704,7 @@ namespace CalvaRio.Data
                 }
                 else
                 {
-                    var revisedHazards = from hazard in referenceProcess.GetProcessHazardRows()
-                                         orderby hazard.Type,
-                                         hazard["NamePathogens"].ToString()
-                                         select new
-                                         {
-                                             ProcessDisplayName = hazard["ProcessDisplayName"].ToString(),
-                                             Type = hazard.Type,
-                                             NamePathogens = hazard["NamePathogens"].ToString(),
-                                             WrittenProgramsAnswer = hazard.GetWrittenProgramsAnswer(),
-                                             Question1Answer = hazard.GetQuestion1Answer(),
-                                             Question1DescriptionAnswer = hazard.GetQuestion1DescriptionAnswer(),
-                                             Question1Form9Answer = hazard.GetQuestion1Form9Answer(),
-                                             Question2Answer = hazard.GetQuestion2Answer(),
-                                             Question3Answer = hazard.GetQuestion3Answer(),
-                                             Question4Answer = hazard.GetQuestion4Answer(),
-                                             Question4ProcessesAnswer = hazard.GetQuestion4ProcessesAnswer(),
-                                             CriticalControlPointsAnswer = hazard.GetCriticalControlPointsAnswer()
-                                         };
-
-                    var referenceHazards = from hazard in revisedProcess.GetProcessHazardRows()
+                    var referenceHazards = from hazard in referenceProcess.GetProcessHazardRows()
                                            orderby hazard.Type,
                                            hazard["NamePathogens"].ToString()
                                            select new
@@ -741,7 +722,26 @@ namespace CalvaRio.Data
                                                Question4ProcessesAnswer = hazard.GetQuestion4ProcessesAnswer(),
                                                CriticalControlPointsAnswer = hazard.GetCriticalControlPointsAnswer()
                                            };
-                    if (!referenceHazards.SequenceEqual(revisedHazards)
+
+                    var revisedHazards = from hazard in revisedProcess.GetProcessHazardRows()
+                                         orderby hazard.Type,
+                                         hazard["NamePathogens"].ToString()
+                                         select new
+                                         {
+                                             ProcessDisplayName = hazard["ProcessDisplayName"].ToString(),
+                                             Type = hazard.Type,
+                                             NamePathogens = hazard["NamePathogens"].ToString(),
+                                             WrittenProgramsAnswer = hazard.GetWrittenProgramsAnswer(),
+                                             Question1Answer = hazard.GetQuestion1Answer(),
+                                             Question1DescriptionAnswer = hazard.GetQuestion1DescriptionAnswer(),
+                                             Question1Form9Answer = hazard.GetQuestion1Form9Answer(),
+                                             Question2Answer = hazard.GetQuestion2Answer(),
+                                             Question3Answer = hazard.GetQuestion3Answer(),
+                                             Question4Answer = hazard.GetQuestion4Answer(),
+                                             Question4ProcessesAnswer = hazard.GetQuestion4ProcessesAnswer(),
+                                             CriticalControlPointsAnswer = hazard.GetCriticalControlPointsAnswer()
+                                         };
+                    if (!revisedHazards.SequenceEqual(referenceHazards)
                         && !changes.ModifiedProcesses.Contains(revisedProcess))
                     {
                         changes.ModifiedProcesses.Add(revisedProcess);
