@@ -111,8 +111,7 @@ namespace CalvaRio
             // server; the failure is still traced inside Call.
             try
             {
-                PlanService.PlanServiceClient service = this.CreatePlanService();
-                Call(service, service1 => service1.CheckIn(planId));
+                Call(this.CreatePlanService(), service => service.CheckIn(planId));
             }
             catch (Exception)
             {
@@ -130,8 +129,7 @@ namespace CalvaRio
             // because of the server.
             try
             {
-                PlanService.PlanServiceClient service = this.CreatePlanService();
-                Call(service, service1 => service1.CheckOut(planId));
+                Call(this.CreatePlanService(), service => service.CheckOut(planId));
             }
             catch (Exception)
             {
@@ -184,11 +182,11 @@ namespace CalvaRio
         public static PlanService.PlanServiceClient CreatePlanService(Credentials credentials, string language)
         {
             // Combines HTTPS transport with a user name and password sent in the message, so the
-            // transport itself carries no client credential. The quotas are raised to their
-            // maximums (2147483647 is int.MaxValue) so that large plan data sets are not rejected.
+            // transport itself carries no client credential. The quotas are raised to
+            // int.MaxValue so that large plan data sets are not rejected.
             WSHttpBinding binding = new WSHttpBinding(SecurityMode.TransportWithMessageCredential)
             {
-                MaxReceivedMessageSize = 2147483647L,
+                MaxReceivedMessageSize = int.MaxValue,
                 ReaderQuotas =
                 {
                     MaxArrayLength = int.MaxValue,
@@ -266,7 +264,7 @@ namespace CalvaRio
             // credentials.
             WSHttpBinding binding = new WSHttpBinding(SecurityMode.Transport)
             {
-                MaxReceivedMessageSize = 2147483647L,
+                MaxReceivedMessageSize = int.MaxValue,
                 ReaderQuotas =
                 {
                     MaxArrayLength = int.MaxValue,
