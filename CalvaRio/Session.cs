@@ -272,8 +272,7 @@ namespace CalvaRio
             };
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
-            // In proxy mode this method returns straight away with a client addressed to the
-            // utility service on the plan server.
+            // In proxy mode the binding goes through the configured proxy, as the plan service's.
             if (Settings.Instance.ProxyType == (int)ProxyType.MshSecurity)
             {
                 binding.UseDefaultWebProxy = false;
@@ -281,16 +280,6 @@ namespace CalvaRio
                 binding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.Basic;
                 binding.ProxyAddress =
                     new Uri(string.Format("http://{0}:{1}", Settings.Instance.ProxyAddress, Settings.Instance.ProxyPort));
-
-                EndpointAddress addressProxy = new EndpointAddress(
-                    new Uri(new Uri(Settings.Instance.PlanServerAddress), "UtilityService.svc"),
-                    AddressHeader.CreateAddressHeader(
-                        "Client-CultureInfo", "http://schemas.brivevia.ca/CultureInfo.xsd", "en-US"));
-
-                UtilityService.UtilityServiceClient proxyService = new UtilityService.UtilityServiceClient(binding, addressProxy);
-                Session.UsePlainHttp(proxyService.Endpoint);
-
-                return proxyService;
             }
 
             // The culture header is always "en-US" for this service.
