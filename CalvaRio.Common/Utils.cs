@@ -720,16 +720,18 @@ namespace CalvaRio.Common
 
         public static byte[] Hash(string password, System.Security.Cryptography.HashAlgorithm algorithm, byte[] salt)
         {
+            // The password is read as UTF-8, so each non-ASCII character keeps its own bytes and
+            // an ASCII password gives the same bytes, and so the same hash, as before.
+            byte[] passwordBytes = System.Text.Encoding.UTF8.GetBytes(password);
             //We'll create a byte string that has the combined size of the salt and the password so that we can easily salt the array.
-            byte[] passwordAndSaltBytes = new byte[password.Length + salt.Length];
+            byte[] passwordAndSaltBytes = new byte[passwordBytes.Length + salt.Length];
 
-            // The password is copied as ASCII, one byte per character. The salt goes right after
-            // it. For example, "abc" with a 6-byte salt gives a 9-byte buffer: bytes 0 to 2 are
-            // the password and bytes 3 to 8 are the salt.
-            System.Array.Copy(System.Text.Encoding.ASCII.GetBytes(password), 0, passwordAndSaltBytes, 0, password.Length);
+            // The salt goes right after the password. For example, "abc" with a 6-byte salt gives
+            // a 9-byte buffer: bytes 0 to 2 are the password and bytes 3 to 8 are the salt.
+            System.Array.Copy(passwordBytes, 0, passwordAndSaltBytes, 0, passwordBytes.Length);
             // The salt is appended after the password bytes. Reversing this order would give
             // different hashes, so stored hashes would no longer match.
-            System.Array.Copy(salt, 0, passwordAndSaltBytes, password.Length, salt.Length);
+            System.Array.Copy(salt, 0, passwordAndSaltBytes, passwordBytes.Length, salt.Length);
 
             //Return the resulting hash of the provided algorithm.
             return algorithm.ComputeHash(passwordAndSaltBytes);
