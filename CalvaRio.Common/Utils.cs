@@ -720,8 +720,8 @@ namespace CalvaRio.Common
 
         public static byte[] Hash(string password, System.Security.Cryptography.HashAlgorithm algorithm, byte[] salt)
         {
-            // The password is read as UTF-8, so each non-ASCII character keeps its own bytes and
-            // an ASCII password gives the same bytes, and so the same hash, as before.
+            // The password is read as UTF-8, so each non-ASCII character keeps its own bytes, and
+            // an ASCII character is one byte.
             byte[] passwordBytes = System.Text.Encoding.UTF8.GetBytes(password);
             //We'll create a byte string that has the combined size of the salt and the password so that we can easily salt the array.
             byte[] passwordAndSaltBytes = new byte[passwordBytes.Length + salt.Length];
